@@ -1,0 +1,16 @@
+using Autodesk.Revit.UI;
+using BrineRen.RevitCommon;
+
+namespace BrineRen.Revit
+{
+    public class ExternalEventFactory : IExternalEventFactory
+    {
+        /// <summary>
+        /// The handler passes unchanged to RevitFactory's ExternalEvent helper.
+        /// </summary>
+        public IExternalEvent Create(IExternalEventHandler handler)
+        {
+            return new RevitFactory().ExternalEvent.Create(handler);
+        }
+    }
+}

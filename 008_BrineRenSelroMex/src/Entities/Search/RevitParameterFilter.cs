@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace BrineRen.SelroMex.Entities.Search
+{
+	/// <summary>
+	/// Two filters are equal when name, value and operator all match with ordinal string
+	/// comparison.
+	/// </summary>
+	public class RevitParameterFilter : IEquatable<RevitParameterFilter>, IEqualityComparer<RevitParameterFilter>
+	{
+		public string Name { get; set; }
+		public string Value { get; set; }
+		public string Operator { get; set; }
+
+		/// <summary>
+		/// Two nulls count as equal; one null against a non-null does not.
+		/// </summary>
+		public bool Equals(RevitParameterFilter x, RevitParameterFilter y)
+		{
+			if (x == null && y == null) { return true; }
+			if (x == null || y == null) { return false; }
+			return x.Equals(y);
+		}
+
+		public bool Equals(RevitParameterFilter other)
+		{
+			if (other == null) { return false; }
+			return other.Name == this.Name && other.Value == this.Value && other.Operator == this.Operator;
+		}
+
+		public int GetHashCode(RevitParameterFilter obj)
+		{
+			return base.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace BrineRen.SelroMex.Entities
+{
+    /// <summary>
+    /// Kept only so older data can still be read.
+    /// </summary>
+    [Obsolete("last valid in 3.5.0.0")]
+    public enum SearchField
+    {
+        Category,
+        Family,
+        Tag,
+        Title,
+        MaterialClass,
+        FillPatternType
+    }
+}
