@@ -47,7 +47,7 @@ namespace BrineRen.Revit
 		{
 			get
 			{
-				return _assetPropertyDistance.DisplayUnitType;
+				return (DisplayUnitType)_assetPropertyDistance.DisplayUnitType;
 			}
 		}
 		/// <summary>
@@ -56,7 +56,7 @@ namespace BrineRen.Revit
 		/// </summary>
 		public IForgeTypeId GetUnitTypeId()
 		{
-			return new ForgeTypeIdWrapper(UnitsHelper.DisplayUnitToUnit(_assetPropertyDistance.DisplayUnitType));
+			return new ForgeTypeIdWrapper(UnitsHelper.DisplayUnitToUnit((DisplayUnitType)_assetPropertyDistance.DisplayUnitType));
 		}
 
 		public double Value

@@ -42,7 +42,7 @@ namespace BrineRen.Revit
 		{
 			get
 			{
-				return _asset.AssetType;
+				return (AssetType)_asset.AssetType;
 			}
 		}
 

@@ -55,7 +55,7 @@ namespace BrineRen.Revit
 
         public bool IsWorkshared => _basicFileInfo.IsWorkshared;
 
-        public LanguageType LanguageWhenSaved => _basicFileInfo.LanguageWhenSaved;
+        public LanguageType LanguageWhenSaved => (LanguageType)_basicFileInfo.LanguageWhenSaved;
 
         public Guid LatestCentralEpisodeGUID => _basicFileInfo.LatestCentralEpisodeGUID;
         public int LatestCentralVersion => _basicFileInfo.LatestCentralVersion;

@@ -23,7 +23,7 @@ namespace BrineRen.Revit
         /// <summary>
         /// Unlike the members after it, this has no null guard and throws on a null category.
         /// </summary>
-        public BrineRen.RevitCommon.Enums.CategoryType CategoryType => _category.CategoryType;
+        public BrineRen.RevitCommon.Enums.CategoryType CategoryType => (RevitCommon.Enums.CategoryType)_category.CategoryType;
 
         public bool IsNull => _category == null;
 

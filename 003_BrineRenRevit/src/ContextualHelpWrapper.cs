@@ -27,8 +27,8 @@ namespace BrineRen.Revit
 
         public string HelpPath { get => _contextualHelp.HelpPath; set => _contextualHelp.HelpPath = value; }
         public string HelpTopicUrl { get => _contextualHelp.HelpTopicUrl ;set => _contextualHelp.HelpTopicUrl=value; }
-        public BrineRen.RevitCommon.Enums.ContextualHelpType HelpType { get => _contextualHelp.HelpType; set => _contextualHelp.HelpType=value; }
+        public BrineRen.RevitCommon.Enums.ContextualHelpType HelpType { get => (RevitCommon.Enums.ContextualHelpType)_contextualHelp.HelpType; set => _contextualHelp.HelpType=(Autodesk.Revit.UI.ContextualHelpType)value; }
 
-        public IContextualHelp New(BrineRen.RevitCommon.Enums.ContextualHelpType helpType, string helpPath) => new ContextualHelpWrapper(new Autodesk.Revit.UI.ContextualHelp(helpType, helpPath));
+        public IContextualHelp New(BrineRen.RevitCommon.Enums.ContextualHelpType helpType, string helpPath) => new ContextualHelpWrapper(new Autodesk.Revit.UI.ContextualHelp((Autodesk.Revit.UI.ContextualHelpType)helpType, helpPath));
     }
 }

@@ -32,7 +32,7 @@ namespace BrineRen.Revit
 
         public BrineRen.RevitCommon.Enums.CurveElementType CurveElementType
         {
-            get { return _curveElement.CurveElementType; }
+            get { return (RevitCommon.Enums.CurveElementType)_curveElement.CurveElementType; }
         }
 
         /// <summary>

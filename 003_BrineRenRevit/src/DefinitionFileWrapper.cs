@@ -38,7 +38,7 @@ namespace BrineRen.Revit
     [Obsolete("Use Groups.get_Item() instead")]
     public IDefinitionGroup Groups_get_Item(string groupName)
     {
-      return this.Groups[groupName];
+      return this.Groups.get_Item(groupName);
     }
 
 

@@ -46,19 +46,19 @@ namespace BrineRen.Revit
     public IForgeTypeId GetGroupTypeId()
     {
       // The group type id comes from a helper lookup on the built-in group.
-      return new ForgeTypeIdWrapper(RevitCommon.Helpers.UnitsHelper.ParameterGroupToGroup(_definition.ParameterGroup));
+      return new ForgeTypeIdWrapper(RevitCommon.Helpers.UnitsHelper.ParameterGroupToGroup((RevitCommon.BuiltInParameterGroup)_definition.ParameterGroup));
     }
 
     [System.Obsolete("Use GetDataType")]
     public IForgeTypeId GetSpecTypeId()
     {
-      return new ForgeTypeIdWrapper(RevitCommon.Helpers.UnitsHelper.UnitToSpec(_definition.UnitType));
+      return new ForgeTypeIdWrapper(RevitCommon.Helpers.UnitsHelper.UnitToSpec((RevitCommon.Enums.UnitType)_definition.UnitType));
     }
 
     public IForgeTypeId GetDataType()
     {
       // The data type is derived from ParameterType through the helper.
-      return new ForgeTypeIdWrapper(RevitCommon.Helpers.UnitsHelper.ParameterToSpec(this._definition.ParameterType));
+      return new ForgeTypeIdWrapper(RevitCommon.Helpers.UnitsHelper.ParameterToSpec((RevitCommon.ParameterType)this._definition.ParameterType));
     }
 
     public IInternalDefinition AsInternalDefinition

@@ -206,7 +206,7 @@ namespace BrineRen.Revit
                 {
                     try
                     {
-                        fam = new FamilyParameterWrapper(_familyManager.ReplaceParameter(fp, ext, g, isInstance));
+                        fam = new FamilyParameterWrapper(_familyManager.ReplaceParameter(fp, ext, (Ds.BuiltInParameterGroup)g, isInstance));
                     }
                     catch
                     {
@@ -215,7 +215,7 @@ namespace BrineRen.Revit
                 }
                 else
                 {
-                    fam = new FamilyParameterWrapper(_familyManager.ReplaceParameter(fp, def.Name, g, isInstance));
+                    fam = new FamilyParameterWrapper(_familyManager.ReplaceParameter(fp, def.Name, (Ds.BuiltInParameterGroup)g, isInstance));
                 }
             }
             catch
@@ -277,7 +277,7 @@ namespace BrineRen.Revit
                 {
                     try
                     {
-                        fam = new FamilyParameterWrapper(_familyManager.ReplaceParameter(fp, name, g, isInstance));
+                        fam = new FamilyParameterWrapper(_familyManager.ReplaceParameter(fp, name, (Ds.BuiltInParameterGroup)g, isInstance));
                     }
                     catch
                     {
@@ -286,7 +286,7 @@ namespace BrineRen.Revit
                 }
                 else
                 {
-                    fam = new FamilyParameterWrapper(_familyManager.ReplaceParameter(fp, name, g, isInstance));
+                    fam = new FamilyParameterWrapper(_familyManager.ReplaceParameter(fp, name, (Ds.BuiltInParameterGroup)g, isInstance));
                 }
             }
             catch
@@ -308,7 +308,7 @@ namespace BrineRen.Revit
             Ds.ExternalDefinition def = ((ExternalDefinitionWrapper)familyDefinition).WrappedValue;
             // The group id is translated, because this API version takes only
             // BuiltInParameterGroup.
-            Ds.BuiltInParameterGroup pGroup = RevitCommon.Helpers.UnitsHelper.GroupToParameterGroup(group);
+            Ds.BuiltInParameterGroup pGroup = (Ds.BuiltInParameterGroup)RevitCommon.Helpers.UnitsHelper.GroupToParameterGroup(group);
             return new FamilyParameterWrapper(_familyManager.AddParameter(def, pGroup, isInstance));
         }
 
@@ -322,7 +322,7 @@ namespace BrineRen.Revit
 
         public IFamilyParameter AddParameter(string parameterName, IForgeTypeId group, ICategory familyCategory, bool isInstance)
         {
-            Ds.BuiltInParameterGroup pGroup = RevitCommon.Helpers.UnitsHelper.GroupToParameterGroup(group);
+            Ds.BuiltInParameterGroup pGroup = (Ds.BuiltInParameterGroup)RevitCommon.Helpers.UnitsHelper.GroupToParameterGroup(group);
             Ds.Category category = ((CategoryWrapper)familyCategory).WrappedValue;
             return new FamilyParameterWrapper(_familyManager.AddParameter(parameterName, pGroup, category, isInstance));
         }
@@ -337,10 +337,10 @@ namespace BrineRen.Revit
 
         public IFamilyParameter AddParameter(string parameterName, IForgeTypeId group, IForgeTypeId specTypeId, bool isInstance)
         {
-            Ds.BuiltInParameterGroup pGroup = RevitCommon.Helpers.UnitsHelper.GroupToParameterGroup(group);
+            Ds.BuiltInParameterGroup pGroup = (Ds.BuiltInParameterGroup)RevitCommon.Helpers.UnitsHelper.GroupToParameterGroup(group);
             // The spec id is mapped to a ParameterType, because this API version has no spec-based
             // overload.
-            Ds.ParameterType pType = RevitCommon.Helpers.UnitsHelper.SpecToParameter(specTypeId);
+            Ds.ParameterType pType = (Ds.ParameterType)RevitCommon.Helpers.UnitsHelper.SpecToParameter(specTypeId);
             return new FamilyParameterWrapper(_familyManager.AddParameter(parameterName, pGroup, pType, isInstance));
         }
 

@@ -60,7 +60,7 @@ namespace BrineRen.Revit
             // null.
             if (new UnitUtilsWrapper().IsMeasurableSpec(Definition.GetDataType()))
             {
-                return new ForgeTypeIdWrapper(RevitCommon.Helpers.UnitsHelper.DisplayUnitToUnit(_familyParameter.DisplayUnitType));
+                return new ForgeTypeIdWrapper(RevitCommon.Helpers.UnitsHelper.DisplayUnitToUnit((DisplayUnitType)_familyParameter.DisplayUnitType));
             }
 
             return null;

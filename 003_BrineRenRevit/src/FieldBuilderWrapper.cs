@@ -53,7 +53,7 @@ namespace BrineRen.Revit
         {
             // This API version has no spec-based setter, so the spec id is mapped to a UnitType
             // first.
-            _builder.SetUnitType(UnitsHelper.SpecToUnit(specTypeId));
+            _builder.SetUnitType((Autodesk.Revit.DB.UnitType)UnitsHelper.SpecToUnit(specTypeId));
             return this;
         }
     }

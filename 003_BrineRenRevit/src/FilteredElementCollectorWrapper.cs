@@ -124,7 +124,7 @@ namespace BrineRen.Revit
 		/// Returns a list of elements filtered by the current instance.
 		/// </summary>
 		/// <returns></returns>
-		public List<IElement> ToElements() => _collector.ToElements().Select(e => RevitFactory.Wrap(e)).ToList();
+		public List<IElement> ToElements() => _collector.ToElements().Select(e => RevitFactory.Wrap(e)).ToList<IElement>();
 
 		/// <summary>
 		/// Select all of the elements in the document which are not element types

@@ -63,7 +63,7 @@ namespace BrineRen.Revit
 
 		public IFilteredWorksetCollector OfKind(WorksetKind worksetKind)
 		{
-			return new FilteredWorksetCollectorWrapper(_collector.OfKind(worksetKind));
+			return new FilteredWorksetCollectorWrapper(_collector.OfKind((Autodesk.Revit.DB.WorksetKind)worksetKind));
 		}
 
 		public IList<IWorkset> ToWorksets()

@@ -56,11 +56,11 @@ namespace BrineRen.Revit
 		{
 			get
 			{
-				return _formatOptions.DisplayUnits;
+				return (DisplayUnitType)_formatOptions.DisplayUnits;
 			}
 			set
 			{
-				_formatOptions.DisplayUnits = value;
+				_formatOptions.DisplayUnits = (Autodesk.Revit.DB.DisplayUnitType)value;
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace BrineRen.Revit
 		{
 			// Converts the enum to a unit id on each call, so the result reflects the current
 			// DisplayUnits.
-			return new ForgeTypeIdWrapper(UnitsHelper.DisplayUnitToUnit(_formatOptions.DisplayUnits));
+			return new ForgeTypeIdWrapper(UnitsHelper.DisplayUnitToUnit((DisplayUnitType)_formatOptions.DisplayUnits));
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace BrineRen.Revit
 		{
 			// The id is converted back to the enum; only ids that UnitsHelper can map can be
 			// stored.
-			_formatOptions.DisplayUnits = UnitsHelper.UnitToDisplayUnit(unitTypeId);
+			_formatOptions.DisplayUnits = (Autodesk.Revit.DB.DisplayUnitType)UnitsHelper.UnitToDisplayUnit(unitTypeId);
 		}
 
 		/// <summary>
@@ -95,11 +95,11 @@ namespace BrineRen.Revit
 			{
 				// Assigned straight across between the BrineRen enum and the Revit property with no
 				// conversion shown here.
-				return _formatOptions.RoundingMethod;
+				return (RevitCommon.Enums.RoundingMethod)_formatOptions.RoundingMethod;
 			}
 			set
 			{
-				_formatOptions.RoundingMethod = value;
+				_formatOptions.RoundingMethod = (Autodesk.Revit.DB.RoundingMethod)value;
 			}
 		}
 
@@ -156,11 +156,11 @@ namespace BrineRen.Revit
 		{
 			get
 			{
-				return _formatOptions.UnitSymbol;
+				return (RevitCommon.Enums.UnitSymbolType)_formatOptions.UnitSymbol;
 			}
 			set
 			{
-				_formatOptions.UnitSymbol = value;
+				_formatOptions.UnitSymbol = (Autodesk.Revit.DB.UnitSymbolType)value;
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace BrineRen.Revit
 		{
 			// Derived from the UnitSymbol enum on each call, so it follows later changes to
 			// UnitSymbol.
-			return new ForgeTypeIdWrapper(UnitsHelper.UnitSymbolToSymbol(_formatOptions.UnitSymbol));
+			return new ForgeTypeIdWrapper(UnitsHelper.UnitSymbolToSymbol((RevitCommon.Enums.UnitSymbolType)_formatOptions.UnitSymbol));
 		}
 
 		/// <summary>
@@ -182,7 +182,7 @@ namespace BrineRen.Revit
 		public void SetSymbolTypeId(IForgeTypeId symbolTypeId)
 		{
 			// Round-trips through the enum, so only symbols UnitsHelper maps can be set.
-			_formatOptions.UnitSymbol = UnitsHelper.SymbolToUnitSymbol(symbolTypeId);
+			_formatOptions.UnitSymbol = (Autodesk.Revit.DB.UnitSymbolType)UnitsHelper.SymbolToUnitSymbol(symbolTypeId);
 		}
 
 		/// <summary>

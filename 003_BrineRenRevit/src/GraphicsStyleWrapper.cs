@@ -39,7 +39,7 @@ namespace BrineRen.Revit
 		{
 			get
 			{
-				return _graphicsStyle.GraphicsStyleType;
+				return (GraphicsStyleType)_graphicsStyle.GraphicsStyleType;
 			}
 		}
 

@@ -12,7 +12,7 @@ namespace BrineRen.Revit
     public class LabelUtilsWrapper : ILabelUtils
     {
         [Obsolete("Use UnitTypeId")]
-        public string GetLabelFor(DisplayUnitType dut) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(dut);
+        public string GetLabelFor(DisplayUnitType dut) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.DisplayUnitType)dut);
         [Obsolete("Use SymbolTypeId")]
         public string GetLabelFor(UnitSymbolType ust) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(ust);
         /// <summary>
@@ -25,7 +25,7 @@ namespace BrineRen.Revit
         [Obsolete("Use SpecTypeId")]
         public string GetLabelFor(ParameterType pt) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(pt);
         public string GetLabelFor(BuiltInParameter bip) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.BuiltInParameter)bip);
-        public string GetLabelFor(gbXMLBuildingType bt, IDocument doc) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(bt, ((DocumentWrapper)doc).WrappedValue);
+        public string GetLabelFor(gbXMLBuildingType bt, IDocument doc) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.gbXMLBuildingType)bt, ((DocumentWrapper)doc).WrappedValue);
         public string GetLabelForSymbol(IForgeTypeId ft) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(UnitsHelper.SymbolToUnitSymbol(ft));
         /// <summary>
         /// Tries the spec check first and the category check second. A category gives a label such
@@ -38,7 +38,7 @@ namespace BrineRen.Revit
             else if (FTHelper.IsBuiltInCategory(ft)) return "Family Type: " + Autodesk.Revit.DB.Category.GetCategory(((DocumentWrapper)doc).WrappedValue, (Autodesk.Revit.DB.BuiltInCategory)UnitsHelper.CategoryToBuiltInCategory(ft)).Name;
             else throw new System.Exception("ForgeTypeId " + ft.TypeId + " is neither a spec nor a category.");
         }
-        public string GetLabelForUnit(IForgeTypeId ft) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(UnitsHelper.UnitToDisplayUnit(ft));
+        public string GetLabelForUnit(IForgeTypeId ft) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.DisplayUnitType)UnitsHelper.UnitToDisplayUnit(ft));
         public string GetLabelForBuiltInParameter(IForgeTypeId ft) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.BuiltInParameter)UnitsHelper.ParameterToBuiltInParameter(ft));
         /// <summary>
         /// This returns the enum member name of the UnitGroup, not a localized label, so it is not

@@ -4,7 +4,7 @@ namespace BrineRen.Revit
     using LineAPI = Autodesk.Revit.DB.Line;
 
     /// <summary> A line wrapper. </summary>
-    public class LineWrapper : CurveWrapper, ILine
+    public class LineWrapper : CurveWrapper, ILine, IStaticLine
     {
         /// <summary>   Gets the line. </summary>
         ///

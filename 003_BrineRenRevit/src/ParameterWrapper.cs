@@ -73,7 +73,7 @@ namespace BrineRen.Revit {
         {
             // The unit id is derived from the old DisplayUnitType through UnitsHelper, so the
             // common interface can offer unit ids on this release too.
-            return new ForgeTypeIdWrapper(UnitsHelper.DisplayUnitToUnit(_parameter.DisplayUnitType));
+            return new ForgeTypeIdWrapper(UnitsHelper.DisplayUnitToUnit((RevitCommon.DisplayUnitType)_parameter.DisplayUnitType));
         }
 
         public string AsString()

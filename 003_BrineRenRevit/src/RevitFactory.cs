@@ -71,25 +71,25 @@ namespace BrineRen.Revit
 			// release.
 			switch (pane)
 			{
-				case BuiltInDockablePanes.SelectionUIElementView:
+				case BuiltInDockablePanes.ElementView:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.ElementView));
-				case BuiltInDockablePanes.SelectionUILinkNavigator:
+				case BuiltInDockablePanes.HostByLinkNavigator:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.HostByLinkNavigator));
-				case BuiltInDockablePanes.SelectionUIProjectBrowser:
+				case BuiltInDockablePanes.ProjectBrowser:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.ProjectBrowser));
-				case BuiltInDockablePanes.SelectionUIProperties:
+				case BuiltInDockablePanes.PropertiesPalette:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.PropertiesPalette));
-				case BuiltInDockablePanes.SelectionUIRebarManager:
+				case BuiltInDockablePanes.RebarBrowser:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.RebarBrowser));
-				case BuiltInDockablePanes.SelectionUISystemBrowser:
+				case BuiltInDockablePanes.SystemNavigator:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.SystemNavigator));
-				case BuiltInDockablePanes.SelectionUIWebPanel:
+				case BuiltInDockablePanes.ContentDelivery:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.ContentDelivery));
-				case BuiltInDockablePanes.SelectionUIPartsList:
+				case BuiltInDockablePanes.FabricationPartBrowser:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.FabricationPartBrowser));
-				case BuiltInDockablePanes.SelectionUIPnIdModeler:
+				case BuiltInDockablePanes.PnIdModelerBrowser:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.PnIdModelerBrowser));
-				case BuiltInDockablePanes.SelectionUIViewManager:
+				case BuiltInDockablePanes.ViewBrowser:
 					return new DockablePaneWrapper(new DockablePane(DockablePanes.BuiltInDockablePanes.ViewBrowser));
 				default:
 					// Unmapped pane values do not throw. The caller gets a wrapper around null and
@@ -281,14 +281,14 @@ namespace BrineRen.Revit
 		[Obsolete("Use the constructor that takes an IForgeTypeId rather than a ParameterType.")]
 		public IExternalDefinitionCreationOptions NewExternalDefinitionCreationOptions(string name, ParameterType type)
 		{
-			return new ExternalDefinitionCreationOptionsWrapper(new ExternalDefinitionCreationOptions(name, type));
+			return new ExternalDefinitionCreationOptionsWrapper(new ExternalDefinitionCreationOptions(name, (Autodesk.Revit.DB.ParameterType)type));
 		}
 		/// <inheritdoc/>
 		public IExternalDefinitionCreationOptions NewExternalDefinitionCreationOptions(string name, IForgeTypeId typeId)
 		{
 			// The native options constructor of this release takes a ParameterType, so the spec id
 			// is converted first.
-			return new ExternalDefinitionCreationOptionsWrapper(new ExternalDefinitionCreationOptions(name, UnitsHelper.SpecToParameter(typeId)));
+			return new ExternalDefinitionCreationOptionsWrapper(new ExternalDefinitionCreationOptions(name, (Autodesk.Revit.DB.ParameterType)UnitsHelper.SpecToParameter(typeId)));
 		}
 		#endregion
 		#region ViewSchedules
@@ -353,7 +353,7 @@ namespace BrineRen.Revit
 		/// <inheritdoc/>
 		public IStaticEnergyDataSettings EnergyDataSettings => new EnergyDataSettingsWrapper(null);
 		/// <inheritdoc/>
-		public IStaticExternalEvent ExternalEvent => new ExternalEventWrapper();
+		public IStaticExternalEvent ExternalEvent => new ExternalEventWrapper(null);
 		/// <inheritdoc/>
 		public IStaticExternalFileReference ExternalFileReference => new ExternalFileReferenceWrapper(null);
 		/// <inheritdoc/>

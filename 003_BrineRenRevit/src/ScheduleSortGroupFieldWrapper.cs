@@ -1,4 +1,5 @@
 using BrineRen.RevitCommon;
+using Enums = BrineRen.RevitCommon.Enums;
 using DB = Autodesk.Revit.DB;
 
 namespace BrineRen.Revit

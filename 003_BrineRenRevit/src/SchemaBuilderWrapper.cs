@@ -1,5 +1,6 @@
 using System;
 using BrineRen.RevitCommon;
+using Enums = BrineRen.RevitCommon.Enums;
 using ES = Autodesk.Revit.DB.ExtensibleStorage;
 
 namespace BrineRen.Revit
@@ -24,13 +25,13 @@ namespace BrineRen.Revit
 
         public ISchemaBuilder SetReadAccessLevel(Enums.AccessLevel accessLevel)
         {
-            _schemaBuilder.SetReadAccessLevel(accessLevel);
+            _schemaBuilder.SetReadAccessLevel((ES.AccessLevel)accessLevel);
             return this;
         }
 
         public ISchemaBuilder SetWriteAccessLevel(Enums.AccessLevel accessLevel)
         {
-            _schemaBuilder.SetWriteAccessLevel(accessLevel);
+            _schemaBuilder.SetWriteAccessLevel((ES.AccessLevel)accessLevel);
             return this;
         }
 

@@ -1,5 +1,6 @@
 using System.CodeDom;
 using BrineRen.RevitCommon;
+using Enums = BrineRen.RevitCommon.Enums;
 using DB = Autodesk.Revit.DB;
 using Revit = Autodesk.Revit;
 using DG = Autodesk.Revit.DB.Mechanical;

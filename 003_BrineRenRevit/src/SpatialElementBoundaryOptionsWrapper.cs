@@ -1,5 +1,6 @@
 using System;
 using BrineRen.RevitCommon;
+using Enums = BrineRen.RevitCommon.Enums;
 using Revit = Autodesk.Revit;
 using DB = Autodesk.Revit.DB;
 using DG = Autodesk.Revit.DB.Structure;

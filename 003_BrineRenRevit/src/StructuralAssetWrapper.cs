@@ -71,7 +71,7 @@ namespace BrineRen.Revit
         /// This assigns across the common-library and the Revit enum types, so the two enums must
         /// stay aligned.
         /// </summary>
-        public BrineRen.RevitCommon.StructuralBehavior Behavior { get => _structuralAsset.Behavior; set => _structuralAsset.Behavior = value; }
+        public BrineRen.RevitCommon.StructuralBehavior Behavior { get => (RevitCommon.StructuralBehavior)_structuralAsset.Behavior; set => _structuralAsset.Behavior = (Autodesk.Revit.DB.StructuralBehavior)value; }
         public double ConcreteBendingReinforcement { get => _structuralAsset.ConcreteBendingReinforcement; set => _structuralAsset.ConcreteBendingReinforcement = value; }
         public double ConcreteCompression { get => _structuralAsset.ConcreteCompression; set => _structuralAsset.ConcreteCompression = value; }
         public double ConcreteShearReinforcement { get => _structuralAsset.ConcreteShearReinforcement; set => _structuralAsset.ConcreteShearReinforcement = value; }
@@ -95,7 +95,7 @@ namespace BrineRen.Revit
         /// <summary>
         /// This is read-only here: the class can only be read through this wrapper.
         /// </summary>
-        public BrineRen.RevitCommon.StructuralAssetClass StructuralAssetClass => _structuralAsset.StructuralAssetClass;
+        public BrineRen.RevitCommon.StructuralAssetClass StructuralAssetClass => (RevitCommon.StructuralAssetClass)_structuralAsset.StructuralAssetClass;
         public string SubClass { get => _structuralAsset.SubClass; set => _structuralAsset.SubClass = value; }
         public IXYZ ThermalExpansionCoefficient { get => new XYZWrapper(_structuralAsset.ThermalExpansionCoefficient); set => _structuralAsset.ThermalExpansionCoefficient = ((XYZWrapper)value).WrappedValue; }
         public double WoodBendingStrength { get => _structuralAsset.WoodBendingStrength; set => _structuralAsset.WoodBendingStrength = value; }

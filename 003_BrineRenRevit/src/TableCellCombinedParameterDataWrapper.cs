@@ -35,5 +35,6 @@ namespace BrineRen.Revit
         public string SampleValue { get => _tableCellCombinedParameterData.SampleValue; set => _tableCellCombinedParameterData.SampleValue = value; }
         public string Separator { get => _tableCellCombinedParameterData.Separator; set => _tableCellCombinedParameterData.Separator = value; }
         public string Suffix { get => _tableCellCombinedParameterData.Suffix; set => _tableCellCombinedParameterData.Suffix = value; }
+        public void Create() => _tableCellCombinedParameterData = TableCellCombinedParameterData.Create();
     }
 }

@@ -44,11 +44,11 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _taskDialog.CommonButtons;
+                return (TaskDialogCommonButtons)_taskDialog.CommonButtons;
             }
             set
             {
-                _taskDialog.CommonButtons = value;
+                _taskDialog.CommonButtons = (Autodesk.Revit.UI.TaskDialogCommonButtons)value;
             }
         }
 
@@ -56,11 +56,11 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _taskDialog.DefaultButton;
+                return (TaskDialogResult)_taskDialog.DefaultButton;
             }
             set
             {
-                _taskDialog.DefaultButton = value;
+                _taskDialog.DefaultButton = (Autodesk.Revit.UI.TaskDialogResult)value;
             }
         }
 
@@ -116,11 +116,11 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _taskDialog.MainIcon;
+                return (TaskDialogIcon)_taskDialog.MainIcon;
             }
             set
             {
-                _taskDialog.MainIcon = value;
+                _taskDialog.MainIcon = (Autodesk.Revit.UI.TaskDialogIcon)value;
             }
         }
 
@@ -174,12 +174,12 @@ namespace BrineRen.Revit
 
         public void AddCommandLink(TaskDialogCommandLinkId id, string mainContent)
         {
-            _taskDialog.AddCommandLink(id, mainContent);
+            _taskDialog.AddCommandLink((Autodesk.Revit.UI.TaskDialogCommandLinkId)id, mainContent);
         }
 
         public void AddCommandLink(TaskDialogCommandLinkId id, string mainContent, string supportingContent)
         {
-            _taskDialog.AddCommandLink(id, mainContent, supportingContent);
+            _taskDialog.AddCommandLink((Autodesk.Revit.UI.TaskDialogCommandLinkId)id, mainContent, supportingContent);
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace BrineRen.Revit
         /// </summary>
         public TaskDialogResult Show()
         {
-            return _taskDialog.Show();
+            return (TaskDialogResult)_taskDialog.Show();
         }
 
         /// <summary>
@@ -205,17 +205,17 @@ namespace BrineRen.Revit
         /// </summary>
         public TaskDialogResult Show(string title, string mainInstruction)
         {
-            return TaskDialog.Show(title, mainInstruction);
+            return (TaskDialogResult)TaskDialog.Show(title, mainInstruction);
         }
 
         public TaskDialogResult Show(string title, string mainInstruction, TaskDialogCommonButtons buttons)
         {
-            return TaskDialog.Show(title, mainInstruction, buttons);
+            return TaskDialog.Show(title, mainInstruction, (Autodesk.Revit.UI.TaskDialogCommonButtons)buttons);
         }
 
         public TaskDialogResult Show(string title, string mainInstruction, TaskDialogCommonButtons buttons, TaskDialogResult defaultButton)
         {
-            return TaskDialog.Show(title, mainInstruction, buttons, defaultButton);
+            return TaskDialog.Show(title, mainInstruction, (Autodesk.Revit.UI.TaskDialogCommonButtons)buttons, (Autodesk.Revit.UI.TaskDialogResult)defaultButton);
         }
     }
 }

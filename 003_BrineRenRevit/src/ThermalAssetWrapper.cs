@@ -34,7 +34,7 @@ namespace BrineRen.Revit
             return _thermalAsset.Equals(((ThermalAssetWrapper)other).WrappedValue);        
         }
 
-        public StructuralBehavior Behavior { get => _thermalAsset.Behavior; set => _thermalAsset.Behavior = value; }
+        public StructuralBehavior Behavior { get => (StructuralBehavior)_thermalAsset.Behavior; set => _thermalAsset.Behavior = (Autodesk.Revit.DB.StructuralBehavior)value; }
         public double Compressibility { get => _thermalAsset.Compressibility; set => _thermalAsset.Compressibility = value; }
         public double Density { get => _thermalAsset.Density; set => _thermalAsset.Density = value; }
         public double ElectricalResistivity { get => _thermalAsset.ElectricalResistivity; set => _thermalAsset.ElectricalResistivity = value; }
@@ -52,7 +52,7 @@ namespace BrineRen.Revit
         /// <summary>
         /// Read-only: the material type cannot be set through this wrapper.
         /// </summary>
-        public ThermalMaterialType ThermalMaterialType => _thermalAsset.ThermalMaterialType;
+        public ThermalMaterialType ThermalMaterialType => (ThermalMaterialType)_thermalAsset.ThermalMaterialType;
         public bool TransmitsLight { get => _thermalAsset.TransmitsLight; set => _thermalAsset.TransmitsLight = value; }
         public double VaporPressure { get => _thermalAsset.VaporPressure; set => _thermalAsset.VaporPressure = value; }
     }

@@ -35,7 +35,7 @@ namespace BrineRen.Revit
         /// This changes only this in-memory copy; it reaches the file only through
         /// WriteTransmissionData.
         /// </summary>
-        public void SetDesiredReferenceData(IElementId id, IModelPath path, PathType pathType, bool shouldLoad) => _td.SetDesiredReferenceData(((ElementIdWrapper)id).WrappedValue, ((ModelPathWrapper)path).WrappedValue, pathType, shouldLoad);
+        public void SetDesiredReferenceData(IElementId id, IModelPath path, PathType pathType, bool shouldLoad) => _td.SetDesiredReferenceData(((ElementIdWrapper)id).WrappedValue, ((ModelPathWrapper)path).WrappedValue, (Autodesk.Revit.DB.PathType)pathType, shouldLoad);
         
 
         public bool IsTransmitted { get => _td.IsTransmitted; set => _td.IsTransmitted = value; }

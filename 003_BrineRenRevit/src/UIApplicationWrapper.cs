@@ -64,7 +64,7 @@ namespace BrineRen.Revit
 
 		public void PostCommand(RevitCommon.PostableCommand command)
 		{
-			WrappedValue.PostCommand(RevitCommandId.LookupPostableCommandId(command));
+			WrappedValue.PostCommand(RevitCommandId.LookupPostableCommandId((Autodesk.Revit.UI.PostableCommand)command));
 		}
 
 		public void PostCommand(string name)

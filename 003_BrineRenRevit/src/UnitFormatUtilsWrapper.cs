@@ -14,21 +14,21 @@ namespace BrineRen.Revit
 		/// forEditing is passed to both host flags, so editable output also always uses digit
 		/// grouping or never does.
 		/// </summary>
-		public string Format(IUnits units, IForgeTypeId specTypeId, double value, bool forEditing) => Autodesk.Revit.DB.UnitFormatUtils.Format(((UnitsWrapper)units).WrappedValue, UnitsHelper.SpecToUnit(specTypeId), value, forEditing, forEditing);
+		public string Format(IUnits units, IForgeTypeId specTypeId, double value, bool forEditing) => Autodesk.Revit.DB.UnitFormatUtils.Format(((UnitsWrapper)units).WrappedValue, (Autodesk.Revit.DB.UnitType)UnitsHelper.SpecToUnit(specTypeId), value, forEditing, forEditing);
 
 		/// <summary>
 		/// Same flag pairing as above; options must be a FormatValueOptionsWrapper.
 		/// </summary>
-		public string Format(IUnits units, IForgeTypeId specTypeId, double value, bool forEditing, IFormatValueOptions formatValueOptions) => Autodesk.Revit.DB.UnitFormatUtils.Format(((UnitsWrapper)units).WrappedValue, UnitsHelper.SpecToUnit(specTypeId), value, forEditing, forEditing, ((FormatValueOptionsWrapper)formatValueOptions).WrappedValue);
+		public string Format(IUnits units, IForgeTypeId specTypeId, double value, bool forEditing, IFormatValueOptions formatValueOptions) => Autodesk.Revit.DB.UnitFormatUtils.Format(((UnitsWrapper)units).WrappedValue, (Autodesk.Revit.DB.UnitType)UnitsHelper.SpecToUnit(specTypeId), value, forEditing, forEditing, ((FormatValueOptionsWrapper)formatValueOptions).WrappedValue);
 
 		public bool TryParse(IUnits units, IForgeTypeId specTypeId, string stringToParse, out double value)
 		{
-			return Autodesk.Revit.DB.UnitFormatUtils.TryParse(((UnitsWrapper)units).WrappedValue, UnitsHelper.SpecToUnit(specTypeId), stringToParse, out value);
+			return Autodesk.Revit.DB.UnitFormatUtils.TryParse(((UnitsWrapper)units).WrappedValue, (Autodesk.Revit.DB.UnitType)UnitsHelper.SpecToUnit(specTypeId), stringToParse, out value);
 		}
 
 		public bool TryParse(IUnits units, IForgeTypeId specTypeId, string stringToParse, IValueParsingOptions valueParsingOptions, out double value)
 		{
-			return Autodesk.Revit.DB.UnitFormatUtils.TryParse(((UnitsWrapper)units).WrappedValue, UnitsHelper.SpecToUnit(specTypeId), stringToParse, ((ValueParsingOptionsWrapper)valueParsingOptions).WrappedValue, out value);
+			return Autodesk.Revit.DB.UnitFormatUtils.TryParse(((UnitsWrapper)units).WrappedValue, (Autodesk.Revit.DB.UnitType)UnitsHelper.SpecToUnit(specTypeId), stringToParse, ((ValueParsingOptionsWrapper)valueParsingOptions).WrappedValue, out value);
 		}
 
 		/// <summary>
@@ -36,12 +36,12 @@ namespace BrineRen.Revit
 		/// </summary>
 		public bool TryParse(IUnits units, IForgeTypeId specTypeId, string stringToParse, out double value, out string message)
 		{
-			return Autodesk.Revit.DB.UnitFormatUtils.TryParse(((UnitsWrapper)units).WrappedValue, UnitsHelper.SpecToUnit(specTypeId), stringToParse, out value, out message);
+			return Autodesk.Revit.DB.UnitFormatUtils.TryParse(((UnitsWrapper)units).WrappedValue, (Autodesk.Revit.DB.UnitType)UnitsHelper.SpecToUnit(specTypeId), stringToParse, out value, out message);
 		}
 
 		public bool TryParse(IUnits units, IForgeTypeId specTypeId, string stringToParse, IValueParsingOptions valueParsingOptions, out double value, out string message)
 		{
-			return Autodesk.Revit.DB.UnitFormatUtils.TryParse(((UnitsWrapper)units).WrappedValue, UnitsHelper.SpecToUnit(specTypeId), stringToParse, ((ValueParsingOptionsWrapper)valueParsingOptions).WrappedValue, out value, out message);
+			return Autodesk.Revit.DB.UnitFormatUtils.TryParse(((UnitsWrapper)units).WrappedValue, (Autodesk.Revit.DB.UnitType)UnitsHelper.SpecToUnit(specTypeId), stringToParse, ((ValueParsingOptionsWrapper)valueParsingOptions).WrappedValue, out value, out message);
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace BrineRen.Revit
         /// Each enum returned by the API is turned back into a string id, so callers never see this
         /// release's DisplayUnitType values.
         /// </summary>
-        public IList<IForgeTypeId> GetValidUnits(IForgeTypeId specTypeId) => RevitAPI.UnitUtils.GetValidDisplayUnits(ut(specTypeId)).Select(x => UnitsHelper.DisplayUnitToUnit(x)).Select(ft).ToList();
+        public IList<IForgeTypeId> GetValidUnits(IForgeTypeId specTypeId) => RevitAPI.UnitUtils.GetValidDisplayUnits(ut(specTypeId)).Select(x => UnitsHelper.DisplayUnitToUnit((DisplayUnitType)x)).Select(ft).ToList();
         public bool IsValidUnit(IForgeTypeId specTypeId, IForgeTypeId unitTypeId) => RevitAPI.UnitUtils.IsValidDisplayUnit(ut(specTypeId), dut(unitTypeId));
         /// <summary>
         /// Lookups strip the version part of the id first, so ids that differ only in version match
@@ -42,15 +42,15 @@ namespace BrineRen.Revit
         /// An empty or null TypeId maps to UT_Undefined without consulting UnitsHelper; a null
         /// specTypeId itself still throws.
         /// </summary>
-        private RevitAPI.UnitType ut(IForgeTypeId specTypeId) => !string.IsNullOrEmpty(specTypeId.TypeId) ? UnitsHelper.SpecToUnit(specTypeId) : RevitAPI.UnitType.UT_Undefined;
+        private RevitAPI.UnitType ut(IForgeTypeId specTypeId) => !string.IsNullOrEmpty(specTypeId.TypeId) ? (RevitAPI.UnitType)UnitsHelper.SpecToUnit(specTypeId) : RevitAPI.UnitType.UT_Undefined;
         /// <summary>
         /// An empty or null TypeId maps to DUT_UNDEFINED; callers such as
         /// GetTypeCatalogStringForUnit rely on that sentinel.
         /// </summary>
-        private RevitAPI.DisplayUnitType dut(IForgeTypeId unitTypeId) => !string.IsNullOrEmpty(unitTypeId.TypeId) ? UnitsHelper.UnitToDisplayUnit(unitTypeId) : RevitAPI.DisplayUnitType.DUT_UNDEFINED;
-        private RevitAPI.UnitSymbolType sym(IForgeTypeId symbolTypeId) => UnitsHelper.SymbolToUnitSymbol(symbolTypeId);
+        private RevitAPI.DisplayUnitType dut(IForgeTypeId unitTypeId) => !string.IsNullOrEmpty(unitTypeId.TypeId) ? (RevitAPI.DisplayUnitType)UnitsHelper.UnitToDisplayUnit(unitTypeId) : RevitAPI.DisplayUnitType.DUT_UNDEFINED;
+        private RevitAPI.UnitSymbolType sym(IForgeTypeId symbolTypeId) => (RevitAPI.UnitSymbolType)UnitsHelper.SymbolToUnitSymbol(symbolTypeId);
         private IForgeTypeId ft(string s) => new ForgeTypeIdWrapper(s);
-        public IForgeTypeId GetDiscipline(IForgeTypeId specTypeId) => new ForgeTypeIdWrapper(UnitsHelper.UnitGroupToDiscipline(RevitAPI.UnitUtils.GetUnitGroup(ut(specTypeId))));
+        public IForgeTypeId GetDiscipline(IForgeTypeId specTypeId) => new ForgeTypeIdWrapper(UnitsHelper.UnitGroupToDiscipline((RevitCommon.Enums.UnitGroup)RevitAPI.UnitUtils.GetUnitGroup(ut(specTypeId))));
         public bool IsMeasurableSpec(IForgeTypeId specTypeId) => FTHelper.IsMeasurableSpec(specTypeId);
         /// <summary>
         /// The tables may hold an empty-string key, which is filtered out so the returned lists

@@ -24,20 +24,20 @@ namespace BrineRen.Revit
 
 		public RevitCommon.DecimalSymbol DecimalSymbol
 		{
-			get => _units.DecimalSymbol;
-			set => _units.DecimalSymbol = value;
+			get => (RevitCommon.DecimalSymbol)_units.DecimalSymbol;
+			set => _units.DecimalSymbol = (Autodesk.Revit.DB.DecimalSymbol)value;
 		}
 
 		public RevitCommon.DigitGroupingAmount DigitGroupingAmount
 		{
-			get => _units.DigitGroupingAmount;
-			set => _units.DigitGroupingAmount = value;
+			get => (RevitCommon.DigitGroupingAmount)_units.DigitGroupingAmount;
+			set => _units.DigitGroupingAmount = (Autodesk.Revit.DB.DigitGroupingAmount)value;
 		}
 
 		public RevitCommon.DigitGroupingSymbol DigitGroupingSymbol
 		{
-			get => _units.DigitGroupingSymbol;
-			set => _units.DigitGroupingSymbol = value;
+			get => (RevitCommon.DigitGroupingSymbol)_units.DigitGroupingSymbol;
+			set => _units.DigitGroupingSymbol = (Autodesk.Revit.DB.DigitGroupingSymbol)value;
 		}
 
 		public bool IsValidObject => _units.IsValidObject;
@@ -46,16 +46,16 @@ namespace BrineRen.Revit
 		/// Spec ids become unit types here, so a spec with no matching unit type cannot be looked
 		/// up.
 		/// </summary>
-		public IFormatOptions GetFormatOptions(IForgeTypeId specTypeId) => new FormatOptionsWrapper(_units.GetFormatOptions(UnitsHelper.SpecToUnit(specTypeId)));
+		public IFormatOptions GetFormatOptions(IForgeTypeId specTypeId) => new FormatOptionsWrapper(_units.GetFormatOptions((UnitType)UnitsHelper.SpecToUnit(specTypeId)));
 
-		public void SetFormatOptions(IForgeTypeId specTypeId, IFormatOptions options) => _units.SetFormatOptions(UnitsHelper.SpecToUnit(specTypeId), ((FormatOptionsWrapper)options).WrappedValue);
+		public void SetFormatOptions(IForgeTypeId specTypeId, IFormatOptions options) => _units.SetFormatOptions((UnitType)UnitsHelper.SpecToUnit(specTypeId), ((FormatOptionsWrapper)options).WrappedValue);
 
 		/// <summary>
 		/// Each modifiable unit type is mapped back to a spec through the dictionary; a unit type
 		/// missing from it throws KeyNotFoundException.
 		/// </summary>
-		public IList<IForgeTypeId> GetModifiableSpecs() => Autodesk.Revit.DB.Units.GetModifiableUnitTypes().Select(x => UnitsHelper.UnitTypeToSpecTypeId[x]).Select(x => new ForgeTypeIdWrapper(x)).ToList<IForgeTypeId>();
+		public IList<IForgeTypeId> GetModifiableSpecs() => Autodesk.Revit.DB.Units.GetModifiableUnitTypes().Select(x => UnitsHelper.UnitTypeToSpecTypeId[(RevitCommon.Enums.UnitType)x]).Select(x => new ForgeTypeIdWrapper(x)).ToList<IForgeTypeId>();
 
-		public bool IsModifiableSpec(IForgeTypeId specTypeId) => Autodesk.Revit.DB.Units.IsModifiableUnitType(UnitsHelper.SpecToUnit(specTypeId));
+		public bool IsModifiableSpec(IForgeTypeId specTypeId) => Autodesk.Revit.DB.Units.IsModifiableUnitType((UnitType)UnitsHelper.SpecToUnit(specTypeId));
 	}
 }

@@ -22,8 +22,8 @@ namespace BrineRen.Revit
 
         public AllowedValues AllowedValues
         {
-            get => _valueParsingOptions.AllowedValues;
-            set => _valueParsingOptions.AllowedValues = value;
+            get => (AllowedValues)_valueParsingOptions.AllowedValues;
+            set => _valueParsingOptions.AllowedValues = (RevitAPI.AllowedValues)value;
         }
 
         public bool IsValidObject => _valueParsingOptions.IsValidObject;

@@ -12,7 +12,7 @@ namespace BrineRen.Revit
     /// Wraps a Revit ViewSchedule. The schedule is stored in the base view field, so _schedule and
     /// ViewWrapper._view always refer to the same object.
     /// </summary>
-    public class ViewScheduleWrapper : ViewWrapper, IViewSchedule
+    public class ViewScheduleWrapper : ViewWrapper, IViewSchedule, IStaticViewSchedule
     {
         /// <summary>
         /// Reads back as null when the stored view is not a ViewSchedule. Members that dereference

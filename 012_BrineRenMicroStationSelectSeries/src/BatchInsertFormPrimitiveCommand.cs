@@ -49,13 +49,13 @@ namespace BrineRen.MicroStationSelectSeries
         static void NoClicked(object sender, EventArgs e)
         {
             command = null;
-            BraririaAddIn.ProcessLocked = false;
+            UnifiAddIn.ProcessLocked = false;
         }
 
         static void ContinueClicked(object sender, EventArgs e)
         {
             command = null;
-            BraririaAddIn.ProcessLocked = false;
+            UnifiAddIn.ProcessLocked = false;
         }
 
         public static void Run(string filePath)

@@ -12,6 +12,7 @@ using BrineRen.SelroMex;
 using BrineRen.SelroMex.Abstract;
 using BrineRen.SelroMex.Entities;
 using Application = Bentley.Interop.MicroStationDGN.Application;
+using View = Bentley.Interop.MicroStationDGN.View;
 
 namespace BrineRen.MicroStationSelectSeries
 {

@@ -223,7 +223,7 @@ namespace BrineRen.MicroStationSelectSeries
                 string connectionName = string.Format("Unifi{0}", Process.GetCurrentProcess().SessionId);
                 if (System.Runtime.Remoting.Channels.ChannelServices.RegisteredChannels.All(c => c.ChannelName != connectionName))
                 {                     // No connections to UNIFI should exist yet. Register on connection channel
-                    System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(new System.Runtime.Remoting.Channels.Ipc.IpcClientChannel(connectionName, null), false);
+                    System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(new System.Runtime.Remoting.Channels.Ipc.IpcClientChannel(connectionName, new System.Runtime.Remoting.Channels.BinaryClientFormatterSinkProvider()), false);
                 }
 
                 _server = (IUnifiServer)System.Runtime.Remoting.RemotingServices.Connect(typeof(IUnifiServer), "ipc://" + connectionName + "/UnifiServer");

@@ -11,7 +11,7 @@ using Rhino.DocObjects;
 using Rhino.FileIO;
 using Rhino.PlugIns;
 using BrineRen.Communicator;
-using BrineRen.BraririaCore.Entities;
+using BrineRen.SelroMex.Entities;
 using BrineRen.BraririaCore.Enums;
 using BrineRen.BraririaCore.Util;
 using Command = BrineRen.BraririaCore.Enums.Command;
@@ -89,7 +89,7 @@ namespace BrineRen.RhinoAddin
             _lastChecked = DateTime.Now;
 
             if (Communicator.CommandQueue.Any() &&
-                Communicator.CommandQueue.TryDequeue(out BraririaCommand command))
+                Communicator.CommandQueue.TryDequeue(out UnifiCommand command))
             {
                 var activeDoc = RhinoDoc.ActiveDoc;
                 try
@@ -131,7 +131,7 @@ namespace BrineRen.RhinoAddin
 
         #region Command Processors
 
-        private void ImportMaterial(BraririaCommand command)
+        private void ImportMaterial(UnifiCommand command)
         {
             var path = command.Parameters.ContainsKey("Path") ? command.Parameters["Path"] : string.Empty;
             if (string.IsNullOrEmpty(path)) return; // invalid json
@@ -146,7 +146,7 @@ namespace BrineRen.RhinoAddin
             }
         }
 
-        private void LoadFile(BraririaCommand command)
+        private void LoadFile(UnifiCommand command)
         {
             var place = true;
             if (command.Parameters.ContainsKey("Place"))
@@ -202,7 +202,7 @@ namespace BrineRen.RhinoAddin
         /// Allows running a script without RhinoScript
         /// </summary>
         /// <param name="command"></param>
-        private void RunScript(BraririaCommand command)
+        private void RunScript(UnifiCommand command)
         {
             var script = command.Parameters.ContainsKey("Script") ? command.Parameters["Script"].Trim() : string.Empty;
             var displayString = command.Parameters.ContainsKey("DisplayString")
@@ -225,7 +225,7 @@ namespace BrineRen.RhinoAddin
         /// </summary>
         /// <param name="command"></param>
         /// <param name="activeDoc"></param>
-        private void ExecuteCommand(BraririaCommand command, RhinoDoc activeDoc)
+        private void ExecuteCommand(UnifiCommand command, RhinoDoc activeDoc)
         {
             var cmd = command.Parameters.ContainsKey("Command") ? command.Parameters["Command"].Trim() : string.Empty;
             if (string.IsNullOrEmpty(cmd)) return; // invalid json

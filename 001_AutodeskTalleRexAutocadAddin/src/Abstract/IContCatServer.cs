@@ -1,4 +1,4 @@
-using Autodesk.TalleRex.AutocadAddin.Entities;
+using BrineRen.SelroMex.Entities;
 using System.Collections.Generic;
 using System;
 

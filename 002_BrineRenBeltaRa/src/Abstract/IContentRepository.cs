@@ -6,7 +6,8 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Threading.Tasks;
 using BrineRen.BraririaCore.Entities;
-using BrineRen.BraririaCore.Enums;
+using BrineRen.SelroMex.Entities;
+using BrineRen.SelroMex.Enums;
 
 #pragma warning disable 618
 
@@ -427,7 +428,7 @@ namespace BrineRen.BeltaRa.Abstract {
         [WebInvoke(BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json)]
         Task<List<ContentRequestModel>> GetContentRequestsByStatus(int repositoryNumber, string username,
-            RequestStatus status = RequestStatus.Initiated);
+            RequestStatus status = RequestStatus.Pending);
 
 
         /// <summary>
@@ -445,7 +446,7 @@ namespace BrineRen.BeltaRa.Abstract {
             ResponseFormat = WebMessageFormat.Json)]
         Task<List<ContentRequestModel>> GetContentRequestsByStatusForLibrariesForUser(int repositoryNumber,
             IEnumerable<LibraryModel> libraries, DateTime startDate, DateTime endDate, string username,
-            RequestStatus status = RequestStatus.Initiated);
+            RequestStatus status = RequestStatus.Pending);
         /// <summary>
         /// Updates the libraries to be added to a content request to those within the content request
         /// </summary>
@@ -572,7 +573,7 @@ namespace BrineRen.BeltaRa.Abstract {
             ResponseFormat = WebMessageFormat.Json)]
         Task<List<ContentRequestModel>> GetContentRequestByStatusForLibraries(int repositoryNumber,
             IEnumerable<LibraryModel> libraries, DateTime startDate, DateTime endDate,
-            RequestStatus status = RequestStatus.Initiated);
+            RequestStatus status = RequestStatus.Pending);
 
         /// <summary>
         /// returns a request by the specified guid
@@ -2101,7 +2102,7 @@ namespace BrineRen.BeltaRa.Abstract {
         [OperationContract]
         [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json)]
-        Task<BraririaCore.Entities.Search.BraririaFileSearchResults> SearchFromPortal(string rawSearchTerms,
+        Task<BraririaFileSearchResults> SearchFromPortal(string rawSearchTerms,
             List<Guid> libraries,
             List<Guid> channels,
             SearchFilterSettings filterSettings, int start, int pullSize, string version);

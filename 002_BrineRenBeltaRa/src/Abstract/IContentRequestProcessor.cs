@@ -5,7 +5,8 @@ using System.ServiceModel.Web;
 using System.Threading.Tasks;
 using BrineRen.BraririaCore.Entities;
 using BrineRen.BraririaCore.Entities.Email;
-using BrineRen.BraririaCore.Enums;
+using BrineRen.SelroMex.Entities;
+using BrineRen.SelroMex.Enums;
 
 namespace BrineRen.BeltaRa.Abstract
 {

@@ -4,7 +4,8 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Threading.Tasks;
 using BrineRen.BraririaCore.Entities;
-using BrineRen.BraririaCore.Entities.Revit;
+using BrineRen.SelroMex.Entities;
+using BrineRen.SelroMex.Entities.Revit;
 using BrineRen.BraririaCore.ProjectAnalytics;
 
 namespace BrineRen.BeltaRa.Abstract

@@ -180,6 +180,8 @@ namespace BrineRen.BeltaRa.ExceptionHandling
         /// </summary>
         private string GetDeviceId()
         {
+            try
+            {
             var directoryEntry = new DirectoryEntry(
                 "WinNT://" +
                 Environment.MachineName + ",Computer");
@@ -192,6 +194,12 @@ namespace BrineRen.BeltaRa.ExceptionHandling
             // The account domain part of a local account SID is the machine SID, so it identifies
             // the computer rather than the user.
             return sid.AccountDomainSid.ToString();
+            }
+            catch (Exception)
+            {
+                // No WinNT directory (e.g. not Windows): the report is sent without a device id.
+                return null;
+            }
         }
     }
 }

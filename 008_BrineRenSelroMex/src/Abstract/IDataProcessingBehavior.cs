@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using BrineRen.SelroMex.DataProcessing;
+using BrineRen.BraririaCore.DataProcessing;
 
 namespace BrineRen.SelroMex.Abstract
 {

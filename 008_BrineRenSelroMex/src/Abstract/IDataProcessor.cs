@@ -1,5 +1,5 @@
 using Prism.Events;
-using BrineRen.SelroMex.DataProcessing;
+using BrineRen.BraririaCore.DataProcessing;
 
 namespace BrineRen.SelroMex.Abstract
 {

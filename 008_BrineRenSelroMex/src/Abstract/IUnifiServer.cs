@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using BrineRen.SelroMex.DataContracts;
 using BrineRen.SelroMex.Entities;
 using BrineRen.SelroMex.Entities.Revit;
 

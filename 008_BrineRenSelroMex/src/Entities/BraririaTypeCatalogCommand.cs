@@ -8,7 +8,7 @@ namespace BrineRen.SelroMex.Entities
 	/// no default and may be null.
 	/// </summary>
 	[Serializable]
-	public class BraririaTypeCatalogCommand : BraririaCommand
+	public class BraririaTypeCatalogCommand : UnifiCommand
 	{
 		public List<string> TypeNames { get; set; }
 	}

@@ -73,7 +73,7 @@ namespace BrineRen.SelroMex.Entities
                 // Company and Industry libraries get the company name appended, for example "Doors
                 // (Acme)". Any other type shows only Name. A null CompanyName gives "Doors ()".
                 string displayName = LibraryType == LibraryType.Company ||
-                    LibraryType == LibraryType.Industry ? withComapnyName : name;
+                    LibraryType == LibraryType.Public ? withComapnyName : name;
                 return displayName;
             }
         }

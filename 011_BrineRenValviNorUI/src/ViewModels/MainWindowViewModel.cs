@@ -11,7 +11,7 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows;
 using MahApps.Metro.Controls;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Newtonsoft.Json;
 using Prism.Commands;
 using Prism.Events;
@@ -445,7 +445,7 @@ namespace BrineRen.ValviNor.UI.ViewModels
           // The type catalog is taken as the last downloaded path, and the family is taken as the
           // first.
           var catalogPath = assetPath.Result.LastOrDefault();
-          types = GetTypesToInsert(catalogPath);
+          types = SelectedItem.HasTypeCatalog ? GetTypesToInsert(catalogPath) : types;
           // Reassigned because GetTypesToInsert returns a new list, and commandData still holds
           // the empty one it was built with.
           commandData["types"] = types;

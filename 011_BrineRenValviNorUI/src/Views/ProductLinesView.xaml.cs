@@ -1,5 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
+using CommonServiceLocator;
+using Prism.Events;
+using BrineRen.ValviNor.UI.Events;
 
 namespace BrineRen.ValviNor.UI.Views
 {
@@ -12,6 +15,15 @@ namespace BrineRen.ValviNor.UI.Views
         {
             // Named buttons such as Alpha or Magna stay null until this call loads the XAML.
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// A product-line button searches for its line's name.
+        /// </summary>
+        private void ProductLine_OnClick(object sender, RoutedEventArgs e)
+        {
+            ServiceLocator.Current.GetInstance<IEventAggregator>().GetEvent<SearchWithTermEvent>()
+                .Publish(((FrameworkElement)e.OriginalSource).Name);
         }
     }
 }

@@ -1,8 +1,7 @@
 using System.Windows.Controls;
 using System.Windows.Input;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Events;
-using BrineRen.ValviNor.BusinessLogic.Domains.Products;
 using BrineRen.ValviNor.UI.Events;
 using BrineRen.ValviNor.UI.ViewModels;
 namespace BrineRen.ValviNor.UI.Views

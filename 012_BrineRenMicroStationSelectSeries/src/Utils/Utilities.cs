@@ -35,7 +35,7 @@ namespace BrineRen.MicroStationSelectSeries.Utils
                 {
                     string seed2d = Path.Combine(TempPath, "seed2d.dgn");
                     if (File.Exists(seed2d)) return seed2d;
-                    File.WriteAllBytes(seed2d, Properties.Resources.seed3d);
+                    File.WriteAllBytes(seed2d, Properties.Resources.seed2d);
                     return seed2d;
                 }
                 return Default2DSeedPath;

@@ -78,7 +78,7 @@ namespace BrineRen.RevitCommon.Helpers
 
         public static bool IsNull(IForgeTypeId ft) => ft.Empty();
 
-        public static string NoVersion(IForgeTypeId ft) => NoVersion(ft.TypeId);
+        public static string NoVersion(this IForgeTypeId ft) => NoVersion(ft.TypeId);
 
         public static string NoVersion(string typeId)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using Autodesk.Revit.DB;
 
 namespace BrineRen.RevitCommon.Helpers
 {

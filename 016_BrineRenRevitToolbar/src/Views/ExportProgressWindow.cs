@@ -15,7 +15,7 @@ namespace BrineRen.RevitToolbar.Views
     using Metrics;
     using Newtonsoft.Json;
     using Ninject;
-    using UnifiCore.Entities;
+    using BrineRen.SelroMex.Entities;
     using UnifiCore.Enums;
     using Utils;
 
@@ -104,7 +104,7 @@ namespace BrineRen.RevitToolbar.Views
                 var results = await this.ExportContent(progressIndicator, _cancelToken.Token);
                 this.SetProgress((100, "Finished."));
                 await AddinCommunicator.Instance.Send(
-                    new UnifiCommandResponse
+                    new BraririaCommandResponse
                     {
                         Name = "Instrumenting",
                         Success = true,
@@ -118,7 +118,7 @@ namespace BrineRen.RevitToolbar.Views
                 // CancellationToken.None is used because _cancelToken is already cancelled at this
                 // point, and passing it could stop the cancellation notice from being sent.
                 await AddinCommunicator.Instance.Send(
-                    new UnifiCommandResponse
+                    new BraririaCommandResponse
                     {
                         Name = "BatchExportCancelled",
                         Success = false,
@@ -131,7 +131,7 @@ namespace BrineRen.RevitToolbar.Views
                 // Both the exception and the command that failed are sent back with the error
                 // message.
                 await AddinCommunicator.Instance.Send(
-                    new UnifiCommandResponse
+                    new BraririaCommandResponse
                     {
                         Name = "BatchExport",
                         Success = false,
@@ -374,7 +374,7 @@ namespace BrineRen.RevitToolbar.Views
                 // Sends are started without waiting so exporting can continue. They are all
                 // awaited together before returning.
                 fileMessages.Add(
-                    AddinCommunicator.Instance.Send(new UnifiCommandResponse
+                    AddinCommunicator.Instance.Send(new BraririaCommandResponse
                     {
                         Name = "BatchExportFile",
                         Success = success,

@@ -3,8 +3,8 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using BrineRen.BraririaCore.Enums;
-using BrineRen.BraririaCore.Util.CodeAttributes;
+using BrineRen.SelroMex.Enums;
+using BrineRen.SelroMex.Util.CodeAttributes;
 
 namespace BrineRen.BraririaCore.DataProcessing
 {

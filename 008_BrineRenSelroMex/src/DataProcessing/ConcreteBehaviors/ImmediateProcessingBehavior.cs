@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Threading.Tasks;
 using BrineRen.SelroMex.Abstract;
+using BrineRen.BraririaCore.DataProcessing;
 
 namespace BrineRen.SelroMex.DataProcessing.ConcreteBehaviors
 {

@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using BrineRen.SelroMex.Abstract;
+using BrineRen.BraririaCore.DataProcessing;
 using BrineRen.SelroMex.Util;
 
 namespace BrineRen.SelroMex.DataProcessing.ConcreteBehaviors

@@ -2,6 +2,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Prism.Events;
 using BrineRen.SelroMex.Abstract;
+using BrineRen.BraririaCore.DataProcessing;
 using BrineRen.SelroMex.Common.Models.Abstract;
 
 namespace BrineRen.SelroMex.DataProcessing.ConcreteProcessors

@@ -9,6 +9,8 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Web;
 using BrineRen.SelroMex.Abstract;
+using BrineRen.SelroMex.Common.Models.Abstract;
+using BrineRen.BraririaCore.DataProcessing;
 
 namespace BrineRen.SelroMex.DataProcessing.ConcreteProcessors
 {
@@ -114,10 +116,10 @@ namespace BrineRen.SelroMex.DataProcessing.ConcreteProcessors
                     {
                         if (CustomUrlPart != null)
                         {
-                            // This value is URL-encoded here and again at line 114, so reserved
-                            // characters end up encoded twice. If the delegate throws, the error
+                            // This value is URL-encoded once, where the uri is built below. If
+                            // the delegate throws, the error
                             // is logged and the default Source is used.
-                            source = HttpUtility.UrlEncode(CustomUrlPart(data));
+                            source = CustomUrlPart(data);
                         }
                     }
                     catch (Exception e)

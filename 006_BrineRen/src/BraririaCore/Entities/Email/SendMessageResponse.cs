@@ -1,5 +1,5 @@
 using System.Web;
-using BrineRen.BraririaCore.Enums;
+using BrineRen.SelroMex.Enums;
 using System.Runtime.InteropServices;
 
 namespace BrineRen.BraririaCore.Entities.Email

@@ -1,0 +1,10 @@
+namespace BrineRen.BraririaCore.Entities
+{
+    /// <summary>
+    /// The reply to creating or updating a content request.
+    /// Only passed over the wire by the service contracts; no code reads a member, so it has none.
+    /// </summary>
+    public class ContentRequestReturnModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BrineRen.RevitCommon
+{
+    /// <summary>
+    /// Neutral copy of the host's DigitGroupingSymbol; only the members callers name, numbered as the host API stand-in numbers them, since wrappers cast between the two.
+    /// </summary>
+    public enum DigitGroupingSymbol
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BrineRen.RevitCommon.Enums
+{
+    /// <summary>
+    /// Neutral copy of the host's ShowHiddenLinesValues; only the members callers name, numbered as the host API stand-in numbers them, since wrappers cast between the two.
+    /// </summary>
+    public enum ShowHiddenLinesValues
+    {
+    }
+}

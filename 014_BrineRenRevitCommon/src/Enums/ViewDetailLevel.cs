@@ -1,0 +1,10 @@
+namespace BrineRen.RevitCommon.Enums
+{
+    /// <summary>
+    /// Neutral copy of the host's ViewDetailLevel; only the members callers name, numbered as the host API stand-in numbers them, since wrappers cast between the two.
+    /// </summary>
+    public enum ViewDetailLevel
+    {
+        Undefined = 0,
+    }
+}

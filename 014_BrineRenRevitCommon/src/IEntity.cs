@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using BrineRen.RevitCommon.Enums;
+
+namespace BrineRen.RevitCommon
+{
+    /// <summary>
+    /// Neutral access to the host's Entity; only the members callers use.
+    /// </summary>
+    public interface IEntity
+    {
+        T Get<T>(IField field);
+        T1 Get<T1>(string fieldName);
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using BrineRen.RevitCommon.Enums;
+
+namespace BrineRen.RevitCommon
+{
+    /// <summary>
+    /// Implemented by the add-in; the host calls it through an adapter in BrineRen.Revit.
+    /// </summary>
+    public interface IFailuresProcessor
+    {
+        FailureProcessingResultValue ProcessFailures(IFailuresAccessor data);
+        void Dismiss(IDocument document);
+    }
+}

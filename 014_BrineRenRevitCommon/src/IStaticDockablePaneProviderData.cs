@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using BrineRen.RevitCommon.Enums;
+
+namespace BrineRen.RevitCommon
+{
+    /// <summary>
+    /// Neutral access to the host's StaticDockablePaneProviderData; only the members callers use.
+    /// </summary>
+    public interface IStaticDockablePaneProviderData
+    {
+    }
+}

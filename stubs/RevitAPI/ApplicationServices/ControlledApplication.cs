@@ -1,0 +1,26 @@
+// Stand-in for the Revit API (host program, not rebuilt): ControlledApplication, the application as an add-in sees it at startup.
+using System;
+using Autodesk.Revit.DB.Events;
+
+namespace Autodesk.Revit.ApplicationServices
+{
+    public partial class ControlledApplication
+    {
+        internal ControlledApplication(Application application) { Application = application; }
+        internal Application Application { get; }
+        public string VersionNumber => Application.VersionNumber;
+        public string VersionName => Application.VersionName;
+        public string VersionBuild => Application.VersionBuild;
+        public event EventHandler<DocumentOpenedEventArgs> DocumentOpened
+        {
+            add => Application.DocumentOpened += value;
+            remove => Application.DocumentOpened -= value;
+        }
+        public event EventHandler<FailuresProcessingEventArgs> FailuresProcessing
+        {
+            add => Application.FailuresProcessing += value;
+            remove => Application.FailuresProcessing -= value;
+        }
+        public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Revit API (host program, not rebuilt): DocumentSet, the open documents.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Autodesk.Revit.DB
+{
+    public partial class DocumentSet : APIObject, IEnumerable
+    {
+        private readonly List<Document> _items;
+        internal DocumentSet(IEnumerable<Document> items) { _items = new List<Document>(items); }
+        public int Size => _items.Count;
+        public bool IsEmpty => _items.Count == 0;
+        public bool Contains(Document item) => _items.Contains(item);
+        public IEnumerator GetEnumerator() => _items.GetEnumerator();
+    }
+}

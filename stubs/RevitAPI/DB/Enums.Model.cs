@@ -1,0 +1,210 @@
+// Stand-in for the Revit API (host program, not rebuilt): enums of the document model.
+// Only the members the project (or this stand-in) names; BrineRen.RevitCommon carries the same numbers.
+namespace Autodesk.Revit.DB
+{
+    public enum BuiltInCategory
+    {
+        INVALID = -1,
+        OST_AnalyticalMember = -2009662,
+        OST_ImageType = -2000561,
+        OST_PlanRegion = -2000191,
+        OST_Ramps = -2000180,
+        OST_RasterImages = -2000560,
+        OST_Rebar = -2009000,
+        OST_StructuralFoundation = -2001300,
+    }
+
+    public enum BuiltInParameter
+    {
+        INVALID = -1,
+        ELEM_FAMILY_NAME_PARAM = -1002002,
+        ALL_MODEL_FAMILY_NAME = -1002001,
+        ALL_MODEL_TYPE_NAME = -1002000,
+        ANISOTROPIC_E1 = -1001301,
+        ANISOTROPIC_E2 = -1001302,
+        ANISOTROPIC_G12 = -1001303,
+        ANISOTROPIC_V12 = -1001304,
+        ANISOTROPIC_V23 = -1001305,
+        ISOTROPIC_E = -1001311,
+        ISOTROPIC_G = -1001312,
+        ISOTROPIC_PR = -1001313,
+        ISOTROPIC_TE = -1001314,
+        ISOTROPIC_TE1 = -1001315,
+        ISOTROPIC_TE2 = -1001316,
+        ISOTROPIC_TEX = -1001317,
+        ISOTROPIC_TEY = -1001318,
+        ISOTROPIC_TEZ = -1001319,
+        ORTHOTROPIC_EX = -1001321,
+        ORTHOTROPIC_EY = -1001322,
+        ORTHOTROPIC_EZ = -1001323,
+        ORTHOTROPIC_GXY = -1001324,
+        ORTHOTROPIC_GXZ = -1001325,
+        ORTHOTROPIC_GYZ = -1001326,
+        ORTHOTROPIC_PRXY = -1001327,
+        ORTHOTROPIC_PRXZ = -1001328,
+        ORTHOTROPIC_PRYZ = -1001329,
+        PHY_MATERIAL_PARAM_BENDING = -1001331,
+        PHY_MATERIAL_PARAM_COMPRESSION_PARALLEL_GRAIN = -1001332,
+        PHY_MATERIAL_PARAM_COMPRESSION_PERPENDICULAR_GRAIN = -1001333,
+        PHY_MATERIAL_PARAM_CONCRETE_COMPRESSION = -1001334,
+        PHY_MATERIAL_PARAM_CONCRETE_TENSILE_STRENGTH = -1001335,
+        PHY_MATERIAL_PARAM_CONCRETE_YIELD_STRENGTH = -1001336,
+        PHY_MATERIAL_PARAM_GRADE = -1001337,
+        PHY_MATERIAL_PARAM_LIGHTWEIGHT = -1001338,
+        PHY_MATERIAL_PARAM_LOAD_TYPE = -1001339,
+        PHY_MATERIAL_PARAM_MODULUS = -1001340,
+        PHY_MATERIAL_PARAM_SHEAR_PARALLEL_GRAIN = -1001341,
+        PHY_MATERIAL_PARAM_SHEAR_STRENGTH = -1001342,
+        PHY_MATERIAL_PARAM_SPECIES = -1001343,
+        PHY_MATERIAL_PARAM_TENSION_PARALLEL_GRAIN = -1001344,
+        PHY_MATERIAL_PARAM_TENSION_PERPENDICULAR_GRAIN = -1001345,
+        PHY_MATERIAL_PARAM_THERMAL_TREATED = -1001346,
+        STRUCTURAL_ASSET_DENSITY = -1001351,
+        STRUCTURAL_ASSET_DESCRIPTION = -1001352,
+        STRUCTURAL_ASSET_KEYWORD = -1001353,
+        STRUCTURAL_ASSET_ULTIMATE_STRENGTH = -1001354,
+        STRUCTURAL_ASSET_YIELD_STRENGTH = -1001355,
+    }
+
+    public enum BuiltInParameterGroup
+    {
+        INVALID = -1,
+    }
+
+    public enum ParameterType
+    {
+        Invalid = 0,
+        Text = 1,
+        Integer = 2,
+        Number = 3,
+        Length = 4,
+        Area = 5,
+        Volume = 6,
+        Angle = 7,
+        URL = 8,
+        Material = 9,
+        YesNo = 10,
+        MultilineText = 11,
+        FamilyType = 12,
+        Image = 13,
+    }
+
+    public enum ElementOnPhaseStatus
+    {
+        None = 0,
+        Past = 1,
+        Existing = 2,
+        Demolished = 3,
+        New = 4,
+        Temporary = 5,
+        NotYetCreated = 6,
+    }
+
+    public enum CategoryType
+    {
+        Invalid = 0,
+        Model = 1,
+        Annotation = 2,
+        Internal = 3,
+        AnalyticalModel = 4,
+    }
+
+    public enum TransactionStatus
+    {
+        Uninitialized = 0,
+        Started = 1,
+        RolledBack = 2,
+        Committed = 3,
+        Pending = 4,
+        Error = 5,
+        Proceed = 6,
+    }
+
+    public enum FamilySource
+    {
+        Family = 0,
+        Project = 1,
+    }
+
+    public enum WorksetKind
+    {
+        OtherWorkset = 0,
+        UserWorkset = 1,
+        FamilyWorkset = 2,
+        StandardWorkset = 3,
+        ViewWorkset = 4,
+    }
+
+    public enum SimpleWorksetConfiguration
+    {
+        AllWorksets = 0,
+        AskUserToSpecify = 1,
+        LastViewed = 2,
+    }
+
+    public enum DetachFromCentralOption
+    {
+        DoNotDetach = 0,
+        DetachAndPreserveWorksets = 1,
+        DetachAndDiscardWorksets = 2,
+        ClearTransmittedSaveAsNewCentral = 3,
+    }
+
+    public enum GraphicsStyleType
+    {
+        Projection = 0,
+        Cut = 1,
+    }
+
+    public enum CurveElementType
+    {
+        Invalid = 0,
+        ModelCurve = 1,
+        DetailCurve = 2,
+        SymbolicCurve = 3,
+        CurveByPoints = 4,
+        RoomSeparation = 5,
+        AreaSeparation = 6,
+        SpaceSeparation = 7,
+        ReferenceLine = 8,
+    }
+
+    public enum ImageTypeSource
+    {
+        Import = 0,
+        Link = 1,
+    }
+
+    public enum AttachmentType
+    {
+        Attachment = 0,
+        Overlay = 1,
+    }
+
+    public enum PathType
+    {
+        Relative = 0,
+        Absolute = 1,
+        Server = 2,
+    }
+
+    public enum RevisionNumbering
+    {
+        Numeric = 0,
+        Alphanumeric = 1,
+        None = 2,
+    }
+
+    public enum ArrayAnchorMember
+    {
+        Second = 0,
+        Last = 1,
+    }
+
+    public enum CoordinatePlaneVisibility
+    {
+        Never = 0,
+        WhenSelected = 1,
+        Always = 2,
+    }
+}

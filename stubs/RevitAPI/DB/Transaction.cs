@@ -1,0 +1,85 @@
+// Stand-in for the Revit API (host program, not rebuilt): transactions only change their status and
+// mark the document modifiable while open; a rollback restores nothing.
+using System;
+
+namespace Autodesk.Revit.DB
+{
+    public partial class Transaction : IDisposable
+    {
+        private readonly Document _document;
+        private TransactionStatus _status = TransactionStatus.Uninitialized;
+
+        public Transaction(Document document) : this(document, "") { }
+        public Transaction(Document document, string name)
+        {
+            _document = document ?? throw new Exceptions.ArgumentNullException("document");
+            Name = name;
+        }
+
+        public string Name { get; private set; }
+        public bool IsValidObject => true;
+        public TransactionStatus GetStatus() => _status;
+        public bool HasStarted() => _status == TransactionStatus.Started;
+        public bool HasEnded() => _status == TransactionStatus.Committed || _status == TransactionStatus.RolledBack;
+        public string GetName() => Name;
+        public void SetName(string name) => Name = name;
+
+        public TransactionStatus Start(string name)
+        {
+            Name = name;
+            return Start();
+        }
+
+        public TransactionStatus Start()
+        {
+            if (_status == TransactionStatus.Started) throw new Exceptions.InvalidOperationException("The transaction has already been started.");
+            if (string.IsNullOrEmpty(Name)) throw new Exceptions.InvalidOperationException("The transaction has no name.");
+            _document.OpenTransactions++;
+            return _status = TransactionStatus.Started;
+        }
+
+        public TransactionStatus Commit() => End(TransactionStatus.Committed);
+        public TransactionStatus RollBack() => End(TransactionStatus.RolledBack);
+
+        private TransactionStatus End(TransactionStatus status)
+        {
+            if (_status != TransactionStatus.Started) throw new Exceptions.InvalidOperationException("The transaction has not been started.");
+            _document.OpenTransactions--;
+            if (status == TransactionStatus.Committed) _document.IsModified = true;
+            return _status = status;
+        }
+
+        public void Dispose()
+        {
+            if (_status == TransactionStatus.Started) RollBack();
+        }
+    }
+
+    public partial class SubTransaction : IDisposable
+    {
+        private TransactionStatus _status = TransactionStatus.Uninitialized;
+        public SubTransaction(Document document) { }
+        public TransactionStatus GetStatus() => _status;
+        public bool HasStarted() => _status == TransactionStatus.Started;
+        public TransactionStatus Start() => _status = TransactionStatus.Started;
+        public TransactionStatus Commit() => _status = TransactionStatus.Committed;
+        public TransactionStatus RollBack() => _status = TransactionStatus.RolledBack;
+        public void Dispose() { }
+    }
+
+    public partial class TransactionGroup : IDisposable
+    {
+        private TransactionStatus _status = TransactionStatus.Uninitialized;
+        public TransactionGroup(Document document) : this(document, "") { }
+        public TransactionGroup(Document document, string name) { Name = name; }
+        public string Name { get; private set; }
+        public TransactionStatus GetStatus() => _status;
+        public bool HasStarted() => _status == TransactionStatus.Started;
+        public TransactionStatus Start() => _status = TransactionStatus.Started;
+        public TransactionStatus Start(string name) { Name = name; return Start(); }
+        public TransactionStatus Commit() => _status = TransactionStatus.Committed;
+        public TransactionStatus Assimilate() => _status = TransactionStatus.Committed;
+        public TransactionStatus RollBack() => _status = TransactionStatus.RolledBack;
+        public void Dispose() { }
+    }
+}

@@ -1,0 +1,198 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Runtime.Remoting;
+using System.Windows.Forms;
+using BrineRen.MicroStationSelectSeries;
+using BrineRen.MicroStationSelectSeries.Utils;
+using BrineRen.SelroMex.Abstract;
+using Microsoft.Win32;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace BrineRen.MicroStation.Tests
+{
+    /// <summary>Jobs MS-1 to MS-7 through the add-in as the MicroStation host runner starts it.</summary>
+    public class MicroStationAddInTests : IClassFixture<MicroStationFixture>
+    {
+        private readonly MicroStationFixture _ms;
+
+        public MicroStationAddInTests(MicroStationFixture fixture)
+        {
+            _ms = fixture;
+        }
+
+        [Fact]
+        public void MS1_Start_WritesToolbarWhereTheVariablePointsAndRegisters()
+        {
+            Assert.Single(_ms.Host.App.OpenDesignFileForProgram(_ms.File("dgnlib/UNIFIToolbar.dgnlib"), true).Models);
+            MicroStationFixture.WaitFor(() => _ms.LogText.Contains("registered MicroStation V8i"));
+        }
+
+        [Fact]
+        public void MS2_LoadOpensTheFile_InsertPlacesTheCellAtTwoPoints()
+        {
+            _ms.Queue($"Load Path={_ms.File("room.dgn")}");
+            MicroStationFixture.WaitFor(() => _ms.Host.App.ActiveDesignFile.Name == "room.dgn");
+            var before = _ms.Host.App.CommandState.Primitive;
+            _ms.Queue($"Insert Path={_ms.File("chair.cel")}");
+            MicroStationFixture.WaitFor(() => _ms.Host.App.CommandState.Primitive != before);
+
+            _ms.Host.DataPoint(10, 20);
+            _ms.Host.DataPoint(10, 30);
+
+            var cell = JObject.Parse(File.ReadAllText(_ms.File("room.dgn")))["Models"][0]["Elements"].Single();
+            Assert.Equal("Chair", (string)cell["Name"]);
+            Assert.Equal(new[] { 10.0, 20.0 }, new[] { (double)cell["Origin"]["X"], (double)cell["Origin"]["Y"] });
+            Assert.Equal(Math.PI / 2, (double)cell["Angle"], 6);
+            Assert.False(UnifiAddIn.ProcessLocked);
+        }
+
+        [Fact]
+        public void MS3_BatchInsert_StepsWithNextAndStopsWithQuit()
+        {
+            _ms.Queue("Notify Status=\"Starting Batch Insert\"");
+            _ms.Queue($"Insert Path={_ms.File("lib2.cel")}");
+            _ms.Queue($"Insert Path={_ms.File("lib3.cel")}");
+            _ms.Queue("Notify Status=\"Batch Insert Complete\"");
+            MicroStationFixture.WaitFor(() => _ms.Shown("2 files left to attach"));
+            Assert.Equal("lib2.cel", _ms.Host.App.AttachedCellLibrary.Name);
+
+            Assert.True(_ms.Host.Keyin("UNIFI Next"));
+            Assert.Equal("lib3.cel", _ms.Host.App.AttachedCellLibrary.Name);
+            Assert.True(_ms.Host.Keyin("UNIFI Quit"));
+
+            Assert.True(_ms.Shown("Batch Insert Stopped"));
+            Assert.False(UnifiAddIn.ProcessLocked);
+        }
+
+        [Fact]
+        public void MS4_ActivateUnifi_StartsTheCompanionApp()
+        {
+            var folder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
+            using (var key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\BrineRen\Unifi"))
+                key.SetValue("UnifiInstallDir", folder);
+            _ms.Unpublish();
+            try
+            {
+                Assert.True(_ms.Host.Keyin("UNIFI ActivateUnifi"));
+                MicroStationFixture.WaitFor(() => Started(folder).Length == 1);
+                var server = (IUnifiServer)RemotingServices.Connect(typeof(IUnifiServer), "ipc://Unifi0/UnifiServer");
+                MicroStationFixture.WaitFor(() => { try { return server.Ping(); } catch { return false; } });
+            }
+            finally
+            {
+                foreach (var process in Started(folder).Select(Process.GetProcessById))
+                {
+                    process.Kill();
+                    process.WaitForExit();
+                }
+                _ms.Publish();
+            }
+        }
+
+        [Fact]
+        public void MS5_UploadDocument_DeliversTheActiveDesignFile()
+        {
+            _ms.Host.Open(_ms.File("plan.dgn"));
+            MicroStationFixture.WaitFor(() => _ms.Companion.Execute("sessions") != "no sessions");
+
+            Assert.True(_ms.Host.Keyin("UNIFI UploadDocument"));
+
+            Assert.Equal(File.ReadAllText(_ms.File("plan.dgn")), File.ReadAllText(_ms.File("Uploads/plan.dgn")));
+        }
+
+        [Fact(Skip = "Mono's libgdiplus makes no Metafile from a 32-bit enhanced-metafile handle and saves none as PNG: UploadCells stops in Utilities.GenerateThumbnail")]
+        public void MS6_UploadCells_DeliversEachSelectedCellAsDesignFileWithThumbnail()
+        {
+            _ms.Host.Open(_ms.File("plan.dgn"));
+            Assert.Equal(1, _ms.Host.Select("Desk"));
+
+            Assert.True(_ms.Host.Keyin("UNIFI UploadCells"));
+
+            Assert.Equal("Desk", (string)JObject.Parse(File.ReadAllText(_ms.File("Uploads/Desk.dgn")))["Models"][0]["Name"]);
+            Assert.True(File.Exists(Path.Combine(Utilities.TempPath, "Desk.png")));
+        }
+
+        [Fact]
+        public void MS7_ExtractCellsFromAttachedLibrary_OpensTheExportForm()
+        {
+            _ms.Host.App.AttachCellLibrary(_ms.File("lib2.cel"));
+            string title = null;
+            var cells = 0;
+            EventHandler idle = (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Name == "BatchExportCellLibraryForm");
+                if (form == null || title != null) return;
+                title = form.Text;
+                cells = form.Controls.OfType<ListBox>().Single().Items.Count;
+                form.Close();
+            };
+            Application.Idle += idle;
+            try
+            {
+                Assert.True(_ms.Host.Keyin("UNIFI ExtractCellsFromAttachedLibrary"));
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+
+            Assert.Equal("UNIFI Export Cell Library", title);
+            Assert.Equal(2, cells);
+        }
+
+        [Fact]
+        public void QueuedCommands_RefuseMissingAndForeignFiles_AndReleaseTheLock()
+        {
+            _ms.Queue($"Load Path={_ms.File("missing.dgn")}");
+            _ms.Queue($"Insert Path={_ms.File("notes.txt")}");
+            _ms.Queue($"Insert Path={_ms.File("missing.cel")}");
+            MicroStationFixture.WaitFor(() => _ms.Shown("is invalid"));
+
+            Assert.True(_ms.Shown("Failed to find file"));
+            Assert.True(_ms.Shown("Incompatible file type .txt"));
+            Assert.False(UnifiAddIn.ProcessLocked);
+        }
+
+        [Fact]
+        public void Insert_OfSeveralModelsOutsideABatch_AttachesTheLibraryWithoutPlacing()
+        {
+            _ms.Queue($"Insert Path={_ms.File("lib3.cel")}");
+            MicroStationFixture.WaitFor(() => _ms.Shown("'lib3.cel' contains multiple models"));
+
+            Assert.Equal("lib3.cel", _ms.Host.App.AttachedCellLibrary.Name);
+            Assert.False(UnifiAddIn.ProcessLocked);
+        }
+
+        [Fact]
+        public void Keyins_WithoutWhatTheyNeed_SayWhatIsMissing()
+        {
+            _ms.Host.App.DetachCellLibrary();
+            _ms.Host.Open(_ms.File("plan.dgn"));
+            MicroStationFixture.WaitFor(() => _ms.Companion.Execute("sessions") != "no sessions");
+
+            _ms.Host.Keyin("UNIFI ExtractCellsFromAttachedLibrary");
+            _ms.Host.Keyin("UNIFI UploadCells");
+
+            Assert.True(_ms.Shown("No cell library attached"));
+            Assert.True(_ms.Shown("Select at least one cell"));
+        }
+
+        /// <summary>Ids of the Unifi.exe processes the add-in started from that folder.</summary>
+        private static int[] Started(string folder) =>
+            Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(n => n.All(char.IsDigit)).Where(n =>
+            {
+                try
+                {
+                    var commandLine = File.ReadAllText($"/proc/{n}/cmdline");
+                    return commandLine.Contains(Path.Combine(folder, "Unifi.exe")) && commandLine.Contains("-fromaddin");
+                }
+                catch (IOException)
+                {
+                    return false;
+                }
+            }).Select(int.Parse).ToArray();
+    }
+}
