@@ -100,7 +100,7 @@ namespace BrineRen.Revit
                 // The client's result is returned to the host as-is; this requires the client
                 // result type to convert to the host's FailureProcessingResult.
                 var result = _clientFP.ProcessFailures(fa);
-                return result;
+                return (Autodesk.Revit.DB.FailureProcessingResult)result;
             }
 
             /// <summary>

@@ -4,6 +4,7 @@ using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Events;
 using System.Collections.Generic;
 using BrineRen.RevitCommon;
+using FailureSeverity = Autodesk.Revit.DB.FailureSeverity;
 
 namespace BrineRen.Revit
 {
@@ -163,7 +164,7 @@ namespace BrineRen.Revit
             public FailureProcessingResult ProcessFailures(FailuresAccessor data)
             {
                 var fa = new FailuresAccessorWrapper(data);
-                return (_clientFP.ProcessFailures(fa));
+                return (Autodesk.Revit.DB.FailureProcessingResult)(_clientFP.ProcessFailures(fa));
             }
 
             public void Dismiss(Document doc) => _clientFP.Dismiss(new DocumentWrapper(doc));

@@ -42,7 +42,7 @@ namespace BrineRen.Revit
             public RevitCommon.IDuplicateTypeNamesHandler WrappedValue => _handler;
 
             public DuplicateTypeAction OnDuplicateTypeNamesFound(DuplicateTypeNamesHandlerArgs args) =>
-                _handler.OnDuplicateTypeNamesFound(new DuplicateTypeNamesHandlerArgsWrapper(args));
+                (DuplicateTypeAction)_handler.OnDuplicateTypeNamesFound(new DuplicateTypeNamesHandlerArgsWrapper(args));
         }
     }
 }

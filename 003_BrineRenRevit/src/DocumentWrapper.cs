@@ -8,6 +8,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using BrineRen.RevitCommon;
 using FailureMessage = BrineRen.RevitCommon.IFailureMessage;
+using IFamilyLoadOptions = BrineRen.RevitCommon.IFamilyLoadOptions;
 using FailureMessageWrapper = BrineRen.Revit.FailureMessageWrapper;
 using Parameter = Autodesk.Revit.DB.Parameter;
 using PhaseArray = Autodesk.Revit.DB.PhaseArray;

@@ -1,5 +1,6 @@
 using Autodesk.Revit.UI;
 using BrineRen.RevitCommon;
+using IExternalEventHandler = BrineRen.RevitCommon.IExternalEventHandler;
 
 namespace BrineRen.Revit
 {

@@ -108,7 +108,7 @@ namespace BrineRen.Revit
 		/// pattern that doesn't specify a TargetOrientation will not be able to display most fill
 		/// patterns properly.
 		/// </summary>
-		public FillPatternHostOrientation HostOrientation { get => _fillPattern.HostOrientation; set => _fillPattern.HostOrientation = value; }
+		public FillPatternHostOrientation HostOrientation { get => (FillPatternHostOrientation)_fillPattern.HostOrientation; set => _fillPattern.HostOrientation = (Autodesk.Revit.DB.FillPatternHostOrientation)value; }
 
 		/// <summary>
 		/// Is solid fill
@@ -143,7 +143,7 @@ namespace BrineRen.Revit
 		/// <summary>
 		/// The desired target: Drafting and/or Model.
 		/// </summary>
-		public FillPatternTarget Target { get => _fillPattern.Target; set => _fillPattern.Target = value; }
+		public FillPatternTarget Target { get => (FillPatternTarget)_fillPattern.Target; set => _fillPattern.Target = (Autodesk.Revit.DB.FillPatternTarget)value; }
 
 		#endregion Class Implementation
 	}

@@ -61,7 +61,7 @@ namespace BrineRen.Revit
                 ids.Select(x => (x as ElementIdWrapper).WrappedValue).Cast<Autodesk.Revit.DB.ElementId>().ToList(),
                 count,
                 (translationToAnchorMember as XYZWrapper).WrappedValue,
-                anchorMember)
+                (Autodesk.Revit.DB.ArrayAnchorMember)anchorMember)
                 .ToList()
                 .Select(x => new ElementIdWrapper(x))
                 .Cast<IElementId>()
@@ -80,7 +80,7 @@ namespace BrineRen.Revit
                 (id as ElementIdWrapper).WrappedValue,
                 count,
                 (translationToAnchorMember as XYZWrapper).WrappedValue,
-                anchorMember)
+                (Autodesk.Revit.DB.ArrayAnchorMember)anchorMember)
                 .ToList()
                 .Select(x => new ElementIdWrapper(x))
                 .Cast<IElementId>()
@@ -99,7 +99,7 @@ namespace BrineRen.Revit
                 (id as ElementIdWrapper).WrappedValue,
                 count,
                 (translationToAnchorMember as XYZWrapper).WrappedValue,
-                anchorMember));
+                (Autodesk.Revit.DB.ArrayAnchorMember)anchorMember));
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace BrineRen.Revit
                 ids.Select(x => (x as ElementIdWrapper).WrappedValue).ToList(),
                 count,
                 (translationToAnchorMember as XYZWrapper).WrappedValue,
-                anchorMember));
+                (Autodesk.Revit.DB.ArrayAnchorMember)anchorMember));
         }
 
         public bool IsElementArrayable(IDocument aDoc, IElementId id)

@@ -1,5 +1,6 @@
 using Autodesk.Revit.DB.Events;
 using BrineRen.RevitCommon;
+using EventStatus = BrineRen.RevitCommon.EventStatus;
 
 namespace BrineRen.Revit {
     /// <summary>

@@ -13,6 +13,8 @@ using Workset = Autodesk.Revit.DB.Workset;
 using BuiltInCategory = BrineRen.RevitCommon.BuiltInCategory;
 using BuiltInParameter = BrineRen.RevitCommon.BuiltInParameter;
 using ParameterType = BrineRen.RevitCommon.ParameterType;
+using IFailuresPreprocessor = BrineRen.RevitCommon.IFailuresPreprocessor;
+using IFamilyLoadOptions = BrineRen.RevitCommon.IFamilyLoadOptions;
 using Autodesk.Revit.DB.Architecture;
 using Autodesk.Revit.DB.Mechanical;
 using Autodesk.Revit.ApplicationServices;

@@ -45,7 +45,7 @@ namespace BrineRen.Revit
 
         public ScheduleSortGroupFieldWrapper(IScheduleFieldId fieldId, Enums.ScheduleSortOrder sortOrder)
         {
-            _scheduleSortGroupField = new DB.ScheduleSortGroupField((fieldId as ScheduleFieldIdWrapper).WrappedValue, sortOrder);
+            _scheduleSortGroupField = new DB.ScheduleSortGroupField((fieldId as ScheduleFieldIdWrapper).WrappedValue, (DB.ScheduleSortOrder)sortOrder);
         }
 
         /// <summary>
@@ -147,12 +147,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _scheduleSortGroupField.SortOrder;
+                return (Enums.ScheduleSortOrder)_scheduleSortGroupField.SortOrder;
             }
 
             set
             {
-                _scheduleSortGroupField.SortOrder = value;
+                _scheduleSortGroupField.SortOrder = (DB.ScheduleSortOrder)value;
             }
         }
     }

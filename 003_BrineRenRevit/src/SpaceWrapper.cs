@@ -114,12 +114,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _space.BaseHeatLoadOn;
+                return (Enums.BaseLoadOn)_space.BaseHeatLoadOn;
             }
 
             set
             {
-                _space.BaseHeatLoadOn = value;
+                _space.BaseHeatLoadOn = (DG.BaseLoadOn)value;
             }
         }
 
@@ -189,12 +189,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _space.ConditionType;
+                return (Enums.ConditionType)_space.ConditionType;
             }
 
             set
             {
-                _space.ConditionType = value;
+                _space.ConditionType = (DG.ConditionType)value;
             }
         }
 
@@ -361,12 +361,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _space.LightingLoadUnit;
+                return (Enums.BaseLoadOn)_space.LightingLoadUnit;
             }
 
             set
             {
-                _space.LightingLoadUnit = value;
+                _space.LightingLoadUnit = (DG.BaseLoadOn)value;
             }
         }
 
@@ -403,12 +403,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _space.OccupancyUnit;
+                return (Enums.OccupancyUnit)_space.OccupancyUnit;
             }
 
             set
             {
-                _space.OccupancyUnit = value;
+                _space.OccupancyUnit = (DG.OccupancyUnit)value;
             }
         }
 
@@ -432,12 +432,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _space.PowerLoadUnit;
+                return (Enums.BaseLoadOn)_space.PowerLoadUnit;
             }
 
             set
             {
-                _space.PowerLoadUnit = value;
+                _space.PowerLoadUnit = (DG.BaseLoadOn)value;
             }
         }
 
@@ -491,12 +491,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _space.SpaceType;
+                return (Enums.SpaceType)_space.SpaceType;
             }
 
             set
             {
-                _space.SpaceType = value;
+                _space.SpaceType = (DG.SpaceType)value;
             }
         }
 

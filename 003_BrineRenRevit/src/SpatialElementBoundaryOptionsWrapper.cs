@@ -37,12 +37,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _spatialElementBoundaryOptions.SpatialElementBoundaryLocation;
+                return (Enums.SpatialElementBoundaryLocation)_spatialElementBoundaryOptions.SpatialElementBoundaryLocation;
             }
 
             set
             {
-                _spatialElementBoundaryOptions.SpatialElementBoundaryLocation = value;
+                _spatialElementBoundaryOptions.SpatialElementBoundaryLocation = (DB.SpatialElementBoundaryLocation)value;
             }
         }
 

@@ -46,9 +46,9 @@ namespace BrineRen.Revit
             set => _tableCellStyle.BorderTopLineStyle = new ElementId(value.IntegerValue);
         }
 
-        public HorizontalAlignmentStyle FontHorizontalAlignment { get => _tableCellStyle.FontHorizontalAlignment; set => _tableCellStyle.FontHorizontalAlignment = value; }
+        public HorizontalAlignmentStyle FontHorizontalAlignment { get => (HorizontalAlignmentStyle)_tableCellStyle.FontHorizontalAlignment; set => _tableCellStyle.FontHorizontalAlignment = (Autodesk.Revit.DB.HorizontalAlignmentStyle)value; }
         public string FontName { get => _tableCellStyle.FontName; set => _tableCellStyle.FontName = value; }
-        public VerticalAlignmentStyle FontVerticalAlignment { get => _tableCellStyle.FontVerticalAlignment; set => _tableCellStyle.FontVerticalAlignment = value; }
+        public VerticalAlignmentStyle FontVerticalAlignment { get => (VerticalAlignmentStyle)_tableCellStyle.FontVerticalAlignment; set => _tableCellStyle.FontVerticalAlignment = (Autodesk.Revit.DB.VerticalAlignmentStyle)value; }
         /// <summary>
         /// The bold, italic and underline flags are read-only here, with no setter through this
         /// interface.

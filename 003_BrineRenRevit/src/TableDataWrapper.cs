@@ -23,7 +23,7 @@ namespace BrineRen.Revit
         {
             // A new wrapper comes back on every call, so callers should keep it if they read a
             // section more than once.
-            return new TableSectionDataWrapper(WrappedValue.GetSectionData(sectionType));
+            return new TableSectionDataWrapper(WrappedValue.GetSectionData((Autodesk.Revit.DB.SectionType)sectionType));
         }
 
         public bool FreezeColumnsAndRows

@@ -65,23 +65,23 @@ namespace BrineRen.Revit
 
         public CellType GetCellType(int nCol)
         {
-            return WrappedValue.GetCellType(nCol);
+            return (CellType)WrappedValue.GetCellType(nCol);
         }
 
         public CellType GetCellType(int nRow, int nCol)
         {
-            return WrappedValue.GetCellType(nRow, nCol);
+            return (CellType)WrappedValue.GetCellType(nRow, nCol);
         }
 
         [Obsolete("Use GetCellSpec")]
         public UnitType GetCellUnitType(int nRow, int nCol)
         {
-            return WrappedValue.GetCellUnitType(nRow, nCol);
+            return (UnitType)WrappedValue.GetCellUnitType(nRow, nCol);
         }
 
         public IForgeTypeId GetCellSpec(int nRow, int nCol)
         {
-            return new ForgeTypeIdWrapper(UnitsHelper.UnitToSpec(WrappedValue.GetCellUnitType(nRow, nCol)));
+            return new ForgeTypeIdWrapper(UnitsHelper.UnitToSpec((UnitType)WrappedValue.GetCellUnitType(nRow, nCol)));
         }
 
         public double GetColumnWidth(int nCol)

@@ -210,12 +210,12 @@ namespace BrineRen.Revit
 
         public TaskDialogResult Show(string title, string mainInstruction, TaskDialogCommonButtons buttons)
         {
-            return TaskDialog.Show(title, mainInstruction, (Autodesk.Revit.UI.TaskDialogCommonButtons)buttons);
+            return (TaskDialogResult)TaskDialog.Show(title, mainInstruction, (Autodesk.Revit.UI.TaskDialogCommonButtons)buttons);
         }
 
         public TaskDialogResult Show(string title, string mainInstruction, TaskDialogCommonButtons buttons, TaskDialogResult defaultButton)
         {
-            return TaskDialog.Show(title, mainInstruction, (Autodesk.Revit.UI.TaskDialogCommonButtons)buttons, (Autodesk.Revit.UI.TaskDialogResult)defaultButton);
+            return (TaskDialogResult)TaskDialog.Show(title, mainInstruction, (Autodesk.Revit.UI.TaskDialogCommonButtons)buttons, (Autodesk.Revit.UI.TaskDialogResult)defaultButton);
         }
     }
 }

@@ -22,22 +22,22 @@ namespace BrineRen.Revit
 
         public string GetCaption(TemporaryViewMode viewMode)
         {
-            return _tempViewModes.GetCaption(viewMode);
+            return _tempViewModes.GetCaption((Autodesk.Revit.DB.TemporaryViewMode)viewMode);
         }
 
         public bool IsModeActive(TemporaryViewMode viewMode)
         {
-            return _tempViewModes.IsModeActive(viewMode);
+            return _tempViewModes.IsModeActive((Autodesk.Revit.DB.TemporaryViewMode)viewMode);
         }
 
         public bool IsModeAvailable(TemporaryViewMode viewMode)
         {
-            return _tempViewModes.IsModeAvailable(viewMode);
+            return _tempViewModes.IsModeAvailable((Autodesk.Revit.DB.TemporaryViewMode)viewMode);
         }
 
         public bool IsModeEnabled(TemporaryViewMode viewMode)
         {
-            return _tempViewModes.IsModeEnabled(viewMode);
+            return _tempViewModes.IsModeEnabled((Autodesk.Revit.DB.TemporaryViewMode)viewMode);
         }
 
         /// <summary>
@@ -46,10 +46,10 @@ namespace BrineRen.Revit
         /// </summary>
         public bool IsValidState(PreviewFamilyVisibilityMode mode)
         {
-            return _tempViewModes.IsValidState(mode);
+            return _tempViewModes.IsValidState((Autodesk.Revit.DB.PreviewFamilyVisibilityMode)mode);
         }
 
-        public PreviewFamilyVisibilityMode PreviewFamilyVisibility { get => _tempViewModes.PreviewFamilyVisibility; 
-            set => _tempViewModes.PreviewFamilyVisibility = value; }
+        public PreviewFamilyVisibilityMode PreviewFamilyVisibility { get => (PreviewFamilyVisibilityMode)_tempViewModes.PreviewFamilyVisibility; 
+            set => _tempViewModes.PreviewFamilyVisibility = (Autodesk.Revit.DB.PreviewFamilyVisibilityMode)value; }
     }
 }

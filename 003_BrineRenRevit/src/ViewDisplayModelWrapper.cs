@@ -24,8 +24,8 @@ namespace BrineRen.Revit
         {
             // The value is returned and assigned as-is between the common enum and the API
             // property, so both have to accept the same value set.
-            get => _viewDisplayModel.ShowHiddenLines;
-            set => _viewDisplayModel.ShowHiddenLines = value;
+            get => (RevitCommon.Enums.ShowHiddenLinesValues)_viewDisplayModel.ShowHiddenLines;
+            set => _viewDisplayModel.ShowHiddenLines = (RevitAPI.DB.ShowHiddenLinesValues)value;
         }
         public RevitCommon.IElementId SilhouetteEdgesGStyleId
         {

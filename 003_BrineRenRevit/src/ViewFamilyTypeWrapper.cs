@@ -17,6 +17,6 @@ namespace BrineRen.Revit
         /// <summary>
         /// Passes the API value through to the common ViewFamily enum unchanged.
         /// </summary>
-        public RevitCommon.Enums.ViewFamily ViewFamily => _viewFamilyType.ViewFamily;
+        public RevitCommon.Enums.ViewFamily ViewFamily => (RevitCommon.Enums.ViewFamily)_viewFamilyType.ViewFamily;
     }
 }

@@ -12,7 +12,7 @@ using Rhino.FileIO;
 using Rhino.PlugIns;
 using BrineRen.Communicator;
 using BrineRen.SelroMex.Entities;
-using BrineRen.BraririaCore.Enums;
+using BrineRen.SelroMex.Enums;
 using BrineRen.BraririaCore.Util;
 using Command = BrineRen.BraririaCore.Enums.Command;
 

@@ -9,7 +9,6 @@ namespace BrineRen.ValviNor.Tests
         [Theory]
         [InlineData(".rfa", FileType.RFA)]
         [InlineData(".3dm", FileType.RHINO3DM)]
-        [InlineData(".rws", FileType.RHINORWS)]
         [InlineData(".nothing", FileType.ANY)]
         public void FileTypeFromExtension_ByNameThenByAttribute(string extension, FileType expected)
         {

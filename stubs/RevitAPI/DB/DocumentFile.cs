@@ -72,6 +72,7 @@ namespace Autodesk.Revit.DB
 
         private static JObject ElementToJson(Element e)
         {
+            e.BeforeWrite();
             var o = new JObject
             {
                 ["id"] = e.Id.IntegerValue, ["class"] = e.GetType().Name, ["name"] = e.Name, ["uniqueId"] = e.UniqueId,

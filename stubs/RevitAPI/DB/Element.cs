@@ -102,6 +102,9 @@ namespace Autodesk.Revit.DB
         public ICollection<ElementId> GetDependentElements(ElementFilter filter) =>
             Document.AllElements().Where(e => e.TypeId == Id || e.OwnerViewId == Id).Where(e => filter == null || filter.PassesFilter(e)).Select(e => e.Id).ToList();
 
+        /// <summary>Lets a class put its in-memory state into Data before the document file is written.</summary>
+        internal virtual void BeforeWrite() { }
+
         public void Dispose() { }
     }
 }

@@ -34,3 +34,11 @@ namespace Autodesk.Revit.Exceptions
         public FileNotFoundException(string message) : base(message) { }
     }
 }
+
+namespace Autodesk.Revit.Exceptions
+{
+    public partial class OperationCanceledException : ApplicationException
+    {
+        public OperationCanceledException(string message) : base(message) { }
+    }
+}

@@ -1,0 +1,85 @@
+// Stand-in for the Revit API (host program, not rebuilt): export options (images, FBX, schedules)
+// and view sets. The stand-in document's Export/ExportImage read these.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace Autodesk.Revit.DB
+{
+    public enum ExportRange { CurrentView = 0, VisibleRegionOfCurrentView = 1, SetOfViews = 2 }
+    public enum FitDirectionType { Horizontal = 0, Vertical = 1 }
+    public enum ImageFileType { BMP = 0, JPEGLossless = 1, JPEGMedium = 2, JPEGSmallest = 3, PNG = 4, TARGA = 5, TIFF = 6 }
+    public enum ImageResolution { DPI_72 = 0, DPI_150 = 1, DPI_300 = 2, DPI_600 = 3 }
+    public enum ZoomFitType { FitToPage = 0, Zoom = 1 }
+
+    public partial class ImageExportOptions : IDisposable
+    {
+        private readonly List<ElementId> _views = new List<ElementId>();
+
+        public ImageExportOptions() { }
+
+        public ExportRange ExportRange { get; set; } = ExportRange.CurrentView;
+        public string FilePath { get; set; } = "";
+        public FitDirectionType FitDirection { get; set; }
+        public ImageFileType HLRandWFViewsFileType { get; set; } = ImageFileType.PNG;
+        public ImageFileType ShadowViewsFileType { get; set; } = ImageFileType.PNG;
+        public ImageResolution ImageResolution { get; set; } = ImageResolution.DPI_72;
+        public int PixelSize { get; set; } = 512;
+        public bool ShouldCreateWebSite { get; set; }
+        public string ViewName { get; set; } = "";
+        public int Zoom { get; set; } = 50;
+        public ZoomFitType ZoomType { get; set; } = ZoomFitType.FitToPage;
+        public bool IsValidObject => true;
+
+        public IList<ElementId> GetViewsAndSheets() => _views.ToList();
+        public void SetViewsAndSheets(IList<ElementId> viewsAndSheets) { _views.Clear(); _views.AddRange(viewsAndSheets); }
+
+        /// <summary>The file name the host gives an exported view: "{document title} - {view name}".</summary>
+        public static string GetFileName(Document document, ElementId viewId)
+        {
+            var view = document.GetElement(viewId);
+            return Path.GetFileNameWithoutExtension(document.Title) + " - " + (view?.Name ?? viewId.ToString());
+        }
+
+        public static bool IsValidFileName(string fileName) => !string.IsNullOrEmpty(fileName) && fileName.IndexOfAny(Path.GetInvalidPathChars()) < 0;
+        public void Dispose() { }
+    }
+
+    public partial class FBXExportOptions : IDisposable
+    {
+        public FBXExportOptions() { }
+        public double LevelsOfDetailValue { get; set; } = 8;
+        public bool StopOnError { get; set; } = true;
+        public bool UseLevelsOfDetail { get; set; }
+        public bool WithoutBoundaryEdges { get; set; }
+        public bool IsValidObject => true;
+        public void Dispose() { }
+    }
+
+    public partial class ViewScheduleExportOptions : IDisposable
+    {
+        public ViewScheduleExportOptions() { }
+        public string FieldDelimiter { get; set; } = "\t";
+        public string TextQualifier { get; set; } = "\"";
+        public bool Title { get; set; } = true;
+        public bool IsValidObject => true;
+        public void Dispose() { }
+    }
+
+    public partial class ViewSet : IEnumerable, IDisposable
+    {
+        private readonly List<View> _views = new List<View>();
+        public ViewSet() { }
+        public int Size => _views.Count;
+        public bool IsEmpty => _views.Count == 0;
+        public bool IsReadOnly => false;
+        public bool Insert(View item) { if (Contains(item)) return false; _views.Add(item); return true; }
+        public bool Contains(View item) => _views.Any(v => v.Id == item.Id);
+        public int Erase(View item) => _views.RemoveAll(v => v.Id == item.Id);
+        public void Clear() => _views.Clear();
+        public IEnumerator GetEnumerator() => _views.GetEnumerator();
+        public void Dispose() { }
+    }
+}

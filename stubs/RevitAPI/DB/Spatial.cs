@@ -1,0 +1,157 @@
+// Stand-in for the Revit API (host program, not rebuilt): spatial elements (rooms, areas, spaces, zones);
+// their values are plain properties, boundaries and shells are not computed here.
+using System.Collections.Generic;
+using System.Linq;
+using Autodesk.Revit.DB.Architecture;
+using Autodesk.Revit.DB.Mechanical;
+
+namespace Autodesk.Revit.DB
+{
+    public partial class SpatialElement : Element
+    {
+        public double Area => GetNumber("area");
+        public double Perimeter => GetNumber("perimeter");
+        public string Number { get => GetText("number"); set => SetText("number", value); }
+        public Level Level => Document.GetElement(LevelId) as Level;
+        public IList<IList<BoundarySegment>> GetBoundarySegments(SpatialElementBoundaryOptions options) => new List<IList<BoundarySegment>>();
+    }
+
+    public partial class Area : SpatialElement
+    {
+        public bool IsGrossInterior => Data.Value<bool?>("isGrossInterior") ?? false;
+    }
+
+    public partial class BoundarySegment : System.IDisposable
+    {
+        internal BoundarySegment() { }
+        public ElementId ElementId { get; internal set; } = ElementId.InvalidElementId;
+        public ElementId LinkElementId { get; internal set; } = ElementId.InvalidElementId;
+        internal Curve Curve;
+        public Curve GetCurve() => Curve;
+        public bool IsValidObject => true;
+        public void Dispose() { }
+    }
+
+    public partial class SpatialElementBoundaryOptions : System.IDisposable
+    {
+        public SpatialElementBoundaryLocation SpatialElementBoundaryLocation { get; set; } = SpatialElementBoundaryLocation.Finish;
+        public bool StoreFreeBoundaryFaces { get; set; }
+        public bool IsValidObject => true;
+        public void Dispose() { }
+    }
+
+    public enum SpatialElementBoundaryLocation
+    {
+        Finish = 0,
+        Center = 1,
+        CoreBoundary = 2,
+        CoreCenter = 3,
+    }
+}
+
+namespace Autodesk.Revit.DB.Architecture
+{
+    public partial class Room : SpatialElement
+    {
+        public double BaseOffset { get; set; }
+        public double LimitOffset { get; set; }
+        public double UnboundedHeight => LimitOffset - BaseOffset;
+        public double Volume => GetNumber("volume");
+        public Level UpperLimit { get; set; }
+        public GeometryElement ClosedShell => null;
+        public bool IsPointInRoom(XYZ point) => false;
+        public void Unplace() => Location = null;
+    }
+}
+
+namespace Autodesk.Revit.DB.Mechanical
+{
+    public partial class Space : SpatialElement
+    {
+        public double ActualExhaustAirflow { get; internal set; }
+        public double ActualHVACLoad { get; internal set; }
+        public double ActualLightingLoad { get; internal set; }
+        public double ActualOtherLoad { get; internal set; }
+        public double ActualPowerLoad { get; internal set; }
+        public double ActualReturnAirflow { get; internal set; }
+        public double ActualSupplyAirflow { get; internal set; }
+        public double AreaperPerson { get; set; }
+        public double AverageEstimatedIllumination { get; internal set; }
+        public BaseLoadOn BaseHeatLoadOn { get; set; }
+        public double BaseOffset { get; set; }
+        public double CalculatedCoolingLoad { get; internal set; }
+        public double CalculatedHeatingLoad { get; internal set; }
+        public double CalculatedSupplyAirflow { get; internal set; }
+        public double CeilingReflectance { get; set; }
+        public GeometryElement ClosedShell => null;
+        public ConditionType ConditionType { get; set; }
+        public double DesignCoolingLoad { get; set; }
+        public double DesignExhaustAirflow { get; set; }
+        public double DesignHVACLoadperArea { get; set; }
+        public double DesignHeatingLoad { get; set; }
+        public double DesignLightingLoad { get; set; }
+        public double DesignOtherLoadperArea { get; set; }
+        public double DesignPowerLoad { get; set; }
+        public double DesignReturnAirflow { get; set; }
+        public double DesignSupplyAirflow { get; set; }
+        public double FloorReflectance { get; set; }
+        public double LatentHeatGainperPerson { get; set; }
+        public double LightingCalculationWorkplane { get; set; }
+        public BaseLoadOn LightingLoadUnit { get; set; }
+        public double LimitOffset { get; set; }
+        public double NumberofPeople { get; set; }
+        public OccupancyUnit OccupancyUnit { get; set; }
+        public bool Occupiable { get; internal set; } = true;
+        public bool Plenum { get; internal set; }
+        public BaseLoadOn PowerLoadUnit { get; set; }
+        public double ReturnAirflow { get; set; }
+        public Room Room => null;
+        public double SensibleHeatGainperPerson { get; set; }
+        public double SpaceCavityRatio { get; internal set; }
+        public SpaceType SpaceType { get; set; }
+        public double UnboundedHeight => LimitOffset - BaseOffset;
+        public Level UpperLimit { get; set; }
+        public double Volume => GetNumber("volume");
+        public double WallReflectance { get; set; }
+        public Zone Zone => Document.AllElements().OfType<Zone>().FirstOrDefault(z => z.SpaceIds.Contains(Id));
+    }
+
+    public partial class Zone : Element
+    {
+        internal List<ElementId> SpaceIds = new List<ElementId>();
+        public double Area => Spaces.Cast<Space>().Sum(s => s.Area);
+        public double GrossArea => Area;
+        public double GrossVolume => Volume;
+        public double Volume => Spaces.Cast<Space>().Sum(s => s.Volume);
+        public double Perimeter => Spaces.Cast<Space>().Sum(s => s.Perimeter);
+        public CurveArray Boundary => null;
+        public double CalculatedCoolingLoad { get; internal set; }
+        public double CalculatedHeatingLoad { get; internal set; }
+        public double CalculatedSupplyAirflow { get; internal set; }
+        public double CoolingAirTemperature { get; set; }
+        public double CoolingSetPoint { get; set; }
+        public double DehumidificationSetPoint { get; set; }
+        public double HeatingAirTemperature { get; set; }
+        public double HeatingSetPoint { get; set; }
+        public double HumidificationSetPoint { get; set; }
+        public bool IsDefaultZone { get; set; }
+        public Phase Phase => Document.GetElement(CreatedPhaseId) as Phase;
+        public ServiceType ServiceType { get; set; }
+        public SpaceSet Spaces => new SpaceSet(SpaceIds.Select(Document.GetElement).OfType<Space>());
+    }
+
+    public partial class SpaceSet : APIObject, System.Collections.IEnumerable
+    {
+        private readonly List<Space> _items;
+        internal SpaceSet(IEnumerable<Space> items) { _items = items.ToList(); }
+        public int Size => _items.Count;
+        public bool IsEmpty => _items.Count == 0;
+        public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
+    }
+
+    public enum BaseLoadOn { Default = 0, UseActualLoad = 1, UseDesignLoad = 2 }
+    public enum ConditionType { Heated = 0, Cooled = 1, HeatedAndCooled = 2, Unconditioned = 3, Vented = 4, NaturallyVentedOnly = 5, NoOfConditionTypes = 6 }
+    public enum OccupancyUnit { AreaperPerson = 0, NumberofPeople = 1 }
+    public enum SpaceType { NoSpaceType = -1 }
+    public enum ServiceType { NoServiceType = -1 }
+}
