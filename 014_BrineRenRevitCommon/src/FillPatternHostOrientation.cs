@@ -1,7 +1,8 @@
 namespace BrineRen.RevitCommon
 {
     /// <summary>
-    /// Neutral copy of the host's FillPatternHostOrientation; only the members callers name, numbered as the host API stand-in numbers them, since wrappers cast between the two.
+    /// The host's FillPatternHostOrientation as add-in code sees it; members carry the host API's numbers,
+    /// because the wrappers cast between the two.
     /// </summary>
     public enum FillPatternHostOrientation
     {

@@ -11,5 +11,7 @@ namespace BrineRen.RevitCommon
     {
         IElement GetElement(IElementId elementId);
         IElement GetElement(long p);
+        IProjectInfo ProjectInformation { get; }
+        void EraseSchemaAndAllEntities(ISchema schema);
     }
 }

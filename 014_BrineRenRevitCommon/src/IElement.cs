@@ -11,5 +11,8 @@ namespace BrineRen.RevitCommon
     {
         IElementId Id { get; }
         string Name { get; set; }
+        IEntity GetEntity(ISchema schema);
+        void SetEntity(IEntity entity);
+        IDocument Document { get; }
     }
 }

@@ -11,5 +11,8 @@ namespace BrineRen.RevitCommon
     {
         T Get<T>(IField field);
         T1 Get<T1>(string fieldName);
+        void Set<T>(IField field, T value);
+        void Set<T>(string fieldName, object data);
+        bool IsValid();
     }
 }

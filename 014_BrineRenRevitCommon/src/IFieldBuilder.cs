@@ -9,5 +9,6 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IFieldBuilder
     {
+        IFieldBuilder SetDocumentation(string p);
     }
 }

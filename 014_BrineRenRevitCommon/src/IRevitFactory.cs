@@ -11,5 +11,9 @@ namespace BrineRen.RevitCommon
     {
         ITypeProvider TypeProvider { get; }
         object Wrap(object value);
+        IStaticSchema Schema { get; }
+        IEntity NewEntity(ISchema schema);
+        ISchemaBuilder NewSchemaBuilder(Guid schemaId);
+        ITransaction NewTransaction(IDocument document, string name);
     }
 }

@@ -9,5 +9,7 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface ISchema
     {
+        IField GetField(string p);
+        bool IsNull { get; }
     }
 }

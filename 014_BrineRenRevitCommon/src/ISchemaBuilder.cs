@@ -9,5 +9,12 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface ISchemaBuilder
     {
+        ISchemaBuilder SetReadAccessLevel(Enums.AccessLevel accessLevel);
+        ISchemaBuilder SetWriteAccessLevel(Enums.AccessLevel accessLevel);
+        ISchemaBuilder SetVendorId(string p);
+        IFieldBuilder AddSimpleField(string p, Type type);
+        IFieldBuilder AddArrayField(string p, Type type);
+        ISchemaBuilder SetSchemaName(string p);
+        ISchema Finish();
     }
 }

@@ -169,7 +169,7 @@ namespace BrineRen.RevitWatermarking
 
                 // The whole list is re-serialized on every call, so callers must pass the full
                 // history, not just new entries.
-                entity.Set("Data", JsonConvert.SerializeObject(watermarks));
+                entity.Set<string>("Data", JsonConvert.SerializeObject(watermarks));
                 element.SetEntity(entity);
 
                 return true;

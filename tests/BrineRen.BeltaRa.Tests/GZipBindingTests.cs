@@ -16,7 +16,7 @@ namespace BrineRen.BeltaRa.Tests
             var message = Message.CreateMessage(encoder.MessageVersion, "urn:Ping", "hello repository");
 
             var bytes = encoder.WriteMessage(message, int.MaxValue, BufferManager.CreateBufferManager(0, int.MaxValue), 8);
-            Assert.Equal(new byte[] { 0x1f, 0x8b }, bytes.Skip(0).Take(2).ToArray()); // gzip header right after the offset
+            Assert.Equal(new byte[] { 0x1f, 0x8b }, bytes.Take(2).ToArray()); // the gzip header, right after the offset
             var read = encoder.ReadMessage(bytes, BufferManager.CreateBufferManager(0, int.MaxValue), encoder.ContentType);
 
             Assert.Equal("urn:Ping", read.Headers.Action);

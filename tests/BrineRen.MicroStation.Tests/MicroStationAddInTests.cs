@@ -147,12 +147,12 @@ namespace BrineRen.MicroStation.Tests
         public void QueuedCommands_RefuseMissingAndForeignFiles_AndReleaseTheLock()
         {
             _ms.Queue($"Load Path={_ms.File("missing.dgn")}");
-            _ms.Queue($"Insert Path={_ms.File("notes.txt")}");
+            _ms.Queue($"Insert Path={_ms.File("plan.dwg")}");
             _ms.Queue($"Insert Path={_ms.File("missing.cel")}");
             MicroStationFixture.WaitFor(() => _ms.Shown("is invalid"));
 
             Assert.True(_ms.Shown("Failed to find file"));
-            Assert.True(_ms.Shown("Incompatible file type .txt"));
+            Assert.True(_ms.Shown("Incompatible file type .dwg"));
             Assert.False(UnifiAddIn.ProcessLocked);
         }
 

@@ -29,7 +29,7 @@ namespace BrineRen.MicroStation.Tests
             System.IO.File.WriteAllText(File("chair.cel"), Dgn(Model("Chair", "A chair", Line())));
             System.IO.File.WriteAllText(File("lib2.cel"), Dgn(Model("Sofa", "", Line()), Model("Lamp", "", Line())));
             System.IO.File.WriteAllText(File("lib3.cel"), Dgn(Model("Bed", "", Line()), Model("Rug", "", Line())));
-            System.IO.File.WriteAllText(File("notes.txt"), "not a design file");
+            System.IO.File.WriteAllText(File("plan.dwg"), Dgn(Model("Default", "")));
             Publish(); Current = this;
             Bentley.MicroStation.InteropServices.Utilities.ComApp.ActiveWorkspace.AddConfigurationVariable("MS_DGNLIBLIST", File("dgnlib/*.dgnlib"));
             Host = Host.Load(typeof(UnifiAddIn).Assembly.Location);

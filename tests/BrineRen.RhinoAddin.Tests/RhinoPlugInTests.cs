@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net.Sockets;
 using System.Net.WebSockets;
 using System.Text;
 using System.Threading;
@@ -38,7 +39,7 @@ namespace BrineRen.RhinoAddin.Tests
         {
             var buffer = new byte[65536];
             var result = await client.ReceiveAsync(new ArraySegment<byte>(buffer), new CancellationTokenSource(10000).Token);
-            return result.MessageType == WebSocketMessageType.Close ? "close" : Encoding.UTF8.GetString(buffer, 0, result.Count);
+            return Encoding.UTF8.GetString(buffer, 0, result.Count);
         }
 
         private static Task Send(ClientWebSocket client, string json)
@@ -70,9 +71,12 @@ namespace BrineRen.RhinoAddin.Tests
             Assert.Contains("\"message\":\"b.3dm\"", await Receive(client));
             Assert.Contains("\"message\":\"b.3dm\"", await Receive(client));
 
+            var port = AddinCommunicator.Instance.Port;
             Exit(host, thread);
             Assert.Equal(0, AddinCommunicator.Instance.Port);
-            Assert.Equal("close", await Receive(client));
+            Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", port));
+            // Closing cancels the token of the client's receive loop before Stop, so the connection drops without a close frame.
+            await Assert.ThrowsAsync<WebSocketException>(() => Receive(client));
         }
 
         [Fact]

@@ -1,7 +1,8 @@
 namespace BrineRen.RevitCommon.Enums
 {
     /// <summary>
-    /// Neutral copy of the host's RoundingMethod; only the members callers name, numbered as the host API stand-in numbers them, since wrappers cast between the two.
+    /// The host's RoundingMethod as add-in code sees it; members carry the host API's numbers,
+    /// because the wrappers cast between the two.
     /// </summary>
     public enum RoundingMethod
     {

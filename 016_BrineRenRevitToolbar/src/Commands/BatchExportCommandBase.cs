@@ -216,7 +216,7 @@ namespace BrineRen.RevitToolbar.Commands
                                     hasBeenAdded = true;
                                 }
                                 break;
-                            case DataModels.SheetDataModel model when model.FileType == BrineRen.SelroMex.Enums.FileType.Revit:
+                            case DataModels.SheetDataModel model when model.FileType == BrineRen.SelroMex.Enums.FileType.RVTSHEET:
                                 selectedSheets.Add(model);
                                 hasBeenAdded = true;
                                 break;
@@ -417,7 +417,7 @@ namespace BrineRen.RevitToolbar.Commands
 
                 foreach (var selectedView in selectedViews)
                 {
-                    if (selectedView.FileType == BrineRen.SelroMex.Enums.FileType.DraftingView)
+                    if (selectedView.FileType == BrineRen.SelroMex.Enums.FileType.VIEW)
                     {
                         draftingViewHandler.Export(doc, selectedView, index, (filename, success) =>
                         {
@@ -450,7 +450,7 @@ namespace BrineRen.RevitToolbar.Commands
                             }
                         });
                     }
-                    else if (selectedView.FileType == BrineRen.SelroMex.Enums.FileType.Schedule)
+                    else if (selectedView.FileType == BrineRen.SelroMex.Enums.FileType.SCHEDULE)
                     {
                         scheduleHandler.Export(doc, selectedView, index, (filename, success) =>
                         {

@@ -1,9 +1,8 @@
 using System.Windows.Forms;
 using BrineRen.RevitCommon;
 using BrineRen.RevitToolbar.Constants;
-using BrineRen.RevitToolbar.Models;
 using BrineRen.RevitToolbar.Utils;
-using static BrineRen.RevitCommon.RevitConstants;
+using static BrineRen.BraririaCore.Constants.RevitConstants;
 
 namespace BrineRen.RevitToolbar.Commands
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using BrineRen.RevitCommon;
 using BrineRen.RevitToolbar.Constants;
-using BrineRen.RevitToolbar.Models;
 using BrineRen.RevitToolbar.Utils;
 using BrineRen.RevitToolbar.Views;
 using BrineRen.SelroMex.Abstract;

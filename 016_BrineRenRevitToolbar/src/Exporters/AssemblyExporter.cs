@@ -203,7 +203,7 @@ namespace BrineRen.RevitToolbar.Exporters
                             catch (Exception exception)
                             {
                                 baseTransaction.RollBack();
-                                ErrorMessageBoxHelper.ShowDialog(exception.Message, "Rename Error");
+                                Views.ErrorMessageBox.ShowDialog(exception.Message, "Rename Error");
                                 throw;
                             }
                         }
@@ -237,7 +237,7 @@ namespace BrineRen.RevitToolbar.Exporters
             File.Delete(filename);
 
             // stick around if things that pop up take longer than usual
-            Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.ActivateMainWindow);
+            Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.Close);
 
             return id;
         }

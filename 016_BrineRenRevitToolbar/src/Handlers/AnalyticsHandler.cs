@@ -19,9 +19,9 @@ using BrineRen.RevitToolbar.Metrics;
 using BrineRen.RevitToolbar.Utils;
 using BrineRen.RevitToolbar.ViewModels;
 using BrineRen.RevitToolbar.Views;
-using BrineRen.BraririaCore.Abstract;
-using BrineRen.BraririaCore.Enums;
-using BrineRen.BraririaCore.ProjectAnalytics;
+using BrineRen.SelroMex.Abstract;
+using BrineRen.SelroMex.Enums;
+using BrineRen.SelroMex.ProjectAnalytics;
 using BrineRen.BraririaCore.Serialization;
 
 namespace BrineRen.RevitToolbar.Handlers

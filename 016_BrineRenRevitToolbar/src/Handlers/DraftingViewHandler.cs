@@ -9,8 +9,8 @@ using BrineRen.RevitToolbar.DataModels;
 using BrineRen.RevitToolbar.Helpers;
 using BrineRen.RevitToolbar.Utils;
 using BrineRen.RevitToolbar.Views;
-using BrineRen.BraririaCore.Abstract;
-using BrineRen.BraririaCore.Enums;
+using BrineRen.SelroMex.Abstract;
+using BrineRen.SelroMex.Enums;
 using BrineRen.BraririaCore.Util;
 
 namespace BrineRen.RevitToolbar.Handlers
@@ -61,7 +61,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     ElementId = view.Id.Value.NarrowId(),
                     IsSelected = false,
                     Name = view.Name,
-                    FileType = FileType.Drafting
+                    FileType = FileType.VIEW
                 });
             }
 
@@ -99,7 +99,7 @@ namespace BrineRen.RevitToolbar.Handlers
             Utilities.Shim.SaveImage(doc, viewData.ElementId, pngPath, 1920);
 
             // Lock the mouse and keyboard
-            BraririaClient.LockRevit();
+            UnifiClient.LockRevit();
 
             IDocument targetDoc = null;
 
@@ -422,7 +422,7 @@ namespace BrineRen.RevitToolbar.Handlers
 
             WorkQueue.Add(uiApp =>
             {
-                BraririaClient.LockRevit();
+                UnifiClient.LockRevit();
                 var projectBrowser = _revitFactory.NewDockablePane(BuiltInDockablePanes.ProjectBrowser);
                 projectBrowser.Show();
                 Utilities.Shim.SelectProjectBrowser(sourceDoc);
@@ -439,7 +439,7 @@ namespace BrineRen.RevitToolbar.Handlers
 
                 // do stuff with document
                 if (string.IsNullOrWhiteSpace(target.PathName)) return;
-                BraririaClient.LockRevit();
+                UnifiClient.LockRevit();
                 sourceDoc.NewUIDocument().SelectElements(elementIds);
 
                 // copy the selected view to the clipboard
@@ -449,7 +449,7 @@ namespace BrineRen.RevitToolbar.Handlers
             WorkQueue.Add(uiapp =>
             {
                 if (string.IsNullOrWhiteSpace(target.PathName)) return;
-                BraririaClient.LockRevit();
+                UnifiClient.LockRevit();
 
                 // A schedule, a view with nothing showable, or the project browser cannot take the
                 // paste. A temporary drafting view is made active instead.
@@ -522,7 +522,7 @@ namespace BrineRen.RevitToolbar.Handlers
                 sourceDoc.Close(false);
                 // This releases the lock taken with LockRevit in the earlier steps. It is skipped
                 // when the target is unsaved or when an earlier step throws.
-                BraririaClient.UnlockRevit();
+                UnifiClient.UnlockRevit();
             });
 
             WorkQueue.Add(uiapp =>

@@ -9,7 +9,6 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Windows.Forms;
 using BrineRen.RevitCommon;
-using BrineRen.RevitCommon.Extensions;
 using BrineRen.RevitToolbar.Constants;
 using BrineRen.RevitToolbar.DataModels;
 using BrineRen.RevitToolbar.Export;
@@ -20,7 +19,7 @@ using BrineRen.RevitToolbar.Utils;
 using BrineRen.RevitToolbar.Views;
 using BrineRen.BeltaRa;
 using BrineRen.BraririaCore;
-using BrineRen.BraririaCore.Abstract;
+using BrineRen.SelroMex.Abstract;
 using BrineRen.BraririaCore.Util;
 using BuiltInParameter = Autodesk.Revit.DB.BuiltInParameter;
 using BuiltInParameterGroup = Autodesk.Revit.DB.BuiltInParameterGroup;
@@ -228,7 +227,7 @@ namespace BrineRen.RevitToolbar.Handlers
             catch (Exception)
             {
                 // Any other failure unlocks the client and the method returns null.
-                BraririaClient.UnlockRevit();
+                UnifiClient.UnlockRevit();
             }
 
             return null;
@@ -504,7 +503,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     editDoc.Close();
                     // The flag is set before saving the project, marking this save as made by the
                     // add-in.
-                    Utilities.BraririaSave = true;
+                    Utilities.UnifiSave = true;
                     doc.Save();
 
                     if (!string.IsNullOrEmpty(elementName))

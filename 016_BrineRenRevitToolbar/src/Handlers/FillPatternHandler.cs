@@ -8,7 +8,7 @@ using BrineRen.RevitCommon;
 using BrineRen.RevitMaterials;
 using BrineRen.RevitToolbar.Utils;
 using BrineRen.RevitToolbar.DataModels;
-using BrineRen.BraririaCore.Abstract;
+using BrineRen.SelroMex.Abstract;
 using BrineRen.BraririaCore.Util;
 
 namespace BrineRen.RevitToolbar.Handlers

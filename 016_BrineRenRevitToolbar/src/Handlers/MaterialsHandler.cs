@@ -13,7 +13,8 @@ using Newtonsoft.Json;
 using Ninject;
 using BrineRen.RevitCommon;
 using BrineRen.RevitMaterials;
-using BrineRen.BraririaCore.Abstract;
+using BrineRen.RevitWatermarking;
+using BrineRen.SelroMex.Abstract;
 using BrineRen.BraririaCore.Util;
 
 
@@ -127,7 +128,7 @@ namespace BrineRen.RevitToolbar.Handlers
                 Guid? revisionId = null;
                 try
                 {
-                    revisionId = WatermarkHelper.GetRevisionId(material);
+                    revisionId = new RevitWatermarker(_revitFactory, Log).GetRevisionId(material);
                 }
                 catch (Exception e)
                 {

@@ -11,8 +11,8 @@ using BrineRen.RevitToolbar.DataModels;
 using BrineRen.RevitToolbar.Helpers;
 using BrineRen.RevitToolbar.Utils;
 using BrineRen.RevitToolbar.Views;
-using BrineRen.BraririaCore.Abstract;
-using BrineRen.BraririaCore.Enums;
+using BrineRen.SelroMex.Abstract;
+using BrineRen.SelroMex.Enums;
 using BrineRen.BraririaCore.Util;
 
 #endregion
@@ -56,7 +56,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     ElementId = Utilities.NarrowId(s.Id.Value),
                     IsSelected = false,
                     Name = s.Name,
-                    FileType = FileType.Schedule,
+                    FileType = FileType.SCHEDULE,
                 });
             }
 
@@ -103,7 +103,7 @@ namespace BrineRen.RevitToolbar.Handlers
             // document while it is still active.
             Utilities.Shim.SaveImage(doc, viewData.ElementId, previewPath, 1920);
 
-            BraririaClient.LockRevit();
+            UnifiClient.LockRevit();
             targetDoc = null;
 
             // Steps run in order and each one checks WorkQueue.Exception first, so a failure in
@@ -190,7 +190,7 @@ namespace BrineRen.RevitToolbar.Handlers
                 
                 // Dialogs raised by the paste are confirmed automatically until the matching call
                 // with false in step 4.
-                Utilities.UIControlledApplication.DismissDialogBoxes(true, TaskDialogResult.IDOK);
+                Utilities.UIControlledApplication.DismissDialogBoxes(true, TaskDialogResult.Ok);
 
                 targetDoc = uiapp.OpenAndActivateDocument(viewPath).Document;
                 Utilities.Shim.SelectProjectBrowser(targetDoc);
@@ -240,7 +240,7 @@ namespace BrineRen.RevitToolbar.Handlers
                             throw WorkQueue.Exception;
                         }
                     }
-                    Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.IDOK);
+                    Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.Ok);
 
                     try
                     {
@@ -424,7 +424,7 @@ namespace BrineRen.RevitToolbar.Handlers
 
             WorkQueue.Add(uiapp =>
             {
-                BraririaClient.LockRevit();
+                UnifiClient.LockRevit();
                 IDockablePane revitExportWindow = _revitFactory.NewDockablePane(BuiltInDockablePanes.ProjectBrowser);
                 revitExportWindow.Show();
                 Utilities.Shim.SelectProjectBrowser(target);
@@ -450,7 +450,7 @@ namespace BrineRen.RevitToolbar.Handlers
                 else
                 {
                     // open mode
-                    BraririaClient.LockRevit();
+                    UnifiClient.LockRevit();
                     sourceDoc.NewUIDocument().SelectElements(elementIds);
                     uiapp.PostCommand(PostableCommand.CopyToClipboard);
                 }
@@ -476,7 +476,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     }
 
                     // create a temp drafting view where the active view cannot take the pasted schedule
-                    BraririaClient.LockRevit();
+                    UnifiClient.LockRevit();
                     // The pasted schedule needs a view that can take it; schedules, empty views
                     // and legends are swapped for a temporary drafting view.
                     if ((targetDocActiveView is IViewSchedule) || !HasShowableElements(target, targetDocActiveView)
@@ -514,7 +514,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     {
                         throw WorkQueue.Exception;
                     }
-                    Utilities.UIControlledApplication.DismissDialogBoxes( true, TaskDialogResult.IDOK);
+                    Utilities.UIControlledApplication.DismissDialogBoxes( true, TaskDialogResult.Ok);
                     uiapp.PostCommand(PostableCommand.PasteFromClipboard);
                 }
 
@@ -564,10 +564,10 @@ namespace BrineRen.RevitToolbar.Handlers
                         }
                     }
 
-                    Utilities.UIControlledApplication.DismissDialogBoxes( false, TaskDialogResult.IDOK);
+                    Utilities.UIControlledApplication.DismissDialogBoxes( false, TaskDialogResult.Ok);
                     sourceDoc.Close(false);
                     // clean up
-                    BraririaClient.UnlockRevit();
+                    UnifiClient.UnlockRevit();
                 }
             });
 

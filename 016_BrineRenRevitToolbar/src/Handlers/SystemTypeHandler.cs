@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using Ninject;
 using BrineRen.RevitCommon;
+using BrineRen.RevitWatermarking;
 using BrineRen.RevitToolbar.DataModels;
 using BrineRen.RevitToolbar.Exporters;
 using BrineRen.RevitToolbar.Helpers;
@@ -300,7 +301,7 @@ namespace BrineRen.RevitToolbar.Handlers
             // The library file is opened here and not closed by this method.
             IDocument targetDoc = app.OpenDocumentFile(filename);
 
-            int targetId = WatermarkHelper.GetTargetElementId(targetDoc);
+            int targetId = new RevitWatermarker(_revitFactory, MaterialsHandler.Log).GetTargetElementId(targetDoc);
 
 
 
@@ -351,7 +352,7 @@ namespace BrineRen.RevitToolbar.Handlers
 
             IDocument targetDoc = app.OpenDocumentFile(filename);
 
-            int targetId = WatermarkHelper.GetTargetElementId(targetDoc);
+            int targetId = new RevitWatermarker(_revitFactory, MaterialsHandler.Log).GetTargetElementId(targetDoc);
             // Only a positive id is looked up. The library document is closed before returning.
             if (targetId > 0)
             {

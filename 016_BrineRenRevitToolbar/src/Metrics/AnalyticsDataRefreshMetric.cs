@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BrineRen.SelroMex.DataProcessing;
+using BrineRen.BraririaCore.DataProcessing;
 
 namespace BrineRen.RevitToolbar.Metrics
 {

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using BrineRen.Communicator;
 using BrineRen.RevitCommon;
-using BrineRen.RevitCommon.Entry.Revit;
 using BrineRen.RevitToolbar.Views;
 
 namespace BrineRen.RevitToolbar.Utils
@@ -28,7 +27,7 @@ namespace BrineRen.RevitToolbar.Utils
             _provider = new PaneProvider();
             // The pane is keyed by PaneGuid, so changing that value registers the pane as a
             // different one.
-            app.RegisterDockablePane(DockablePaneId.New(PaneGuid), _webView2DockPanelName, _provider);
+            app.RegisterDockablePane(Entry.Revit.DockablePaneId.New(PaneGuid), _webView2DockPanelName, _provider);
         }
 
         public static void RegisterUser(string loginUserId, string adskUsername) 

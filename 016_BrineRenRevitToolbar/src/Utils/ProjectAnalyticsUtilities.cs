@@ -8,9 +8,9 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using Ninject;
 using BrineRen.RevitToolbar.Handlers;
-using BrineRen.BraririaCore.Abstract;
-using BrineRen.BraririaCore.Entities;
-using BrineRen.BraririaCore.ProjectAnalytics;
+using BrineRen.SelroMex.Abstract;
+using BrineRen.SelroMex.Entities;
+using BrineRen.SelroMex.ProjectAnalytics;
 
 namespace BrineRen.RevitToolbar.Utils
 {

@@ -16,7 +16,6 @@ using Newtonsoft.Json.Serialization;
 using Ninject;
 using Prism.Events;
 using BrineRen.RevitCommon;
-using BrineRen.RevitCommon.Entry.Revit;
 using BrineRen.RevitToolbar.DataModels;
 using BrineRen.RevitToolbar.Handlers;
 using BrineRen.RevitToolbar.Helpers;
@@ -25,7 +24,7 @@ using BrineRen.BeltaRa.ExceptionHandling;
 using BrineRen.SelroMex.Abstract;
 using BrineRen.SelroMex.DataProcessing.ConcreteBehaviors;
 using BrineRen.SelroMex.Enums;
-using BrineRen.SelroMex.Serialization;
+using BrineRen.BraririaCore.Serialization;
 
 namespace BrineRen.RevitToolbar.Utils
 {
@@ -70,7 +69,7 @@ namespace BrineRen.RevitToolbar.Utils
 
       var uri = new Uri("https://licensing.ixvora.com/raygun");
       var environment = GetConfigSetting("Environment");
-      var raygunClientType = RaygunClientType.Release;
+      var raygunClientType = RaygunClientType.UNIFIDesktop;
       // The comparison ignores case, so "dev" and "Dev" both select Debug; an empty or unknown
       // value keeps Release.
       if (!string.IsNullOrEmpty(environment))
@@ -78,13 +77,13 @@ namespace BrineRen.RevitToolbar.Utils
         switch (environment.ToUpper())
         {
           case "DEV":
-            raygunClientType = RaygunClientType.Debug;
+            raygunClientType = RaygunClientType.UNIFIDesktopAlpha;
             break;
           case "STAGING":
-            raygunClientType = RaygunClientType.NextRelease;
+            raygunClientType = RaygunClientType.UNIFIDesktopStaging;
             break;
           default:
-            raygunClientType = RaygunClientType.Release;
+            raygunClientType = RaygunClientType.UNIFIDesktop;
             break;
         }
       }
@@ -201,13 +200,13 @@ namespace BrineRen.RevitToolbar.Utils
       }
     }
 
-    public static string GetModelProjectPath(IDocument doc)
+    public static string GetModelProjectPath(this IDocument doc)
     {
       var modellName = "";
       // Only workshared documents have a central model path; all others return an empty string,
       // never null.
       if (doc.IsWorkshared)
-        modellName = ModelPathUtils.ConvertModelPathToUserVisiblePath(doc.GetWorksharingCentralModelPath());
+        modellName = Entry.Revit.ModelPathUtils.ConvertModelPathToUserVisiblePath(doc.GetWorksharingCentralModelPath());
       return modellName;
     }
 
@@ -459,7 +458,7 @@ namespace BrineRen.RevitToolbar.Utils
       return angle * 180.0 / Math.PI;
     }
 
-    public static long GetFileSizeBytes(IDocument document)
+    public static long GetFileSizeBytes(this IDocument document)
     {
       if (IsC4RDocument(document))
       {
@@ -501,7 +500,7 @@ namespace BrineRen.RevitToolbar.Utils
       return document.PathName.Contains("BIM 360://");
     }
 
-    internal static ImageSource Convert(System.Drawing.Bitmap source)
+    internal static ImageSource Convert(this System.Drawing.Bitmap source)
     {
       // Creates a new GDI bitmap handle on each call; the caller owns the source bitmap.
       return Imaging.CreateBitmapSourceFromHBitmap(
@@ -548,7 +547,7 @@ namespace BrineRen.RevitToolbar.Utils
     /// <summary>
     /// Ids outside the int range map to -1 instead of throwing. For example, 2147483648 gives -1.
     /// </summary>
-    public static int NarrowId(long id)
+    public static int NarrowId(this long id)
     {
       try
       {

@@ -4,11 +4,8 @@ using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.UI;
 using Microsoft.Win32;
 using Prism.Commands;
-using Prism.Interactivity.InteractionRequest;
 using BrineRen.RevitCommon;
 using BrineRen.RevitToolbar.Commands;
-using BrineRen.RevitToolbar.Common;
-using BrineRen.RevitToolbar.Common.Messages;
 using BrineRen.RevitToolbar.Controls;
 using BrineRen.RevitToolbar.DataModels;
 using System.Windows.Interop;
@@ -16,7 +13,6 @@ using Application = Autodesk.Revit.ApplicationServices.Application;
 using ComboBox = System.Windows.Controls.ComboBox;
 using WPFColor = System.Windows.Media.Color;
 using Autodesk.Revit.DB;
-using BrineRen.RevitCommon.Bridge;
 using System.Windows.Media;
 
 namespace BrineRen.RevitToolbar.ViewModels

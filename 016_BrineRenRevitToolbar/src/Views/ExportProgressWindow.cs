@@ -16,7 +16,7 @@ namespace BrineRen.RevitToolbar.Views
     using Newtonsoft.Json;
     using Ninject;
     using BrineRen.SelroMex.Entities;
-    using UnifiCore.Enums;
+    using BrineRen.SelroMex.Enums;
     using Utils;
 
     /// <summary>
@@ -401,8 +401,8 @@ namespace BrineRen.RevitToolbar.Views
                     SheetDataModel _ => "sheet",
                     ViewDataModel viewData => viewData.FileType switch
                     {
-                        FileType.View => "view",
-                        FileType.Schedule => "schedule",
+                        FileType.VIEW => "view",
+                        FileType.SCHEDULE => "schedule",
                         _ => string.Empty
                     },
                     null => throw new InvalidOperationException(),
@@ -500,7 +500,7 @@ namespace BrineRen.RevitToolbar.Views
                 // consumes an index.
                 switch (viewData.FileType)
                 {
-                    case FileType.View:
+                    case FileType.VIEW:
                         draftingViewHandler.Export(_document, viewData, batchId, (filename, success) =>
                         {
                             cancelToken.ThrowIfCancellationRequested();
@@ -510,7 +510,7 @@ namespace BrineRen.RevitToolbar.Views
                             UnifiClient.UnlockRevit();
                         });
                         break;
-                    case FileType.Schedule:
+                    case FileType.SCHEDULE:
                         scheduleViewHandler.Export(_document, viewData, batchId, (filename, success) =>
                         {
                             cancelToken.ThrowIfCancellationRequested();

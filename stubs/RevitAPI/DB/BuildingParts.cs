@@ -1,6 +1,6 @@
 // Stand-in for the Revit API (host program, not rebuilt): compound structures (layers of walls,
-// floors, roofs), MEP connectors and routing preferences, room/space boundaries, revision numbering
-// settings and the orientation of 3D views.
+// floors, roofs), MEP connectors and routing preferences, and
+// the orientation of 3D views.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -140,46 +140,10 @@ namespace Autodesk.Revit.DB
         public void Dispose() { }
     }
 
-    public enum SpatialElementBoundaryLocation { Finish = 0, Center = 1, CoreBoundary = 2, CoreCenter = 3 }
 
-    public partial class SpatialElementBoundaryOptions : IDisposable
-    {
-        public SpatialElementBoundaryLocation SpatialElementBoundaryLocation { get; set; } = SpatialElementBoundaryLocation.Finish;
-        public bool StoreFreeBoundaryFaces { get; set; }
-        public bool IsValidObject => true;
-        public void Dispose() { }
-    }
 
-    public partial class BoundarySegment : IDisposable
-    {
-        private readonly Curve _curve;
-        public BoundarySegment(ElementId elementId, Curve curve) { ElementId = elementId; _curve = curve; }
-        public ElementId ElementId { get; }
-        public ElementId LinkElementId { get; } = ElementId.InvalidElementId;
-        public Curve GetCurve() => _curve;
-        public bool IsValidObject => true;
-        public void Dispose() { }
-    }
 
-    public partial class AlphanumericRevisionSettings : IDisposable
-    {
-        private List<string> _sequence = new List<string> { "A", "B", "C" };
-        public string Prefix { get; set; } = "";
-        public string Suffix { get; set; } = "";
-        public IList<string> GetSequence() => _sequence.ToList();
-        public void SetSequence(IList<string> sequence) => _sequence = sequence.ToList();
-        public bool IsValidObject => true;
-        public void Dispose() { }
-    }
 
-    public partial class NumericRevisionSettings : IDisposable
-    {
-        public string Prefix { get; set; } = "";
-        public string Suffix { get; set; } = "";
-        public int StartNumber { get; set; } = 1;
-        public bool IsValidObject => true;
-        public void Dispose() { }
-    }
 
     public partial class ViewOrientation3D : IDisposable
     {
@@ -196,15 +160,4 @@ namespace Autodesk.Revit.DB
         public void Dispose() { }
     }
 
-    public partial class DocumentPreviewSettings : IDisposable
-    {
-        private readonly Document _document;
-        internal DocumentPreviewSettings(Document document) { _document = document; }
-        public ElementId PreviewViewId { get; set; } = ElementId.InvalidElementId;
-        public bool ForceViewUpdate(bool force) => IsViewUpdateForced = force;
-        public bool IsViewUpdateForced { get; private set; }
-        public bool IsViewIdValidForPreview(ElementId viewId) => viewId == ElementId.InvalidElementId || _document.GetElement(viewId) is View;
-        public bool IsValidObject => true;
-        public void Dispose() { }
-    }
 }

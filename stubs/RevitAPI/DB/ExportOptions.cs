@@ -1,5 +1,4 @@
-// Stand-in for the Revit API (host program, not rebuilt): export options (images, FBX, schedules)
-// and view sets. The stand-in document's Export/ExportImage read these.
+// Stand-in for the Revit API (host program, not rebuilt): image and FBX export options.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -58,28 +57,5 @@ namespace Autodesk.Revit.DB
         public void Dispose() { }
     }
 
-    public partial class ViewScheduleExportOptions : IDisposable
-    {
-        public ViewScheduleExportOptions() { }
-        public string FieldDelimiter { get; set; } = "\t";
-        public string TextQualifier { get; set; } = "\"";
-        public bool Title { get; set; } = true;
-        public bool IsValidObject => true;
-        public void Dispose() { }
-    }
 
-    public partial class ViewSet : IEnumerable, IDisposable
-    {
-        private readonly List<View> _views = new List<View>();
-        public ViewSet() { }
-        public int Size => _views.Count;
-        public bool IsEmpty => _views.Count == 0;
-        public bool IsReadOnly => false;
-        public bool Insert(View item) { if (Contains(item)) return false; _views.Add(item); return true; }
-        public bool Contains(View item) => _views.Any(v => v.Id == item.Id);
-        public int Erase(View item) => _views.RemoveAll(v => v.Id == item.Id);
-        public void Clear() => _views.Clear();
-        public IEnumerator GetEnumerator() => _views.GetEnumerator();
-        public void Dispose() { }
-    }
 }

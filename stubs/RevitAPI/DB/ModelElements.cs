@@ -30,44 +30,10 @@ namespace Autodesk.Revit.DB
             document.AllElements().OfType<RevisionSettings>().FirstOrDefault() ?? document.AddElement(new RevisionSettings(), "Revision Settings", ElementId.InvalidElementId);
     }
 
-    public partial class AlphanumericRevisionSettings : System.IDisposable
-    {
-        private IList<string> _sequence = new List<string>();
-        public string Prefix { get; set; } = "";
-        public string Suffix { get; set; } = "";
-        public IList<string> GetSequence() => _sequence.ToList();
-        public void SetSequence(IList<string> sequence) => _sequence = sequence.ToList();
-        public void Dispose() { }
-    }
-
-    public partial class NumericRevisionSettings : System.IDisposable
-    {
-        public string Prefix { get; set; } = "";
-        public string Suffix { get; set; } = "";
-        public int StartNumber { get; set; } = 1;
-        public void Dispose() { }
-    }
-
-    public partial class DocumentPreviewSettings : System.IDisposable
-    {
-        private readonly Document _document;
-        internal DocumentPreviewSettings(Document document) { _document = document; }
-        public ElementId PreviewViewId { get; set; } = ElementId.InvalidElementId;
-        public bool IsViewUpdateForced => false;
-        public bool IsValidObject => true;
-        public bool IsViewIdValidForPreview(ElementId viewId) => viewId == ElementId.InvalidElementId || _document.GetElement(viewId) is View;
-        public void Dispose() { }
-    }
-
     public partial class Document
     {
         private DocumentPreviewSettings _previewSettings;
         public DocumentPreviewSettings GetDocumentPreviewSettings() => _previewSettings ?? (_previewSettings = new DocumentPreviewSettings(this));
-    }
-
-    public partial class EnergyDataSettings : Element
-    {
-        public static EnergyDataSettings GetFromDocument(Document document) => document.AllElements().OfType<EnergyDataSettings>().FirstOrDefault();
     }
 
     public partial class Level : Element
@@ -163,5 +129,13 @@ namespace Autodesk.Revit.DB
     {
         public string Path => GetText("path");
         public bool IsLoadedFromFile() => Path.Length > 0 && System.IO.File.Exists(Path);
+    }
+}
+
+namespace Autodesk.Revit.DB.Analysis
+{
+    public partial class EnergyDataSettings : Element
+    {
+        public static EnergyDataSettings GetFromDocument(Document document) => document.AllElements().OfType<EnergyDataSettings>().FirstOrDefault();
     }
 }

@@ -93,12 +93,6 @@ namespace Autodesk.Revit.DB
         public static bool IsValidFamilyForNoteBlock(Document document, ElementId familyId) => document.GetElement(familyId) is Family;
     }
 
-    public partial class ViewScheduleExportOptions : APIObject
-    {
-        public string FieldDelimiter { get; set; } = "\t";
-        public string TextQualifier { get; set; } = "\"";
-    }
-
     public partial class ScheduleDefinition : APIObject
     {
         private readonly ViewSchedule _schedule;

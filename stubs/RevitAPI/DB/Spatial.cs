@@ -21,32 +21,6 @@ namespace Autodesk.Revit.DB
         public bool IsGrossInterior => Data.Value<bool?>("isGrossInterior") ?? false;
     }
 
-    public partial class BoundarySegment : System.IDisposable
-    {
-        internal BoundarySegment() { }
-        public ElementId ElementId { get; internal set; } = ElementId.InvalidElementId;
-        public ElementId LinkElementId { get; internal set; } = ElementId.InvalidElementId;
-        internal Curve Curve;
-        public Curve GetCurve() => Curve;
-        public bool IsValidObject => true;
-        public void Dispose() { }
-    }
-
-    public partial class SpatialElementBoundaryOptions : System.IDisposable
-    {
-        public SpatialElementBoundaryLocation SpatialElementBoundaryLocation { get; set; } = SpatialElementBoundaryLocation.Finish;
-        public bool StoreFreeBoundaryFaces { get; set; }
-        public bool IsValidObject => true;
-        public void Dispose() { }
-    }
-
-    public enum SpatialElementBoundaryLocation
-    {
-        Finish = 0,
-        Center = 1,
-        CoreBoundary = 2,
-        CoreCenter = 3,
-    }
 }
 
 namespace Autodesk.Revit.DB.Architecture

@@ -167,23 +167,6 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    public partial class ViewSet : APIObject, System.Collections.IEnumerable
-    {
-        private readonly List<View> _items = new List<View>();
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Insert(View item)
-        {
-            if (Contains(item)) return false;
-            _items.Add(item);
-            return true;
-        }
-        public bool Contains(View item) => _items.Any(v => v.Id == item.Id);
-        public int Erase(View item) => _items.RemoveAll(v => v.Id == item.Id);
-        public void Clear() => _items.Clear();
-        public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
-    }
-
     public partial class ViewDisplayModel : APIObject
     {
         public bool EnableSilhouettes { get; set; }

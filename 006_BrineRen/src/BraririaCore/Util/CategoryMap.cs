@@ -8,7 +8,7 @@ namespace BrineRen.BraririaCore.Util
         /// <summary>
         /// Cleans a filename by replacing characters that are not valid in file names with placeholders
         /// </summary>
-        public static string CleanFileName(string filename)
+        public static string CleanFileName(this string filename)
         {
             // The order matters: "/" is replaced first, and each replacement text contains none of
             // the characters replaced after it.

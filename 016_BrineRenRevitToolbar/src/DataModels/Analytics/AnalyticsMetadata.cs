@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using BrineRen.BraririaCore.ProjectAnalytics;
+using BrineRen.SelroMex.ProjectAnalytics;
 
 namespace BrineRen.RevitToolbar.DataModels.Analytics
 {

@@ -1,0 +1,9 @@
+using BrineRen.RevitCommon;
+
+namespace BrineRen.RevitToolbar.DataModels.Analytics
+{
+    public class AnalyticsDraftingView : AnalyticsElement
+    {
+        public AnalyticsDraftingView(IViewDrafting view) : base(view) { }
+    }
+}

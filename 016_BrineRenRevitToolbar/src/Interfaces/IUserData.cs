@@ -1,0 +1,9 @@
+namespace BrineRen.RevitToolbar.Interfaces
+{
+    /// <summary>
+    /// Data about the signed-in user.
+    /// </summary>
+    public interface IUserData
+    {
+    }
+}
