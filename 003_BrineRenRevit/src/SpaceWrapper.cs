@@ -445,12 +445,12 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _space.ReturnAirflow;
+                return (Enums.ReturnAirflowType)_space.ReturnAirflow;
             }
 
             set
             {
-                _space.ReturnAirflow = value;
+                _space.ReturnAirflow = (DG.ReturnAirflowType)value;
             }
         }
 

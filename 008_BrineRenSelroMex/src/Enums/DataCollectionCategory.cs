@@ -42,6 +42,8 @@ namespace BrineRen.SelroMex.Enums
         [Description("Type Parameters")]
         TypeParameters,
         [Description("Worksets")]
-        Worksets
+        Worksets,
+        [Description("System Family Instances")]
+        SystemFamilyInstances
     }
 }

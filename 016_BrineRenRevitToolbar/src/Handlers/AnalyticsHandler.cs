@@ -300,7 +300,7 @@ namespace BrineRen.RevitToolbar.Handlers
         var val = doc.GetModelProjectPath();
         projectAnalytics.ProjectInfo.ModelPath = string.IsNullOrWhiteSpace(val) ? doc.PathName : val;
 
-        if (CollectCategory(DataCollectionCategory.ProjectRevisionInfo, config))
+        if (CollectCategory(DataCollectionCategory.Revisions, config))
         {
           modelInfoStopwatch.Start();
           projectAnalytics.ProjectInfo.RevisionInfo = ProjectDataModel.GetRevisionSettings(doc);
@@ -477,7 +477,7 @@ namespace BrineRen.RevitToolbar.Handlers
             switch (et)
             {
               case IImageType it:
-                if (CollectCategory(DataCollectionCategory.ImageInstances, config))
+                if (CollectCategory(DataCollectionCategory.Images, config))
                 {
                   imageCollectionStopwatch.Start();
                   projectAnalytics.Images.ImageTypes.Add(new AnalyticsImageType(it));
@@ -493,14 +493,14 @@ namespace BrineRen.RevitToolbar.Handlers
                 var cadType = new AnalyticsCadLinkType(cad);
                 cadType.IsExternalFileReference = cad.IsExternalFileReference();
                 if (cadType.IsExternalFileReference &&
-                    CollectCategory(DataCollectionCategory.ExternalCadLinks, config))
+                    CollectCategory(DataCollectionCategory.CADLinks, config))
                 {
                   cadLinkCollectionStopwatch.Start();
                   projectAnalytics.Links.CadLinkTypes.Add(cadType);
                   cadLinkCollectionStopwatch.Stop();
                   cadLinkCollectionTime = cadLinkCollectionTime.Add(cadLinkCollectionStopwatch.Elapsed);
                 }
-                else if (!cadType.IsExternalFileReference && CollectCategory(DataCollectionCategory.CloudCadLinks, config))
+                else if (!cadType.IsExternalFileReference && CollectCategory(DataCollectionCategory.CADImports, config))
                 {
                   cadLinkCollectionStopwatch.Start();
                   projectAnalytics.Links.CadLinkTypes.Add(cadType);
@@ -510,7 +510,7 @@ namespace BrineRen.RevitToolbar.Handlers
 
                 break;
               case IRevitLinkType rvt:
-                if (CollectCategory(DataCollectionCategory.ExternalRevitLinks, config))
+                if (CollectCategory(DataCollectionCategory.RevitLinks, config))
                 {
                   revitLinkCollectionStopwatch.Start();
                   var linkType = new AnalyticsRevitLinkType(rvt);
@@ -664,7 +664,7 @@ namespace BrineRen.RevitToolbar.Handlers
               switch (element)
               {
                 case IFamily fam:
-                  if (CollectCategory(DataCollectionCategory.ProjectFamilies, config))
+                  if (CollectCategory(DataCollectionCategory.LoadableFamilies, config))
                   {
                     familyCollectionStopwatch.Start();
                     var family = new AnalyticsFamily(fam);
@@ -697,7 +697,7 @@ namespace BrineRen.RevitToolbar.Handlers
 
                   break;
                 case IFamilyInstance fi:
-                  if (CollectCategory(DataCollectionCategory.FamilyInstances, config))
+                  if (CollectCategory(DataCollectionCategory.InstanceParameters, config))
                   {
                     fiCollectionStopwatch.Start();
                     projectAnalytics.ProjectFamilies.FamilyInstances.Add(new AnalyticsFamilyInstance(fi)
@@ -785,7 +785,7 @@ namespace BrineRen.RevitToolbar.Handlers
                 case IImportInstance ii:
                   var cadLink = new AnalyticsCadLink(ii);
                   // Only linked imports are recorded; imported, non-linked CAD is dropped.
-                  if (cadLink.IsLinked && CollectCategory(DataCollectionCategory.ExternalCadLinks, config))
+                  if (cadLink.IsLinked && CollectCategory(DataCollectionCategory.CADLinks, config))
                   {
                     cadLinkCollectionStopwatch.Start();
                     projectAnalytics.Links.CadLinks.Add(cadLink);
@@ -795,7 +795,7 @@ namespace BrineRen.RevitToolbar.Handlers
 
                   break;
                 case IRevitLinkInstance ri:
-                  if (CollectCategory(DataCollectionCategory.ExternalRevitLinks, config))
+                  if (CollectCategory(DataCollectionCategory.RevitLinks, config))
                   {
                     revitLinkCollectionStopwatch.Start();
                     var revitLink = new AnalyticsRevitLink(ri);
@@ -819,7 +819,7 @@ namespace BrineRen.RevitToolbar.Handlers
                   // Category is null-checked, but the category from doc.Settings is not.
                   if (element.Category?.Id == rectFloorCategory.Id)
                   {
-                    if (CollectCategory(DataCollectionCategory.RegionInstances, config))
+                    if (CollectCategory(DataCollectionCategory.PlanRegions, config))
                     {
                       planRegionCollectionStopwatch.Start();
                       projectAnalytics.PlanRegions.Add(new AnalyticsPlanRegion(element)
@@ -830,7 +830,7 @@ namespace BrineRen.RevitToolbar.Handlers
                   }
                   else if (element.Category?.Id == annotationSymbolsCategory.Id)
                   {
-                    if (CollectCategory(DataCollectionCategory.ImageInstances, config))
+                    if (CollectCategory(DataCollectionCategory.Images, config))
                     {
                       imageCollectionStopwatch.Start();
                       projectAnalytics.Images.ImageInstances.Add(new AnalyticsImageInstance(element));
@@ -1084,15 +1084,15 @@ namespace BrineRen.RevitToolbar.Handlers
         });
         records.Add(new DataCollectionRecord
         {
-          Category = DataCollectionCategory.CloudCadLinks,
+          Category = DataCollectionCategory.CADImports,
           CollectionTime = cloudLinkCollectionTime,
-          CollectData = CollectCategory(DataCollectionCategory.CloudCadLinks, config),
+          CollectData = CollectCategory(DataCollectionCategory.CADImports, config),
         });
         records.Add(new DataCollectionRecord
         {
-          Category = DataCollectionCategory.ExternalCadLinks,
+          Category = DataCollectionCategory.CADLinks,
           CollectionTime = cadLinkCollectionTime,
-          CollectData = CollectCategory(DataCollectionCategory.ExternalCadLinks, config),
+          CollectData = CollectCategory(DataCollectionCategory.CADLinks, config),
         });
         records.Add(new DataCollectionRecord
         {
@@ -1102,15 +1102,15 @@ namespace BrineRen.RevitToolbar.Handlers
         });
         records.Add(new DataCollectionRecord
         {
-          Category = DataCollectionCategory.ImageInstances,
+          Category = DataCollectionCategory.Images,
           CollectionTime = imageCollectionTime,
-          CollectData = CollectCategory(DataCollectionCategory.ImageInstances, config),
+          CollectData = CollectCategory(DataCollectionCategory.Images, config),
         });
         records.Add(new DataCollectionRecord
         {
-          Category = DataCollectionCategory.FamilyInstances,
+          Category = DataCollectionCategory.InstanceParameters,
           CollectionTime = fiCollectionTime,
-          CollectData = CollectCategory(DataCollectionCategory.FamilyInstances, config),
+          CollectData = CollectCategory(DataCollectionCategory.InstanceParameters, config),
         });
         records.Add(new DataCollectionRecord
         {
@@ -1120,27 +1120,27 @@ namespace BrineRen.RevitToolbar.Handlers
         });
         records.Add(new DataCollectionRecord
         {
-          Category = DataCollectionCategory.ProjectFamilies,
+          Category = DataCollectionCategory.LoadableFamilies,
           CollectionTime = familyCollectionTime,
-          CollectData = CollectCategory(DataCollectionCategory.ProjectFamilies, config),
+          CollectData = CollectCategory(DataCollectionCategory.LoadableFamilies, config),
         });
         records.Add(new DataCollectionRecord
         {
-          Category = DataCollectionCategory.RegionInstances,
+          Category = DataCollectionCategory.PlanRegions,
           CollectionTime = planRegionCollectionTime,
-          CollectData = CollectCategory(DataCollectionCategory.RegionInstances, config),
+          CollectData = CollectCategory(DataCollectionCategory.PlanRegions, config),
         });
         records.Add(new DataCollectionRecord
         {
-          Category = DataCollectionCategory.ProjectRevisionInfo,
+          Category = DataCollectionCategory.Revisions,
           CollectionTime = modelInfoTime,
-          CollectData = CollectCategory(DataCollectionCategory.ProjectRevisionInfo, config),
+          CollectData = CollectCategory(DataCollectionCategory.Revisions, config),
         });
         records.Add(new DataCollectionRecord
         {
-          Category = DataCollectionCategory.ExternalRevitLinks,
+          Category = DataCollectionCategory.RevitLinks,
           CollectionTime = revitLinkCollectionTime,
-          CollectData = CollectCategory(DataCollectionCategory.ExternalRevitLinks, config),
+          CollectData = CollectCategory(DataCollectionCategory.RevitLinks, config),
         });
         records.Add(new DataCollectionRecord
         {

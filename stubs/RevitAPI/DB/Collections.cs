@@ -6,7 +6,7 @@ using System.Linq;
 namespace Autodesk.Revit.DB
 {
     /// <summary>Common base of the host's array and set classes.</summary>
-    public abstract partial class HostList<T> : IEnumerable
+    public abstract partial class HostList<T> : APIObject, IEnumerable
     {
         protected readonly List<T> Items = new List<T>();
         protected HostList() { }
@@ -15,8 +15,7 @@ namespace Autodesk.Revit.DB
         public bool IsEmpty => Items.Count == 0;
         public virtual void Clear() => Items.Clear();
         public IEnumerator GetEnumerator() => Items.GetEnumerator();
-        public virtual bool IsReadOnly => false;
-        public void Dispose() { }
+        public T this[int index] { get => Items[index]; set => Items[index] = value; }
     }
 
     public partial class DoubleArray : HostList<double>

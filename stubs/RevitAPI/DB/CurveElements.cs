@@ -33,6 +33,9 @@ namespace Autodesk.Revit.DB
         public Reference GetPlaneReference() => new Reference(this);
         public bool IsSuitableForModelElements => true;
 
+        public static SketchPlane Create(Document document, ElementId datumId) => Create(document, (Plane)null);
+        public static SketchPlane Create(Document document, Reference planarFaceReference) => Create(document, (Plane)null);
+
         public static SketchPlane Create(Document document, Plane plane)
         {
             var sketchPlane = document.AddElement(new SketchPlane(), "Sketch Plane", ElementId.InvalidElementId);

@@ -1,5 +1,6 @@
 // Stand-in for the Revit API (host program, not rebuilt): parameter definitions (internal and shared/external).
 using System;
+using System.Collections.Generic;
 
 namespace Autodesk.Revit.DB
 {
@@ -42,10 +43,10 @@ namespace Autodesk.Revit.DB
         public ElementId Id => OwnId ?? new ElementId((int)BuiltInParameter);
         public bool Visible => true;
         public bool VariesAcrossGroups { get; private set; }
-        public ElementId SetAllowVaryBetweenGroups(Document document, bool allowVaryBetweenGroups)
+        public ICollection<ElementId> SetAllowVaryBetweenGroups(Document document, bool allowVaryBetweenGroups)
         {
             VariesAcrossGroups = allowVaryBetweenGroups;
-            return ElementId.InvalidElementId;
+            return new List<ElementId>();
         }
     }
 

@@ -35,6 +35,11 @@ namespace Autodesk.Revit.DB
 
         public Location Location { get; internal set; }
 
+        /// <summary>No geometry is kept: a point-located element gets a box around its point, others none.</summary>
+        public BoundingBoxXYZ get_BoundingBox(View view) =>
+            Location is LocationPoint p ? new BoundingBoxXYZ { Min = p.Point, Max = p.Point } : null;
+        public GeometryObject GetGeometryObjectFromReference(Reference reference) => null;
+
         public ParameterSet Parameters => new ParameterSet(AllParameters());
 
         public virtual ElementId GetTypeId() => TypeId;

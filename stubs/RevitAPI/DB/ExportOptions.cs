@@ -49,7 +49,7 @@ namespace Autodesk.Revit.DB
     public partial class FBXExportOptions : IDisposable
     {
         public FBXExportOptions() { }
-        public double LevelsOfDetailValue { get; set; } = 8;
+        public int LevelsOfDetailValue { get; set; } = 8;
         public bool StopOnError { get; set; } = true;
         public bool UseLevelsOfDetail { get; set; }
         public bool WithoutBoundaryEdges { get; set; }

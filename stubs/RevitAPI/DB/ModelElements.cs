@@ -36,7 +36,7 @@ namespace Autodesk.Revit.DB
         public DocumentPreviewSettings GetDocumentPreviewSettings() => _previewSettings ?? (_previewSettings = new DocumentPreviewSettings(this));
     }
 
-    public partial class Level : Element
+    public partial class Level : DatumPlane
     {
         public Reference GetPlaneReference() => new Reference(this);
     }

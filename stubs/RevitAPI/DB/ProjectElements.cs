@@ -25,7 +25,7 @@ namespace Autodesk.Revit.DB
         public string Status { get => GetText("status"); set => SetText("status", value); }
     }
 
-    public partial class SiteLocation : Element
+    public partial class SiteLocation : ElementType
     {
         public double Latitude { get => GetNumber("latitude"); set => SetNumber("latitude", value); }
         public double Longitude { get => GetNumber("longitude"); set => SetNumber("longitude", value); }
@@ -38,11 +38,11 @@ namespace Autodesk.Revit.DB
 
     public partial class Phase : Element { }
 
-    public partial class Level : Element
+    public partial class Level : DatumPlane
     {
         public double Elevation { get => GetNumber("elevation"); set => SetNumber("elevation", value); }
         public double ProjectElevation => Elevation;
     }
 
-    public partial class LevelType : ElementType { }
+    public partial class LevelType : LineAndTextAttrSymbol { }
 }

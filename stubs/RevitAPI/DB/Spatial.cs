@@ -78,7 +78,7 @@ namespace Autodesk.Revit.DB.Mechanical
         public bool Occupiable { get; internal set; } = true;
         public bool Plenum { get; internal set; }
         public BaseLoadOn PowerLoadUnit { get; set; }
-        public double ReturnAirflow { get; set; }
+        public ReturnAirflowType ReturnAirflow { get; set; }
         public Room Room => null;
         public double SensibleHeatGainperPerson { get; set; }
         public double SpaceCavityRatio { get; internal set; }
@@ -123,9 +123,10 @@ namespace Autodesk.Revit.DB.Mechanical
         public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
-    public enum BaseLoadOn { Default = 0, UseActualLoad = 1, UseDesignLoad = 2 }
-    public enum ConditionType { Heated = 0, Cooled = 1, HeatedAndCooled = 2, Unconditioned = 3, Vented = 4, NaturallyVentedOnly = 5, NoOfConditionTypes = 6 }
-    public enum OccupancyUnit { AreaperPerson = 0, NumberofPeople = 1 }
-    public enum SpaceType { NoSpaceType = -1 }
-    public enum ServiceType { NoServiceType = -1 }
+    public enum BaseLoadOn { }
+    public enum ConditionType { }
+    public enum OccupancyUnit { }
+    public enum SpaceType { }
+    public enum ServiceType { }
+    public enum ReturnAirflowType { }
 }

@@ -38,7 +38,19 @@ namespace Autodesk.Revit.DB
             return _status = TransactionStatus.Started;
         }
 
-        public TransactionStatus Commit() => End(TransactionStatus.Committed);
+        /// <summary>Posted failures are handled first (FailuresAccessor); a failure that asks for it rolls back.</summary>
+        public TransactionStatus Commit()
+        {
+            if (_status == TransactionStatus.Started && !FailuresAccessor.ProcessOnCommit(_document, Name, GetFailureHandlingOptions()))
+                return End(TransactionStatus.RolledBack);
+            return End(TransactionStatus.Committed);
+        }
+
+        public TransactionStatus Commit(FailureHandlingOptions options)
+        {
+            SetFailureHandlingOptions(options);
+            return Commit();
+        }
         public TransactionStatus RollBack() => End(TransactionStatus.RolledBack);
 
         private TransactionStatus End(TransactionStatus status)

@@ -1,6 +1,7 @@
 // Stand-in for the Revit API (host program, not rebuilt): ribbon panels, buttons and their
 // creation data. Panels keep their items in memory so a host runner can find a button by name and
-// press it (see UIApplication.PressButton).
+// press it (see UIApplication.PressButton). Images are kept in object fields so that the classes
+// load where WPF is missing (Mono); only touching an image needs WPF.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,7 +27,8 @@ namespace Autodesk.Revit.UI
         protected RibbonItemData(string name) { Name = name; }
         public string Name { get; set; }
         public string ToolTip { get; set; }
-        public ImageSource ToolTipImage { get; set; }
+        internal object _tooltipimage;
+        public ImageSource ToolTipImage { get => (ImageSource)_tooltipimage; set => _tooltipimage = value; }
         public string LongDescription { get; set; }
     }
 
@@ -34,8 +36,9 @@ namespace Autodesk.Revit.UI
     {
         protected ButtonData(string name, string text) : base(name) { Text = text; }
         public string Text { get; set; }
-        public ImageSource Image { get; set; }
-        public ImageSource LargeImage { get; set; }
+        internal object _image, _largeimage;
+        public ImageSource Image { get => (ImageSource)_image; set => _image = value; }
+        public ImageSource LargeImage { get => (ImageSource)_largeimage; set => _largeimage = value; }
     }
 
     public partial class PushButtonData : ButtonData
@@ -65,7 +68,7 @@ namespace Autodesk.Revit.UI
             Name = data.Name;
             ItemType = type;
             ToolTip = data.ToolTip;
-            ToolTipImage = data.ToolTipImage;
+            _tooltipimage = data._tooltipimage;
             LongDescription = data.LongDescription;
         }
 
@@ -75,7 +78,8 @@ namespace Autodesk.Revit.UI
         public bool Visible { get; set; } = true;
         public string ItemText { get; set; }
         public string ToolTip { get; set; }
-        public ImageSource ToolTipImage { get; set; }
+        internal object _tooltipimage;
+        public ImageSource ToolTipImage { get => (ImageSource)_tooltipimage; set => _tooltipimage = value; }
         public string LongDescription { get; set; }
         public void SetContextualHelp(ContextualHelp help) => _help = help;
         public ContextualHelp GetContextualHelp() => _help;
@@ -97,12 +101,13 @@ namespace Autodesk.Revit.UI
         internal RibbonButton(ButtonData data, RibbonItemType type) : base(data, type)
         {
             ItemText = data.Text;
-            Image = data.Image;
-            LargeImage = data.LargeImage;
+            _image = data._image;
+            _largeimage = data._largeimage;
         }
 
-        public ImageSource Image { get; set; }
-        public ImageSource LargeImage { get; set; }
+        internal object _image, _largeimage;
+        public ImageSource Image { get => (ImageSource)_image; set => _image = value; }
+        public ImageSource LargeImage { get => (ImageSource)_largeimage; set => _largeimage = value; }
         public bool IsEnabledByContext => Enabled;
     }
 

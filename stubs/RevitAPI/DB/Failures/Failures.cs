@@ -1,7 +1,8 @@
 // Stand-in for the Revit API (host program, not rebuilt): failures (warnings and errors) posted to a
 // document during a transaction and handled when it commits: the transaction's failures
 // preprocessor first, then the application's FailuresProcessing event, then a registered failures
-// processor. Warnings left over are printed to the console (the host would show them); errors left
+// processor. Warnings left over stay in the document (Document.GetWarnings) and are printed to the
+// console (the host would show them); errors left
 // over roll the transaction back.
 using System;
 using System.Collections.Generic;
@@ -191,7 +192,10 @@ namespace Autodesk.Revit.DB
             accessor._active = false;
             if (accessor._pendingStatus == TransactionStatus.RolledBack) return false;
             foreach (var m in accessor._messages.Where(m => m.GetSeverity() == FailureSeverity.Warning))
+            {
                 Console.WriteLine("[Warning] " + m.GetDescriptionText());
+                document.Warnings.Add(m.Message);
+            }
             return !accessor._messages.Any(m => m.GetSeverity() != FailureSeverity.Warning);
         }
 

@@ -1,0 +1,3 @@
+namespace BrineRen.RevitToolbar.Export.Revit20
+{
+}
