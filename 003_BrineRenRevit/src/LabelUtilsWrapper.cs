@@ -14,19 +14,19 @@ namespace BrineRen.Revit
         [Obsolete("Use UnitTypeId")]
         public string GetLabelFor(DisplayUnitType dut) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.DisplayUnitType)dut);
         [Obsolete("Use SymbolTypeId")]
-        public string GetLabelFor(UnitSymbolType ust) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(ust);
+        public string GetLabelFor(UnitSymbolType ust) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.UnitSymbolType)ust);
         /// <summary>
         /// The document argument is ignored here. It is kept only for interface compatibility with
         /// builds that need it.
         /// </summary>
         public string GetLabelFor(IDocument doc, BuiltInCategory bic) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.BuiltInCategory)bic);
         [Obsolete("Use SpecTypeId")]
-        public string GetLabelFor(UnitType ut) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(ut);
+        public string GetLabelFor(UnitType ut) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.UnitType)ut);
         [Obsolete("Use SpecTypeId")]
-        public string GetLabelFor(ParameterType pt) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(pt);
+        public string GetLabelFor(ParameterType pt) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.ParameterType)pt);
         public string GetLabelFor(BuiltInParameter bip) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.BuiltInParameter)bip);
         public string GetLabelFor(gbXMLBuildingType bt, IDocument doc) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.gbXMLBuildingType)bt, ((DocumentWrapper)doc).WrappedValue);
-        public string GetLabelForSymbol(IForgeTypeId ft) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(UnitsHelper.SymbolToUnitSymbol(ft));
+        public string GetLabelForSymbol(IForgeTypeId ft) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.UnitSymbolType)UnitsHelper.SymbolToUnitSymbol(ft));
         /// <summary>
         /// Tries the spec check first and the category check second. A category gives a label such
         /// as "Family Type: Walls" using the document's category name. Any id that is neither
@@ -45,7 +45,7 @@ namespace BrineRen.Revit
         /// translated.
         /// </summary>
         public string GetLabelForDiscipline(IForgeTypeId ft) => Enum.GetName(typeof(Autodesk.Revit.DB.UnitGroup), UnitsHelper.DisciplineToUnitGroup(ft));
-        public string GetLabelForGroup(IForgeTypeId ft) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(UnitsHelper.GroupToParameterGroup(ft));
-        public string GetLabelFor(BuiltInParameterGroup bipg) => Autodesk.Revit.DB.LabelUtils.GetLabelFor(bipg);
+        public string GetLabelForGroup(IForgeTypeId ft) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.BuiltInParameterGroup)UnitsHelper.GroupToParameterGroup(ft));
+        public string GetLabelFor(BuiltInParameterGroup bipg) => Autodesk.Revit.DB.LabelUtils.GetLabelFor((Autodesk.Revit.DB.BuiltInParameterGroup)bipg);
     }
 }

@@ -78,6 +78,7 @@ namespace BrineRen.Revit
         public Type Railing => typeof(Autodesk.Revit.DB.Architecture.Railing);
         public Type RailingType => typeof(Autodesk.Revit.DB.Architecture.RailingType);
         public Type RevitLinkInstance => typeof(RevitLinkInstance);
+        public Type Revision => typeof(Revision);
         public Type RevitLinkType => typeof(RevitLinkType);
         public Type RoofBase => typeof(RoofBase);
         public Type RoofType => typeof(RoofType);

@@ -381,6 +381,8 @@ namespace BrineRen.Revit
 
         public IElementId OwnerViewId => new ElementIdWrapper(_element.OwnerViewId);
 
+        public bool IsExternalFileReference() => _element.IsExternalFileReference();
+
         public IWorksetId WorksetId
         {
             get { return _element.WorksetId != null ? new WorksetIdWrapper(_element.WorksetId) : null; }

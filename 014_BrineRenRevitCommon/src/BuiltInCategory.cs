@@ -907,6 +907,7 @@ namespace BrineRen.RevitCommon
 		OST_RampsUpArrow = -2003307,
 		OST_RampsUpText = -2003305,
 		OST_RasterImages = -2000560,
+		OST_ImageType = -2000561,
 		OST_Rebar = -2009000,
 		OST_RebarBendingDetails = -2001104,
 		OST_RebarCover = -2009015,

@@ -6,5 +6,6 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public enum DisplayUnit
     {
+        METRIC = 0,
     }
 }

@@ -6,5 +6,7 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public enum FillPatternTarget
     {
+        Drafting = 0,
+        Model = 1,
     }
 }

@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -18,5 +16,8 @@ namespace BrineRen.RevitCommon
         event EventHandler<EventArgs> DocumentOpening;
         event EventHandler<EventArgs> DocumentSaved;
         event EventHandler<EventArgs> FileImported;
+        IDocument OpenDocumentFile(string filename);
+        IDocument NewProjectDocument(string path);
+        string SharedParametersFilename { get; set; }
     }
 }

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
-
 namespace BrineRen.RevitCommon
 {
     /// <summary>
@@ -11,5 +7,7 @@ namespace BrineRen.RevitCommon
     {
         int Size { get; }
         IAssetProperty Get(int index);
+        IAssetProperty FindByName(string name);
+        IAssetProperty this[int index] { get; }
     }
 }

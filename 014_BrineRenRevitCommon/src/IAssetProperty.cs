@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {

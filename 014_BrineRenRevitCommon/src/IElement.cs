@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -14,5 +12,21 @@ namespace BrineRen.RevitCommon
         IEntity GetEntity(ISchema schema);
         void SetEntity(IEntity entity);
         IDocument Document { get; }
+        IParameter get_Parameter(BuiltInParameter builtInParameter);
+        IParameter get_Parameter(string name);
+        ICategory Category { get; }
+        IElementId ChangeTypeId(IElementId elementId);
+        IElementId CreatedPhaseId { get; }
+        bool DeleteEntity(ISchema schema);
+        IElementId DemolishedPhaseId { get; }
+        IElementId GetTypeId();
+        bool HasPhases();
+        bool IsNull { get; }
+        IElementId LevelId { get; }
+        IEnumerable<IParameter> Parameters { get; }
+        string UniqueId { get; }
+        IWorksetId WorksetId { get; }
+        bool IsExternalFileReference();
+        IElementId OwnerViewId { get; }
     }
 }

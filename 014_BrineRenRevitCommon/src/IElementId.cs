@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
-
 namespace BrineRen.RevitCommon
 {
     /// <summary>
@@ -10,5 +6,7 @@ namespace BrineRen.RevitCommon
     public interface IElementId
     {
         int IntegerValue { get; }
+        long Value { get; }
+        IElementId InvalidElementId { get; }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -10,5 +9,12 @@ namespace BrineRen.RevitCommon
     public interface IElementType : IElement
     {
         System.Collections.Generic.List<IParameter> Parameters { get; }
+        string CategoryName { get; }
+        string FamilyName { get; }
+        IParameter GetFamilyNameBuiltInParameter();
+        System.Drawing.Bitmap GetPreviewImage(System.Drawing.Size size);
+        Type GetWrappedType();
+        bool IsFamilySymbol { get; }
+        bool IsICADLinkType { get; }
     }
 }

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -9,5 +7,11 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IFailureMessage
     {
+        string GetDefaultResolutionCaption();
+        string GetDescriptionText();
+        ICollection<IElementId> GetFailingElements();
+        IFailureDefinitionId GetFailureDefinitionId();
+        FailureSeverity GetSeverity();
+        bool HasResolutions();
     }
 }

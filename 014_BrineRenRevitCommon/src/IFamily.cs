@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -9,5 +7,9 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IFamily : IElement
     {
+        ICategory FamilyCategory { get; }
+        ISet<IElementId> GetFamilySymbolIds();
+        bool IsInPlace { get; }
+        IEnumerable<IFamilySymbol> Symbols { get; }
     }
 }

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
-
 namespace BrineRen.RevitCommon
 {
     /// <summary>
@@ -9,5 +5,7 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IFamilyInstance : IInstance
     {
+        IFamilySymbol Symbol { get; }
+        ILocation Location { get; }
     }
 }

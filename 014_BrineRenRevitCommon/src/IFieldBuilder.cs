@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -10,5 +8,6 @@ namespace BrineRen.RevitCommon
     public interface IFieldBuilder
     {
         IFieldBuilder SetDocumentation(string p);
+        IFieldBuilder SetSubSchemaGUID(Guid guid);
     }
 }

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
-
 namespace BrineRen.RevitCommon
 {
     /// <summary>
@@ -9,5 +6,10 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IFillGrid
     {
+        double Angle { get; }
+        double Offset { get; }
+        IUV Origin { get; }
+        double Shift { get; }
+        IList<double> GetSegments();
     }
 }

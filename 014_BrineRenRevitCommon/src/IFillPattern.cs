@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
-
 namespace BrineRen.RevitCommon
 {
     /// <summary>
@@ -9,5 +6,8 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IFillPattern
     {
+        bool IsSolidFill { get; }
+        FillPatternTarget Target { get; }
+        IList<IFillGrid> GetFillGrids();
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -9,5 +8,12 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IFilteredElementCollector : IEnumerable<IElement>
     {
+        IFilteredElementCollector OfClass(Type type);
+        IFilteredElementCollector OwnedByView(IElementId viewId);
+        IFilteredElementCollector WhereElementIsElementType();
+        IFilteredElementCollector WhereElementIsNotElementType();
+        ICollection<IElementId> ToElementIds();
+        List<IElement> ToElements();
+        IFilteredElementCollector WherePasses(IElementFilter elementFilter);
     }
 }

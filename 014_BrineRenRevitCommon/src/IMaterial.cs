@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -9,5 +7,10 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IMaterial : IElement
     {
+        IElementId AppearanceAssetId { get; set; }
+        IElementId StructuralAssetId { get; set; }
+        Dictionary<string, IList<byte>> GetAssetFileData(IDocument doc, ISchema fileSchema, ISchema filesSchema, List<string> assetPaths);
+        string MaterialClass { get; }
+        IElementId ThermalAssetId { get; }
     }
 }

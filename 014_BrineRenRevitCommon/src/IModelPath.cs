@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -9,5 +7,7 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IModelPath
     {
+        Guid GetModelGUID();
+        Guid GetProjectGUID();
     }
 }

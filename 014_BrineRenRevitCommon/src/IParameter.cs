@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
-
 namespace BrineRen.RevitCommon
 {
     /// <summary>
@@ -11,5 +7,12 @@ namespace BrineRen.RevitCommon
     {
         IDefinition Definition { get; }
         string AsString();
+        string AsValueString();
+        int AsInteger();
+        IElementId AsElementId();
+        IElementId Id { get; }
+        bool IsNull { get; }
+        bool IsReadOnly { get; }
+        void Set(IElementId value);
     }
 }

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
-
 namespace BrineRen.RevitCommon
 {
     /// <summary>
@@ -9,5 +5,12 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IRevision : IElement
     {
+        string Description { get; }
+        bool Issued { get; }
+        string IssuedBy { get; }
+        string IssuedTo { get; }
+        string RevisionDate { get; }
+        string RevisionNumber { get; }
+        int SequenceNumber { get; }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
@@ -9,5 +7,10 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IRevisionSettings : IElement
     {
+        IAlphanumericRevisionSettings GetAlphanumericRevisionSettings(IDocument doc);
+        INumericRevisionSettings GetNumericRevisionSettings(IDocument doc);
+        bool IsAcceptableRevisionCloudSpacing(double v);
+        double RevisionCloudSpacing { get; }
+        RevisionNumbering RevisionNumbering { get; }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -15,5 +14,25 @@ namespace BrineRen.RevitCommon
         IEntity NewEntity(ISchema schema);
         ISchemaBuilder NewSchemaBuilder(Guid schemaId);
         ITransaction NewTransaction(IDocument document, string name);
+        int RevitYear { get; }
+        IStaticDockablePaneId DockablePaneId { get; }
+        IStaticElementTransformUtils ElementTransformUtils { get; }
+        IModelPathUtils ModelPathUtils { get; }
+        ICopyPasteOptions NewCopyPasteOptions();
+        IDockablePane NewDockablePane(BuiltInDockablePanes pane);
+        IElementId NewElementId(long eid);
+        IElementMulticategoryFilter NewElementMulticategoryFilter(List<BuiltInCategory> cs);
+        IElementMulticlassFilter NewElementMulticlassFilter(IList<Type> types);
+        IFailuresPreprocessor NewFailuresProcessor();
+        IFamilyLoadOptions NewFamilyLoadOptions();
+        IFilteredElementCollector NewFilteredElementCollector(IDocument doc);
+        IFilteredElementCollector NewFilteredElementCollector(IDocument doc, IElementId elementId);
+        IFilteredWorksetCollector NewFilteredWorksetCollector(IDocument doc);
+        ILogicalOrFilter NewLogicalOrFilter(IElementFilter f1, IElementFilter f2);
+        IStaticRevisionSettings RevisionSettings { get; }
+        IStaticTaskDialog TaskDialog { get; }
+        IStaticTransform Transform { get; }
+        IStaticTransmissionData TransmissionData { get; }
+        IStaticUnits Units { get; }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using BrineRen.RevitCommon.Enums;
 
@@ -9,5 +8,10 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IRevitLinkType : IElementType
     {
+        AttachmentType AttachmentType { get; }
+        ICollection<IElementId> GetChildIds();
+        IElementId GetParentId();
+        bool IsNestedLink { get; }
+        PathType PathType { get; }
     }
 }

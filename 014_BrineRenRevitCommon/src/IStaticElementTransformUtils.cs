@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -9,5 +7,7 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IStaticElementTransformUtils
     {
+        ICollection<IElementId> CopyElements(IView source, ICollection<IElementId> ids, IView dest, ITransform transform, ICopyPasteOptions options);
+        ICollection<IElementId> CopyElements(IDocument source, ICollection<IElementId> ids, IDocument dest, ITransform transform, ICopyPasteOptions options);
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
@@ -9,5 +7,6 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IStaticTaskDialog
     {
+        TaskDialogResult Show(string title, string mainInstruction);
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -9,5 +8,11 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IUIApplication
     {
+        IUIDocument ActiveUIDocument { get; }
+        IApplication Application { get; }
+        event EventHandler<EventArgs> DialogBoxShowing;
+        IList<IRibbonPanel> GetRibbonPanels(string tabName);
+        IUIDocument OpenAndActivateDocument(string filename);
+        void PostCommand(PostableCommand command);
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
@@ -10,5 +9,7 @@ namespace BrineRen.RevitCommon
     public interface IUIControlledApplication
     {
         event EventHandler<EventArgs> Idling;
+        void DismissDialogBoxes(bool active, TaskDialogResult result = TaskDialogResult.Close);
+        void RegisterDockablePane(IDockablePaneId id, string title, IDockablePaneProvider provider);
     }
 }

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
 {
@@ -9,5 +7,10 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IUIDocument
     {
+        IElement ActiveView { get; set; }
+        IDocument Document { get; }
+        void RefreshActiveView();
+        void SelectElements(List<long> elementIds);
+        void ShowElements(List<long> ids);
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using BrineRen.RevitCommon.Enums;
 
 namespace BrineRen.RevitCommon
@@ -9,5 +7,7 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public interface IView : IElement
     {
+        bool IsTemplate { get; }
+        ViewType ViewType { get; }
     }
 }

@@ -6,5 +6,8 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public enum PostableCommand
     {
+        CopyToClipboard = 0,
+        PasteFromClipboard = 1,
+        Save = 2,
     }
 }

@@ -6,5 +6,13 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public enum StructuralAssetClass
     {
+        Basic = 0,
+        Generic = 1,
+        Metal = 2,
+        Concrete = 3,
+        Wood = 4,
+        Liquid = 5,
+        Gas = 6,
+        Plastic = 7,
     }
 }

@@ -6,5 +6,8 @@ namespace BrineRen.RevitCommon
     /// </summary>
     public enum StructuralBehavior
     {
+        Isotropic = 0,
+        Orthotropic = 1,
+        TransverseIsotropic = 2,
     }
 }

@@ -170,7 +170,12 @@ namespace BrineRen.Unifi
         }
 
         public List<string> ConnectedClientNames => throw new NotSupportedException();
-        public void EndSession(Guid sessionId) => throw new NotSupportedException();
+        public void EndSession(Guid sessionId)
+        {
+            lock (_sessions) _sessions.RemoveAll(s => s.Id == sessionId);
+            Report($"session {sessionId} ended");
+        }
+
         public void ReceiveLoadedFamilies(List<LoadedElementInfo> loadedFamilyInfo) => throw new NotSupportedException();
         public bool LoadFamily(string path, bool place, string action, string originalElementName = null, string newElementName = null) => throw new NotSupportedException();
         public bool LoadTypeCatalog(string path, bool place, List<string> typeNames, string originalElementName = null, string newElementName = null) => throw new NotSupportedException();
@@ -182,25 +187,47 @@ namespace BrineRen.Unifi
         public bool InsertDwg(string path, bool isPlacing, string action, string originalFileName, string alias) => throw new NotSupportedException();
         public bool GetLoadedBlocks(List<string> requestedNamesToPlace) => throw new NotSupportedException();
         public void ReceiveLoadedBlocks(List<LoadedElementInfo> loadedElements) => throw new NotSupportedException();
-        public Guid GetCompanyId() => throw new NotSupportedException();
+        /// <summary>
+        /// The company of the signed-in user (one fixed company here).
+        /// </summary>
+        public Guid GetCompanyId() => CompanyId;
+
+        public static readonly Guid CompanyId = new Guid("5b0c3a52-1d6e-4f7a-9e3b-0c2d4e6f8a10");
+
         public bool BrowseProject(string path) => throw new NotSupportedException();
         public void EndBrowseProjectSessions() => throw new NotSupportedException();
-        public void BrowseProjectSessionStarted(Guid sessionId, string path) => throw new NotSupportedException();
-        public void BrowseProjectSessionFailed(string path) => throw new NotSupportedException();
-        public void BrowseProjectSessionEnded(Guid sessionId) => throw new NotSupportedException();
+        public void BrowseProjectSessionStarted(Guid sessionId, string path) => Report($"browse session {sessionId} started: {path}");
+        public void BrowseProjectSessionFailed(string path) => Report($"browse session failed: {path}");
+        public void BrowseProjectSessionEnded(Guid sessionId) => Report($"browse session {sessionId} ended");
         public void GetOpenDocuments() => throw new NotSupportedException();
         public void GetProjectContents(string filename) => throw new NotSupportedException();
         public void ReportOpenDocuments(List<string> projectPaths) => throw new NotSupportedException();
-        public void ReportProjectContents(Guid? sessionId, ProjectContents data) => throw new NotSupportedException();
+        public void ReportProjectContents(Guid? sessionId, ProjectContents data) => Report($"project contents ({sessionId}): {Newtonsoft.Json.JsonConvert.SerializeObject(data)}");
         public void CopyProjectContentsIntoActiveProject(ProjectContents contents) => throw new NotSupportedException();
         public void CopyProjectContentsIntoProject(ProjectContents contents, string targetPath) => throw new NotSupportedException();
         public void RequestPreviewImage(Guid requestId, string projectPath, int elementId) => throw new NotSupportedException();
-        public void PreviewImageExtracted(Guid requestId, string path) => throw new NotSupportedException();
-        public void ReportCopyProjectContentsResults(List<RevitElement> pending, List<RevitElement> succeeded, List<RevitElement> failed) => throw new NotSupportedException();
+        public void PreviewImageExtracted(Guid requestId, string path) => Report($"preview {requestId}: {path}");
+        public void ReportCopyProjectContentsResults(List<RevitElement> pending, List<RevitElement> succeeded, List<RevitElement> failed) =>
+            Report($"copied: {string.Join(", ", succeeded.Select(e => e.Name))}; failed: {string.Join(", ", failed.Select(e => e.Name))}; pending: {pending.Count}");
         public void GetSystemTypeInfo(Guid fileId, string filename) => throw new NotSupportedException();
-        public void ReportSystemTypeInfo(Guid? sessionId, Guid fileId, string familyName) => throw new NotSupportedException();
+        public void ReportSystemTypeInfo(Guid? sessionId, Guid fileId, string familyName) => Report($"system type {fileId}: family {familyName}");
         public void CheckSharedParameterUpdates() => throw new NotSupportedException();
-        public void UpdateSharedParameterFile(Guid sessionId) => throw new NotSupportedException();
+        /// <summary>
+        /// "Downloads" the company's shared parameter file (an empty one, written beside the uploads)
+        /// and queues its name for the session, as UpdateSharedParameterFile.
+        /// </summary>
+        public void UpdateSharedParameterFile(Guid sessionId)
+        {
+            var session = Find(sessionId);
+            if (session == null) return;
+            Directory.CreateDirectory(_uploadFolder);
+            var file = Path.Combine(_uploadFolder, "SharedParameters.txt");
+            File.WriteAllLines(file, new[] { "# This is a Revit shared parameter file.", "*META\tVERSION\tMINVERSION", "META\t2\t1", "*GROUP\tID\tNAME",
+                "*PARAM\tGUID\tNAME\tDATATYPE\tDATACATEGORY\tGROUP\tVISIBLE\tDESCRIPTION\tUSERMODIFIABLE" });
+            var command = new UnifiCommand { Action = "UpdateSharedParameterFile", Parameters = new Dictionary<string, string> { ["Filename"] = file } };
+            lock (session.Commands) session.Commands.Enqueue(command.ToString());
+            Report($"shared parameter file {file} queued for session {sessionId}");
+        }
 
         private class Session
         {

@@ -120,6 +120,7 @@ namespace Bentley.Interop.MicroStationDGN
 
         public double Atn2(double y, double x) => Math.Atan2(y, x);
 
+        /// <summary>As CreateCellElement3: the stand-in's cells keep an origin and an angle, no scale or matrix.</summary>
         public CellElement CreateCellElement2(string cellName, ref Point3d origin, ref Point3d scale, bool trueScale, ref Matrix3d rotation) => CreateCellElement3(cellName, origin, trueScale);
 
         /// <summary>A cell element built from the attached library's model of that name.</summary>
@@ -288,6 +289,7 @@ namespace Bentley.Interop.MicroStationDGN
             Data = data;
         }
 
+        /// <summary>The stand-in's elements (cells and lines) are all graphical.</summary>
         public bool IsGraphical => true;
         public bool IsCellElement() => Data.Kind == "Cell";
         public CellElement AsCellElement() => IsCellElement() ? new CellElement(Data) : throw new InvalidCastException("Not a cell element");

@@ -71,14 +71,15 @@ namespace BrineRen.MicroStation.Tests
         public void MS4_ActivateUnifi_StartsTheCompanionApp()
         {
             var folder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
-            using (var key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\BrineRen\Unifi"))
-                key.SetValue("UnifiInstallDir", folder);
+            var key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\BrineRen\Unifi");
+            var installDir = key.GetValue("UnifiInstallDir");
+            key.SetValue("UnifiInstallDir", folder);
             _ms.Unpublish();
             try
             {
                 Assert.True(_ms.Host.Keyin("UNIFI ActivateUnifi"));
                 MicroStationFixture.WaitFor(() => Started(folder).Length == 1);
-                var server = (IUnifiServer)RemotingServices.Connect(typeof(IUnifiServer), "ipc://Unifi0/UnifiServer");
+                var server = (IUnifiServer)RemotingServices.Connect(typeof(IUnifiServer), $"ipc://{BrineRen.Unifi.UnifiServer.PortName}/UnifiServer");
                 MicroStationFixture.WaitFor(() => { try { return server.Ping(); } catch { return false; } });
             }
             finally
@@ -88,7 +89,12 @@ namespace BrineRen.MicroStation.Tests
                     process.Kill();
                     process.WaitForExit();
                 }
+                // a poll must fail first: the add-in registers again only after a failed call
+                System.Threading.Thread.Sleep(2500);
                 _ms.Publish();
+                MicroStationFixture.WaitFor(() => _ms.Companion.Execute("sessions") != "no sessions");
+                if (installDir != null) key.SetValue("UnifiInstallDir", installDir);
+                key.Dispose();
             }
         }
 

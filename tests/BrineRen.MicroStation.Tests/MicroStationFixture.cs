@@ -30,7 +30,7 @@ namespace BrineRen.MicroStation.Tests
             System.IO.File.WriteAllText(File("lib2.cel"), Dgn(Model("Sofa", "", Line()), Model("Lamp", "", Line())));
             System.IO.File.WriteAllText(File("lib3.cel"), Dgn(Model("Bed", "", Line()), Model("Rug", "", Line())));
             System.IO.File.WriteAllText(File("plan.dwg"), Dgn(Model("Default", "")));
-            Publish(); Current = this;
+            Publish();
             Bentley.MicroStation.InteropServices.Utilities.ComApp.ActiveWorkspace.AddConfigurationVariable("MS_DGNLIBLIST", File("dgnlib/*.dgnlib"));
             Host = Host.Load(typeof(UnifiAddIn).Assembly.Location);
             Host.Open(File("plan.dgn"));
@@ -73,13 +73,11 @@ namespace BrineRen.MicroStation.Tests
             lock (Host.App.MessageCenter) return Host.App.MessageCenter.Any(m => m.Contains(message));
         }
 
-        public static MicroStationFixture Current;
         public static void WaitFor(Func<bool> condition, int seconds = 20)
         {
             var watch = Stopwatch.StartNew();
             while (!condition() && watch.Elapsed.TotalSeconds < seconds) Thread.Sleep(100);
-            if (!condition()) System.IO.File.AppendAllText("/tmp/ms-dbg.txt", new StackTrace() + "\nLOG:" + Current.LogText + "\nMSG:" + string.Join("\n", Current.Host.App.MessageCenter) + "\n");
-            Assert.True(condition(), "condition not met in time"); System.IO.File.AppendAllText("/tmp/ms-dbg.txt", "ok " + new StackTrace().GetFrame(1).GetMethod().Name + "\n");
+            Assert.True(condition(), "condition not met in time");
         }
 
         private static string Dgn(params string[] models) => "{\"Models\":[" + string.Join(",", models) + "]}";

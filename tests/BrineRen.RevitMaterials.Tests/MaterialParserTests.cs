@@ -5,6 +5,7 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.ExtensibleStorage;
 using Autodesk.Revit.DB.Visual;
+using StructuralAssetClass = Autodesk.Revit.DB.StructuralAssetClass;
 using BrineRen.Revit;
 using BrineRen.RevitCommon;
 using BrineRen.RevitMaterials.Materials.Appearance;
@@ -17,6 +18,8 @@ namespace BrineRen.RevitMaterials.Tests
     public class MaterialParserTests
     {
         private static readonly Guid FileGuid = Guid.NewGuid(), FilesGuid = Guid.NewGuid();
+        private static readonly string Oak = Path.Combine(Path.GetTempPath(), "library", "oak.png");
+        private static readonly string Gone = Path.Combine(Path.GetTempPath(), "nowhere", "gone.png");
         private readonly StandIn _s = new StandIn();
 
         private static Asset MakeAsset(string name, params AssetProperty[] properties)
@@ -56,7 +59,7 @@ namespace BrineRen.RevitMaterials.Tests
             var filesSchema = BuildSchema(FilesGuid, b => b.AddArrayField("Files", typeof(Entity)).SetSubSchemaGUID(FileGuid));
 
             var file = new Entity(fileSchema);
-            file.Set("Filename", "C:\\Library\\oak.png");
+            file.Set("Filename", Oak);
             file.Set<IList<byte>>("Data", new byte[] { 1, 2, 3 });
             var files = new Entity(filesSchema);
             files.Set<IList<Entity>>("Files", new List<Entity> { file });
@@ -77,7 +80,7 @@ namespace BrineRen.RevitMaterials.Tests
             var appearance = MakeAsset("Oak finish",
                 new AssetPropertyString("UIDefinition", "Mats\\Generic\\GenericUI.xml"),
                 new AssetPropertyString("description", "Oiled oak"),
-                Color("generic_diffuse", Bitmap("C:\\Library\\oak.png")),
+                Color("generic_diffuse", Bitmap(Oak)),
                 new AssetPropertyDouble("generic_diffuse_image_fade", 0.8),
                 new AssetPropertyDouble("generic_glossiness", 0.3),
                 new AssetPropertyBoolean("generic_is_metal", false),
@@ -172,9 +175,9 @@ namespace BrineRen.RevitMaterials.Tests
         public void FindAssetFileSplitsPathsAndKeepsOnlyExistingOnesWhenAsked()
         {
             var existing = Path.GetTempFileName();
-            var asset = (IAsset)_s.Factory.Wrap(MakeAsset("Bitmap", new AssetPropertyString("unifiedbitmap_Bitmap", existing + "|C:\\nowhere\\gone.png")));
+            var asset = new AssetWrapper(MakeAsset("Bitmap", new AssetPropertyString("unifiedbitmap_Bitmap", existing + "|" + Gone)));
 
-            Assert.Equal(new[] { existing, "C:\\nowhere\\gone.png" }, MaterialParser.FindAssetFile(asset, "unifiedbitmap_Bitmap", false));
+            Assert.Equal(new[] { existing, Gone }, MaterialParser.FindAssetFile(asset, "unifiedbitmap_Bitmap", false));
             Assert.Equal(new[] { existing }, MaterialParser.FindAssetFile(asset, "unifiedbitmap_Bitmap", true));
             Assert.Null(MaterialParser.FindAssetFile(asset, "thumbnail", false));
             File.Delete(existing);

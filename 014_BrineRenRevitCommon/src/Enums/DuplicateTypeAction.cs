@@ -6,5 +6,6 @@ namespace BrineRen.RevitCommon.Enums
     /// </summary>
     public enum DuplicateTypeAction
     {
+        UseDestinationTypes = 1,
     }
 }

@@ -7,5 +7,7 @@ namespace BrineRen.RevitCommon.Enums
     public enum TaskDialogResult
     {
         Close = 8,
+        Ok = 1,
+        Cancel = 2,
     }
 }

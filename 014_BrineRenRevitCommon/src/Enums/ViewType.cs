@@ -7,5 +7,11 @@ namespace BrineRen.RevitCommon.Enums
     public enum ViewType
     {
         Undefined = 0,
+        FloorPlan = 1,
+        CeilingPlan = 2,
+        ThreeD = 4,
+        ProjectBrowser = 7,
+        Legend = 11,
+        Section = 117,
     }
 }

@@ -6,6 +6,7 @@ using Ninject;
 using BrineRen.RevitCommon;
 using BrineRen.RevitWatermarking;
 using BrineRen.RevitToolbar.DataModels;
+using BrineRen.RevitToolbar.Constants;
 using BrineRen.RevitToolbar.Exporters;
 using BrineRen.RevitToolbar.Helpers;
 using BrineRen.RevitToolbar.Interfaces;

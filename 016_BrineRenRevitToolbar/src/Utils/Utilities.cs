@@ -24,7 +24,7 @@ using BrineRen.BeltaRa.ExceptionHandling;
 using BrineRen.SelroMex.Abstract;
 using BrineRen.SelroMex.DataProcessing.ConcreteBehaviors;
 using BrineRen.SelroMex.Enums;
-using BrineRen.BraririaCore.Serialization;
+using StringConverter = BrineRen.BraririaCore.Serialization.StringConverter;
 
 namespace BrineRen.RevitToolbar.Utils
 {

@@ -42,7 +42,10 @@ namespace Autodesk.Revit.ApplicationServices
         public Document OpenDocumentFile(string fileName)
         {
             if (!File.Exists(fileName)) throw new Exceptions.FileNotFoundException("The file does not exist: " + fileName);
-            return DocumentFile.Read(this, File.ReadAllText(fileName), Path.GetFullPath(fileName));
+            DocumentOpening?.Invoke(this, new DocumentOpeningEventArgs(Path.GetFullPath(fileName)));
+            var doc = DocumentFile.Read(this, File.ReadAllText(fileName), Path.GetFullPath(fileName));
+            DocumentOpened?.Invoke(this, new DocumentOpenedEventArgs(doc));
+            return doc;
         }
 
         public Document OpenDocumentFile(ModelPath modelPath, OpenOptions openOptions) =>
@@ -56,6 +59,14 @@ namespace Autodesk.Revit.ApplicationServices
         public Document NewFamilyDocument(string templateFileName) => NewDocument(templateFileName, true);
 
         private Document NewDocument(string template, bool family)
+        {
+            DocumentCreating?.Invoke(this, new DocumentCreatingEventArgs());
+            var doc = CreateDocument(template, family);
+            DocumentCreated?.Invoke(this, new DocumentCreatedEventArgs(doc));
+            return doc;
+        }
+
+        private Document CreateDocument(string template, bool family)
         {
             if (!string.IsNullOrEmpty(template) && File.Exists(template))
             {
@@ -73,6 +84,11 @@ namespace Autodesk.Revit.ApplicationServices
         /// <summary>The shared parameter file named by SharedParametersFilename (null when it doesn't exist).</summary>
         public DefinitionFile OpenSharedParameterFile() =>
             string.IsNullOrEmpty(SharedParametersFilename) || !File.Exists(SharedParametersFilename) ? null : new DefinitionFile(SharedParametersFilename);
+
+        internal void RaiseDocumentClosing(DocumentClosingEventArgs args) => DocumentClosing?.Invoke(this, args);
+        internal void RaiseDocumentClosed(DocumentClosedEventArgs args) => DocumentClosed?.Invoke(this, args);
+        internal void RaiseDocumentSaved(DocumentSavedEventArgs args) => DocumentSaved?.Invoke(this, args);
+        internal void RaiseDocumentChanged(DocumentChangedEventArgs args) => DocumentChanged?.Invoke(this, args);
 
         internal void Register(Document document)
         {

@@ -41,8 +41,6 @@ namespace Autodesk.Revit.DB
         internal int CoreFirst, CoreLast;
         public OpeningWrappingCondition OpeningWrapping { get; set; }
         public EndCapCondition EndCap { get; set; }
-        public int LayerCount => _layers.Count;
-        public double GetWidth() => _layers.Sum(l => l.Width);
         public IList<CompoundStructureLayer> GetLayers() => _layers.ToList();
         public bool IsCoreLayer(int layerIdx) => layerIdx >= CoreFirst && layerIdx <= CoreLast;
         public bool ParticipatesInWrapping(int layerIdx) => _wrapping.Contains(layerIdx);
@@ -61,7 +59,6 @@ namespace Autodesk.Revit.DB
         public XYZ Origin { get; set; }
         public ConnectorSet AllRefs { get; } = new ConnectorSet();
         public bool IsConnected => !AllRefs.IsEmpty;
-        public void ConnectTo(Connector other) { AllRefs.Insert(other); other.AllRefs.Insert(this); }
         public bool IsValidObject => true;
         public void Dispose() { }
     }
@@ -94,7 +91,6 @@ namespace Autodesk.Revit.DB
         public ConnectorManager(Element owner) { Owner = owner; }
         public Element Owner { get; }
         public ConnectorSet Connectors { get; } = new ConnectorSet();
-        public ConnectorSet UnusedConnectors { get { var s = new ConnectorSet(); foreach (Connector c in Connectors) if (!c.IsConnected) s.Insert(c); return s; } }
         public void Dispose() { }
     }
 

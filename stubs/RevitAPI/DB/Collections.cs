@@ -24,7 +24,6 @@ namespace Autodesk.Revit.DB
         public void Append(ref double item) => Items.Add(item);
         public void Insert(ref double item, int index) => Items.Insert(index, item);
         public double get_Item(int index) => Items[index];
-        public void set_Item(int index, double value) => Items[index] = value;
     }
 
     public partial class ElementArray : HostList<Element>

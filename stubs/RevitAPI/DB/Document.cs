@@ -16,6 +16,8 @@ namespace Autodesk.Revit.DB
         private int _nextId = 1000;
         private string _title;
         internal int OpenTransactions;
+        internal readonly List<ElementId> AddedIds = new List<ElementId>();
+        internal readonly List<ElementId> DeletedIds = new List<ElementId>();
         internal Family SourceFamily;
 
         internal Document(Application application, bool isFamilyDocument)
@@ -89,6 +91,7 @@ namespace Autodesk.Revit.DB
             }
             _elements.Remove(id.IntegerValue);
             deleted.Add(id);
+            DeletedIds.Add(id);
             IsModified = true;
             var dependents = _elements.Values.Where(e => e.TypeId == id || e.OwnerViewId == id
                 || (e is FamilySymbol s && s.FamilyId == id)).Select(e => e.Id).ToList();
@@ -101,8 +104,12 @@ namespace Autodesk.Revit.DB
 
         public bool Close(bool saveModified)
         {
+            var closing = new DocumentClosingEventArgs(this, GetHashCode());
+            DocumentClosing?.Invoke(this, closing);
+            Application?.RaiseDocumentClosing(closing);
             if (saveModified && IsModified && PathName.Length > 0) Save();
             Application?.Unregister(this);
+            Application?.RaiseDocumentClosed(new DocumentClosedEventArgs(closing.DocumentId));
             return true;
         }
 
@@ -129,6 +136,9 @@ namespace Autodesk.Revit.DB
             PathName = Path.GetFullPath(filepath);
             _title = null;
             IsModified = false;
+            var saved = new DocumentSavedEventArgs(this);
+            DocumentSaved?.Invoke(this, saved);
+            Application?.RaiseDocumentSaved(saved);
         }
 
         public Document EditFamily(Family loadedFamily)
@@ -151,7 +161,7 @@ namespace Autodesk.Revit.DB
 
         public bool LoadFamily(string filename, IFamilyLoadOptions familyLoadOptions, out Family family)
         {
-            var source = DocumentFile.Read(Application, File.ReadAllText(filename), "");
+            var source = DocumentFile.Read(null, File.ReadAllText(filename), "");
             source.Title = Path.GetFileNameWithoutExtension(filename);
             return LoadFamilyFrom(source, familyLoadOptions, out family);
         }
@@ -159,14 +169,39 @@ namespace Autodesk.Revit.DB
         public bool LoadFamilySymbol(string filename, string name) => LoadFamilySymbol(filename, name, null, out _);
         public bool LoadFamilySymbol(string filename, string name, out FamilySymbol symbol) => LoadFamilySymbol(filename, name, null, out symbol);
 
+        /// <summary>
+        /// Loads one type of a family file: a family type of the file, or a row of the type catalog
+        /// (the .txt beside it) whose first cell names it; the family itself comes along when missing.
+        /// </summary>
         public bool LoadFamilySymbol(string filename, string name, IFamilyLoadOptions familyLoadOptions, out FamilySymbol symbol)
         {
-            symbol = null;
-            if (!LoadFamily(filename, familyLoadOptions, out var family) && family == null)
-                family = AllElements().OfType<Family>().FirstOrDefault(f => f.Name == Path.GetFileNameWithoutExtension(filename));
+            var source = DocumentFile.Read(null, File.ReadAllText(filename), "");
+            source.Title = Path.GetFileNameWithoutExtension(filename);
+            source.CatalogRows = TypeCatalog(Path.ChangeExtension(filename, ".txt"));
+            var family = AllElements().OfType<Family>().FirstOrDefault(f => f.Name == source.Title);
+            var loaded = true;
+            if (family == null) LoadFamilyFrom(source, familyLoadOptions, out family, name);
+            else if (!family.GetFamilySymbolIds().Any(id => GetElement(id).Name == name)) AddMissingSymbols(family, source, true, name);
+            else loaded = familyLoadOptions != null && LoadFamilyFrom(source, familyLoadOptions, out family, name);
             symbol = family?.GetFamilySymbolIds().Select(GetElement).OfType<FamilySymbol>().FirstOrDefault(s => s.Name == name);
-            return symbol != null;
+            return loaded && symbol != null;
         }
+
+        /// <summary>A type catalog's rows by type name: the header's parameter names (before "##") to the row's cells.</summary>
+        private static Dictionary<string, Dictionary<string, string>> TypeCatalog(string path)
+        {
+            var rows = new Dictionary<string, Dictionary<string, string>>();
+            if (!File.Exists(path)) return rows;
+            var lines = File.ReadAllLines(path).Where(l => l.Trim().Length > 0).Select(l => l.Split(',').Select(c => c.Trim().Trim('"')).ToArray()).ToList();
+            if (lines.Count == 0) return rows;
+            var header = lines[0].Select(h => h.Split(new[] { "##" }, StringSplitOptions.None)[0]).ToArray();
+            foreach (var cells in lines.Skip(1))
+                rows[cells[0]] = Enumerable.Range(1, Math.Min(cells.Length, header.Length) - 1).ToDictionary(i => header[i], i => cells[i]);
+            return rows;
+        }
+
+        /// <summary>Type catalog rows of a family file being loaded (empty when it has no catalog).</summary>
+        internal Dictionary<string, Dictionary<string, string>> CatalogRows = new Dictionary<string, Dictionary<string, string>>();
 
         /// <summary>Loads a family document into a family or project document (Document.LoadFamily(Document) in the host).</summary>
         public Family LoadFamily(Document targetDocument) => LoadFamily(targetDocument, null);
@@ -182,7 +217,7 @@ namespace Autodesk.Revit.DB
         /// Adds (or, when the options allow it, replaces) the family of a family document: one Family,
         /// one FamilySymbol per family type (or one named like the family), the source kept for EditFamily.
         /// </summary>
-        internal bool LoadFamilyFrom(Document source, IFamilyLoadOptions options, out Family family)
+        internal bool LoadFamilyFrom(Document source, IFamilyLoadOptions options, out Family family, string onlyType = null)
         {
             family = null;
             var name = source.Title;
@@ -194,21 +229,26 @@ namespace Autodesk.Revit.DB
                 if (options == null || !options.OnFamilyFound(inUse, out overwrite)) return false;
                 existing.FamilyDocument = DocumentFile.ToJson(source);
                 family = existing;
-                AddMissingSymbols(existing, source, overwrite);
+                AddMissingSymbols(existing, source, overwrite, onlyType);
                 return true;
             }
             family = AddElement(new Family(), name, source.OwnerFamily.CategoryId);
             CopyCategory(source, source.OwnerFamily.CategoryId);
             family.FamilyDocument = DocumentFile.ToJson(source);
-            AddMissingSymbols(family, source, true);
+            AddMissingSymbols(family, source, true, onlyType);
             return true;
         }
 
-        /// <summary>Adds a symbol per family type not yet there; with overwrite, existing symbols take the type values again.</summary>
-        private void AddMissingSymbols(Family family, Document source, bool overwrite)
+        /// <summary>
+        /// Adds a symbol per family type not yet there (only the named one when given, taken from the
+        /// type catalog when the family has no such type); with overwrite, existing symbols take the values again.
+        /// </summary>
+        private void AddMissingSymbols(Family family, Document source, bool overwrite, string onlyType = null)
         {
-            var names = source.FamilyManager.Types.Cast<FamilyType>().Select(t => t.Name).ToList();
+            var types = source.FamilyManager.Types.Cast<FamilyType>().ToList();
+            var names = types.Select(t => t.Name).ToList();
             if (names.Count == 0) names.Add(family.Name);
+            if (onlyType != null) names = names.Contains(onlyType) || source.CatalogRows.ContainsKey(onlyType) ? new List<string> { onlyType } : new List<string>();
             var symbols = family.GetFamilySymbolIds().Select(GetElement).OfType<FamilySymbol>().ToList();
             foreach (var typeName in names)
             {
@@ -216,9 +256,26 @@ namespace Autodesk.Revit.DB
                 if (symbol != null && !overwrite) continue;
                 if (symbol == null) symbol = AddElement(new FamilySymbol { FamilyId = family.Id }, typeName, family.CategoryId);
                 symbol.ParameterList.Clear();
-                var type = source.FamilyManager.Types.Cast<FamilyType>().FirstOrDefault(t => t.Name == typeName);
+                var type = types.FirstOrDefault(t => t.Name == typeName);
+                source.CatalogRows.TryGetValue(typeName, out var row);
                 foreach (var fp in source.FamilyManager.GetParameters().Where(p => !p.IsInstance))
-                    symbol.AddParameter(fp.Definition, type != null && type.Values.TryGetValue(fp.Id.IntegerValue, out var v) ? v : null);
+                {
+                    object value = type != null && type.Values.TryGetValue(fp.Id.IntegerValue, out var v) ? v : null;
+                    if (row != null && row.TryGetValue(fp.Definition.Name, out var cell)) value = CatalogValue(cell, fp.StorageType);
+                    symbol.AddParameter(fp.Definition, value);
+                }
+            }
+        }
+
+        private static object CatalogValue(string cell, StorageType storage)
+        {
+            var culture = System.Globalization.CultureInfo.InvariantCulture;
+            switch (storage)
+            {
+                case StorageType.Integer: return int.TryParse(cell, System.Globalization.NumberStyles.Any, culture, out var i) ? i : 0;
+                case StorageType.Double: return double.TryParse(cell, System.Globalization.NumberStyles.Any, culture, out var d) ? d : 0.0;
+                case StorageType.String: return cell;
+                default: return null;
             }
         }
 
@@ -246,6 +303,7 @@ namespace Autodesk.Revit.DB
             element.Name = name;
             element.CategoryId = categoryId ?? ElementId.InvalidElementId;
             _elements[id] = element;
+            AddedIds.Add(element.Id);
             IsModified = true;
             return element;
         }
@@ -255,11 +313,18 @@ namespace Autodesk.Revit.DB
             if (id == null || id == ElementId.InvalidElementId) return null;
             if (!_categories.TryGetValue(id.IntegerValue, out var c))
             {
-                var name = Enum.IsDefined(typeof(BuiltInCategory), id.IntegerValue) ? ((BuiltInCategory)id.IntegerValue).ToString().Replace("OST_", "") : "Category " + id.IntegerValue;
+                var name = Enum.IsDefined(typeof(BuiltInCategory), id.IntegerValue) ? ((BuiltInCategory)id.IntegerValue).ToString().Replace("OST_", "")
+                    : HostCategoryNames.TryGetValue(id.IntegerValue, out var known) ? known : "Category " + id.IntegerValue;
                 c = _categories[id.IntegerValue] = new Category(this, id, name, CategoryType.Model);
             }
             return c;
         }
+
+        /// <summary>Names of the categories this stand-in gives the elements it creates.</summary>
+        private static readonly Dictionary<int, string> HostCategoryNames = new Dictionary<int, string>
+        {
+            [-2000279] = "Views", [-2000573] = "Schedules", [-2000700] = "Materials", [-2000510] = "Viewports",
+        };
 
         internal IEnumerable<Category> KnownCategories => _categories.Values;
         internal void AddCategory(Category c) => _categories[c.Id.IntegerValue] = c;

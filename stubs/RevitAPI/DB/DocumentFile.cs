@@ -5,7 +5,7 @@
 //   "schemas":    [ { "guid", "name", "vendorId", "readAccess", "writeAccess", "documentation",
 //                     "fields": [ { "name", "container": "Simple|Array|Map", "type", "keyType", "subSchema" } ] } ],
 //   "elements":   [ { "id", "class": "FamilyInstance" (host class name), "name", "uniqueId", "categoryId",
-//                     "typeId", "levelId", "ownerViewId", "data": { class-specific values },
+//                     "typeId", "levelId", "ownerViewId", "location": [x, y, z] optional, "data": { class-specific values },
 //                     "parameters": [ { "name", "builtIn", "type", "storage", "value", "guid", "readOnly", "group" } ],
 //                     "entities": [ { "schema": guid, "values": { field: value } } ] } ],
 //   "family": { "parameters": [ { "id", "name", "type", "instance", "reporting", "formula", "guid", "group" } ],
@@ -22,7 +22,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Autodesk.Revit.DB
 {
-    internal static class DocumentFile
+    internal static partial class DocumentFile
     {
         private const string Format = "RevitAPI stand-in document";
         private static Dictionary<string, Type> _classes;
@@ -41,11 +41,20 @@ namespace Autodesk.Revit.DB
                     ["parentId"] = c.Parent?.Id.IntegerValue,
                 })),
             };
-            var schemaGuids = doc.AllElements().SelectMany(e => e.Entities.Keys).Distinct().ToList();
-            root["schemas"] = new JArray(schemaGuids.Select(Schema.Lookup).Where(s => s != null).Select(SchemaToJson));
+            var schemas = new List<Schema>();
+            foreach (var guid in doc.AllElements().SelectMany(e => e.Entities.Keys)) AddWithSubSchemas(Schema.Lookup(guid), schemas);
+            root["schemas"] = new JArray(schemas.Select(SchemaToJson));
             root["elements"] = new JArray(doc.AllElements().Select(ElementToJson));
             if (doc.IsFamilyDocument) root["family"] = doc.FamilyManager.ToJson();
             return root.ToString(Formatting.Indented);
+        }
+
+        /// <summary>A schema and the sub-schemas its entity fields name (sub-schemas first, so reading can rebuild them).</summary>
+        private static void AddWithSubSchemas(Schema schema, List<Schema> list)
+        {
+            if (schema == null || list.Contains(schema)) return;
+            foreach (var f in schema.ListFields()) AddWithSubSchemas(f.SubSchema, list);
+            list.Add(schema);
         }
 
         internal static Document Read(Application app, string json, string path)
@@ -82,6 +91,7 @@ namespace Autodesk.Revit.DB
                 ["parameters"] = new JArray(e.ParameterList.Select(ParameterToJson)),
                 ["entities"] = new JArray(e.Entities.Values.Select(en => new JObject { ["schema"] = en.SchemaGUID.ToString(), ["values"] = en.ToJson() })),
             };
+            if (e.Location is LocationPoint p) o["location"] = new JArray(p.Point.X, p.Point.Y, p.Point.Z);
             return o;
         }
 
@@ -93,6 +103,7 @@ namespace Autodesk.Revit.DB
             element.TypeId = new ElementId((int?)o["typeId"] ?? -1);
             element.LevelId = new ElementId((int?)o["levelId"] ?? -1);
             element.OwnerViewId = new ElementId((int?)o["ownerViewId"] ?? -1);
+            if (o["location"] is JArray point) element.Location = new LocationPoint(new XYZ((double)point[0], (double)point[1], (double)point[2]));
             doc.AddElement(element, (string)o["name"] ?? "", new ElementId((int?)o["categoryId"] ?? -1), (int?)o["id"] ?? 0);
             foreach (JObject p in o["parameters"] ?? new JArray())
             {

@@ -76,11 +76,6 @@ namespace Autodesk.Revit.DB
         Invalid = 0,
         Text = 1,
         Integer = 2,
-        Number = 3,
-        Length = 4,
-        Area = 5,
-        Volume = 6,
-        Angle = 7,
         URL = 8,
         Material = 9,
         YesNo = 10,
@@ -92,21 +87,14 @@ namespace Autodesk.Revit.DB
     public enum ElementOnPhaseStatus
     {
         None = 0,
-        Past = 1,
         Existing = 2,
         Demolished = 3,
         New = 4,
-        Temporary = 5,
-        NotYetCreated = 6,
     }
 
     public enum CategoryType
     {
-        Invalid = 0,
         Model = 1,
-        Annotation = 2,
-        Internal = 3,
-        AnalyticalModel = 4,
     }
 
     public enum TransactionStatus
@@ -116,95 +104,56 @@ namespace Autodesk.Revit.DB
         RolledBack = 2,
         Committed = 3,
         Pending = 4,
-        Error = 5,
-        Proceed = 6,
     }
 
     public enum FamilySource
     {
-        Family = 0,
         Project = 1,
     }
 
     public enum WorksetKind
     {
-        OtherWorkset = 0,
         UserWorkset = 1,
-        FamilyWorkset = 2,
-        StandardWorkset = 3,
-        ViewWorkset = 4,
     }
 
     public enum SimpleWorksetConfiguration
     {
-        AllWorksets = 0,
-        AskUserToSpecify = 1,
-        LastViewed = 2,
     }
 
     public enum DetachFromCentralOption
     {
-        DoNotDetach = 0,
-        DetachAndPreserveWorksets = 1,
-        DetachAndDiscardWorksets = 2,
-        ClearTransmittedSaveAsNewCentral = 3,
     }
 
     public enum GraphicsStyleType
     {
-        Projection = 0,
-        Cut = 1,
     }
 
     public enum CurveElementType
     {
-        Invalid = 0,
         ModelCurve = 1,
-        DetailCurve = 2,
-        SymbolicCurve = 3,
-        CurveByPoints = 4,
-        RoomSeparation = 5,
-        AreaSeparation = 6,
-        SpaceSeparation = 7,
-        ReferenceLine = 8,
     }
 
     public enum ImageTypeSource
     {
-        Import = 0,
-        Link = 1,
     }
 
     public enum AttachmentType
     {
-        Attachment = 0,
-        Overlay = 1,
     }
 
     public enum PathType
     {
-        Relative = 0,
-        Absolute = 1,
-        Server = 2,
     }
 
     public enum RevisionNumbering
     {
-        Numeric = 0,
-        Alphanumeric = 1,
-        None = 2,
     }
 
     public enum ArrayAnchorMember
     {
-        Second = 0,
-        Last = 1,
     }
 
     public enum CoordinatePlaneVisibility
     {
-        Never = 0,
-        WhenSelected = 1,
-        Always = 2,
     }
 }

@@ -42,7 +42,6 @@ namespace Autodesk.Revit.DB
             return Path.GetFileNameWithoutExtension(document.Title) + " - " + (view?.Name ?? viewId.ToString());
         }
 
-        public static bool IsValidFileName(string fileName) => !string.IsNullOrEmpty(fileName) && fileName.IndexOfAny(Path.GetInvalidPathChars()) < 0;
         public void Dispose() { }
     }
 

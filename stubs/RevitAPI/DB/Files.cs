@@ -124,12 +124,12 @@ namespace Autodesk.Revit.DB
 
     public partial class ExternalFileReference : IDisposable
     {
+        [JsonConstructor] private ExternalFileReference() { }
         public ExternalFileReference(ModelPath path, PathType pathType) { Path = path; PathType = pathType; }
         [JsonIgnore] public ModelPath Path { get; private set; }
-        public string PathText { get => Path?.ToString(); set => Path = ModelPathUtils.ConvertUserVisiblePathToModelPath(value); }
+        [JsonProperty("Path")] private string PathText { get => Path?.ToString(); set => Path = ModelPathUtils.ConvertUserVisiblePathToModelPath(value); }
         public PathType PathType { get; set; }
         public ModelPath GetPath() => Path;
-        public ModelPath GetAbsolutePath() => Path;
         public bool IsValidObject => true;
         public void Dispose() { }
     }

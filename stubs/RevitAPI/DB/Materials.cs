@@ -155,14 +155,11 @@ namespace Autodesk.Revit.DB
     public enum FillPatternTarget
     {
         Drafting = 0,
-        Model = 1,
     }
 
     public enum FillPatternHostOrientation
     {
         ToView = 0,
-        AsInHost = 1,
-        ToHost = 2,
     }
 
     public partial class AppearanceAssetElement : Element

@@ -34,7 +34,6 @@ namespace Autodesk.Revit.DB
         internal DocumentPreviewSettings(Document document) { _document = document; }
         public ElementId PreviewViewId { get; set; } = ElementId.InvalidElementId;
         public bool IsViewUpdateForced { get; set; }
-        public bool ForceViewUpdate(bool force) => IsViewUpdateForced = force;
         public bool IsViewIdValidForPreview(ElementId viewId) => viewId == ElementId.InvalidElementId || _document.GetElement(viewId) is View;
         public bool IsValidObject => true;
         public void Dispose() { }

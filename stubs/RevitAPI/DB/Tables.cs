@@ -111,15 +111,9 @@ namespace Autodesk.Revit.DB
 
     public enum HorizontalAlignmentStyle
     {
-        Left = 0,
-        Center = 1,
-        Right = 2,
     }
 
     public enum VerticalAlignmentStyle
     {
-        Top = 0,
-        Middle = 1,
-        Bottom = 2,
     }
 }

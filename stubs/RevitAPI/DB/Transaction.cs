@@ -34,7 +34,11 @@ namespace Autodesk.Revit.DB
         {
             if (_status == TransactionStatus.Started) throw new Exceptions.InvalidOperationException("The transaction has already been started.");
             if (string.IsNullOrEmpty(Name)) throw new Exceptions.InvalidOperationException("The transaction has no name.");
-            _document.OpenTransactions++;
+            if (_document.OpenTransactions++ == 0)
+            {
+                _document.AddedIds.Clear();
+                _document.DeletedIds.Clear();
+            }
             return _status = TransactionStatus.Started;
         }
 
@@ -57,8 +61,13 @@ namespace Autodesk.Revit.DB
         {
             if (_status != TransactionStatus.Started) throw new Exceptions.InvalidOperationException("The transaction has not been started.");
             _document.OpenTransactions--;
-            if (status == TransactionStatus.Committed) _document.IsModified = true;
-            return _status = status;
+            _status = status;
+            if (status == TransactionStatus.Committed)
+            {
+                _document.IsModified = true;
+                _document.Application?.RaiseDocumentChanged(new Events.DocumentChangedEventArgs(_document, _document.AddedIds, _document.DeletedIds, null, new[] { Name }));
+            }
+            return status;
         }
 
         public void Dispose()

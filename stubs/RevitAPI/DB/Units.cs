@@ -119,9 +119,7 @@ namespace Autodesk.Revit.DB
         public static IList<DisplayUnitType> GetValidDisplayUnits() => new List<DisplayUnitType> { DisplayUnitType.DUT_METERS, DisplayUnitType.DUT_FEET_FRACTIONAL_INCHES };
         public static IList<DisplayUnitType> GetValidDisplayUnits(UnitType unitType) => IsValidUnitType(unitType) ? GetValidDisplayUnits() : new List<DisplayUnitType>();
         public static bool IsValidUnitType(UnitType unitType) => unitType != UnitType.UT_Undefined;
-        public static IList<UnitType> GetValidUnitTypes() => Enum.GetValues(typeof(UnitType)).Cast<UnitType>().Where(IsValidUnitType).ToList();
         public static UnitGroup GetUnitGroup(UnitType unitType) => UnitGroup.Common;
-        public static bool IsValidUnitSymbol(UnitSymbolType symbol) => true;
         public static string GetTypeCatalogString(DisplayUnitType displayUnit) => displayUnit == DisplayUnitType.DUT_METERS ? "METERS" : displayUnit == DisplayUnitType.DUT_FEET_FRACTIONAL_INCHES ? "FEET" : "";
         public static string GetTypeCatalogString(UnitType unitType) => unitType == UnitType.UT_Custom ? "OTHER" : "";
     }

@@ -15,9 +15,9 @@ namespace Autodesk.Revit.DB
         public bool IsTemplate => Data.Value<bool?>("isTemplate") ?? false;
         public string Title => ViewType + ": " + Name;
         public XYZ ViewDirection => XYZ.BasisZ;
-        public ViewDetailLevel DetailLevel { get => (ViewDetailLevel)(Data.Value<int?>("detailLevel") ?? 2); set => Data["detailLevel"] = (int)value; }
+        public ViewDetailLevel DetailLevel { get => (ViewDetailLevel)(Data.Value<int?>("detailLevel") ?? 0); set => Data["detailLevel"] = (int)value; }
         public ViewDiscipline Discipline { get => (ViewDiscipline)(Data.Value<int?>("discipline") ?? 4095); set => Data["discipline"] = (int)value; }
-        public DisplayStyle DisplayStyle { get => (DisplayStyle)(Data.Value<int?>("displayStyle") ?? 2); set => Data["displayStyle"] = (int)value; }
+        public DisplayStyle DisplayStyle { get => (DisplayStyle)(Data.Value<int?>("displayStyle") ?? 0); set => Data["displayStyle"] = (int)value; }
         public BoundingBoxXYZ CropBox { get; set; } = new BoundingBoxXYZ();
         public bool CropBoxActive { get; set; }
         public bool CropBoxVisible { get; set; }
@@ -178,9 +178,6 @@ namespace Autodesk.Revit.DB
 
     public enum ShowHiddenLinesValues
     {
-        None = 0,
-        ByDiscipline = 1,
-        All = 2,
     }
 
     public partial class ViewCropRegionShapeManager : APIObject

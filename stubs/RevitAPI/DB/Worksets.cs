@@ -68,7 +68,6 @@ namespace Autodesk.Revit.DB
         public FilteredWorksetCollector OfKind(WorksetKind worksetKind) => new FilteredWorksetCollector(_source.Where(w => w.Kind == worksetKind).ToList());
         public Workset FirstWorkset() => _source.FirstOrDefault();
         public WorksetId FirstWorksetId() => FirstWorkset()?.Id ?? WorksetId.InvalidWorksetId;
-        public ICollection<WorksetId> ToWorksetIds() => _source.Select(w => w.Id).ToList();
         public IList<Workset> ToWorksets() => _source.ToList();
         public IEnumerator<Workset> GetEnumerator() => _source.ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

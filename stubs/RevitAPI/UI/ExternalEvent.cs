@@ -47,11 +47,13 @@ namespace Autodesk.Revit.UI
         }
 
         /// <summary>Runs every raised event's handler once (host runner side, called on idle).</summary>
-        public static int RunPending(UIApplication app)
+        public static int RunPending(UIApplication app) => RunPending(app, true);
+
+        internal static int RunPending(UIApplication app, bool execute)
         {
             List<ExternalEvent> due;
             lock (Raised) { due = Raised.ToList(); Raised.Clear(); }
-            foreach (var e in due) e._handler?.Execute(app);
+            if (execute) foreach (var e in due) e._handler?.Execute(app);
             return due.Count;
         }
     }

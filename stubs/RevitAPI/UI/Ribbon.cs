@@ -82,7 +82,6 @@ namespace Autodesk.Revit.UI
         public ImageSource ToolTipImage { get => (ImageSource)_tooltipimage; set => _tooltipimage = value; }
         public string LongDescription { get; set; }
         public void SetContextualHelp(ContextualHelp help) => _help = help;
-        public ContextualHelp GetContextualHelp() => _help;
 
         internal static RibbonItem Create(RibbonItemData data)
         {

@@ -40,7 +40,6 @@ namespace Autodesk.Revit.UI
     {
         public ExternalCommandData(UIApplication application) { Application = application; }
         public UIApplication Application { get; set; }
-        public IDictionary<string, string> JournalData { get; set; } = new Dictionary<string, string>();
     }
 
     public partial class UIApplication : IDisposable
@@ -48,7 +47,13 @@ namespace Autodesk.Revit.UI
         internal readonly List<KeyValuePair<string, RibbonPanel>> Panels = new List<KeyValuePair<string, RibbonPanel>>();
         internal readonly List<string> Tabs = new List<string>();
 
-        public UIApplication(Application application) { Application = application; }
+        /// <summary>The host makes one per session; a new one starts a new session (no panes registered, no events raised).</summary>
+        public UIApplication(Application application)
+        {
+            Application = application;
+            DockablePane.Registered.Clear();
+            ExternalEvent.RunPending(null, false);
+        }
 
         public Application Application { get; }
 
@@ -76,7 +81,6 @@ namespace Autodesk.Revit.UI
             PostedCommandLog.Add(commandId);
         }
 
-        public bool CanPostCommand(RevitCommandId commandId) => commandId != null;
 
         public List<RibbonPanel> GetRibbonPanels() => GetRibbonPanels(Tab.AddIns);
 
@@ -139,7 +143,10 @@ namespace Autodesk.Revit.UI
             return e.RaiseWithoutDelay;
         }
 
-        /// <summary>Called for each posted command; the default runs an add-in button's command.</summary>
+        /// <summary>
+        /// Called for each posted command instead of the default, which saves the active document for
+        /// Save, runs an add-in button's command for its command id, and only records other commands.
+        /// </summary>
         public Action<UIApplication, RevitCommandId> PostedCommandRunner { get; set; }
 
         public void RunPostedCommands()
@@ -148,6 +155,7 @@ namespace Autodesk.Revit.UI
             {
                 var id = PostedCommands.Dequeue();
                 if (PostedCommandRunner != null) PostedCommandRunner(this, id);
+                else if (id.Id == (int)PostableCommand.Save) { if (ActiveUIDocument?.Document.PathName.Length > 0) ActiveUIDocument.Document.Save(); }
                 else
                 {
                     var b = AllPushButtons().FirstOrDefault(t => id.Name == RevitCommandId.AddInCommandName(t.Item1, t.Item2.Name, t.Item3.Name));
@@ -216,9 +224,7 @@ namespace Autodesk.Revit.UI
         public void RegisterDockablePane(DockablePaneId id, string title, IDockablePaneProvider provider)
         {
             if (DockablePane.Registered.ContainsKey(id.Guid)) throw new InvalidOperationException("Pane already registered");
-            var data = new DockablePaneProviderData();
-            provider.SetupDockablePane(data);
-            DockablePane.Registered[id.Guid] = new DockablePane.Registration(title, provider, data);
+            DockablePane.Registered[id.Guid] = new DockablePane.Registration(title, provider);
         }
 
         public DockablePane GetDockablePane(DockablePaneId id) => new DockablePane(id);
@@ -287,8 +293,6 @@ namespace Autodesk.Revit.UI
 
         public string Name { get; }
         public int Id { get; }
-        public bool HasBinding => false;
-        public bool CanHaveBinding => false;
 
         /// <summary>The command name the host gives an add-in button.</summary>
         public static string AddInCommandName(string tabName, string panelName, string buttonName)

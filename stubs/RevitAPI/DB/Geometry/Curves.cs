@@ -12,8 +12,6 @@ namespace Autodesk.Revit.DB
 
     public abstract partial class GeometryObject : IDisposable
     {
-        public ElementId GraphicsStyleId { get; set; } = ElementId.InvalidElementId;
-        public bool IsElementGeometry => true;
         public bool IsValidObject => true;
         public void Dispose() { }
     }
@@ -22,7 +20,6 @@ namespace Autodesk.Revit.DB
     {
         public abstract bool IsBound { get; }
         public abstract double Length { get; }
-        public double ApproximateLength => Length;
         public abstract XYZ GetEndPoint(int index);
         /// <summary>The point at the given parameter (normalized: 0..1 along the curve).</summary>
         public abstract XYZ Evaluate(double parameter, bool normalized);
@@ -149,8 +146,6 @@ namespace Autodesk.Revit.DB
         public CurveLoop() { }
         public static CurveLoop Create(IList<Curve> curves) { var l = new CurveLoop(); foreach (var c in curves) l.Append(c); return l; }
         public void Append(Curve curve) => _curves.Add(curve);
-        public int NumberOfCurves() => _curves.Count;
-        public double GetExactLength() => _curves.Sum(c => c.Length);
         public bool IsOpen() => _curves.Count == 0 || !_curves.Last().GetEndPoint(1).IsAlmostEqualTo(_curves.First().GetEndPoint(0));
         public IEnumerator<Curve> GetEnumerator() => _curves.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -181,9 +176,6 @@ namespace Autodesk.Revit.DB
             var x = (Math.Abs(n.Z) < 0.9 ? XYZ.BasisZ : XYZ.BasisX).CrossProduct(n).Normalize();
             return new Plane(origin, x, n.CrossProduct(x).Normalize(), n);
         }
-
-        public static Plane CreateByThreePoints(XYZ point1, XYZ point2, XYZ point3)
-            => CreateByNormalAndOrigin(point2.Subtract(point1).CrossProduct(point3.Subtract(point1)), point1);
     }
 
     /// <summary>A face; the stand-in's faces are planar.</summary>
@@ -192,10 +184,8 @@ namespace Autodesk.Revit.DB
         public Face(Plane plane) { Plane = plane; }
         public Plane Plane { get; }
         public double Area { get; set; }
-        public ElementId MaterialElementId { get; set; } = ElementId.InvalidElementId;
         public XYZ ComputeNormal(UV point) => Plane.Normal;
         public XYZ Evaluate(UV params_) => Plane.Origin.Add(Plane.XVec.Multiply(params_.U)).Add(Plane.YVec.Multiply(params_.V));
-        public Surface GetSurface() => Plane;
     }
 
     public partial class IntersectionResult : IDisposable

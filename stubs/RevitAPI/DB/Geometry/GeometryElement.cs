@@ -34,8 +34,6 @@ namespace Autodesk.Revit.DB
 
     public partial class Options
     {
-        public bool ComputeReferences { get; set; }
-        public bool IncludeNonVisibleObjects { get; set; }
         public View View { get; set; }
     }
 
@@ -44,11 +42,9 @@ namespace Autodesk.Revit.DB
         public Reference(Element element) : this(element.Id, ElementReferenceType.REFERENCE_TYPE_NONE) { }
         public Reference(ElementId elementId, ElementReferenceType type) { ElementId = elementId; ElementReferenceType = type; }
         public ElementId ElementId { get; }
-        public ElementId LinkedElementId { get; set; } = ElementId.InvalidElementId;
         public ElementReferenceType ElementReferenceType { get; }
         public XYZ GlobalPoint { get; set; }
         public UV UVPoint { get; set; }
-        public string ConvertToStableRepresentation(Document document) => ElementId.ToString();
     }
 
     public partial class ReferenceWithContext : IDisposable
@@ -57,7 +53,6 @@ namespace Autodesk.Revit.DB
         public ReferenceWithContext(Reference reference, double proximity) { _reference = reference; Proximity = proximity; }
         public double Proximity { get; }
         public Reference GetReference() => _reference;
-        public Transform GetInstanceTransform() => Transform.Identity;
         public void Dispose() { }
     }
 
@@ -66,7 +61,6 @@ namespace Autodesk.Revit.DB
         public ReferenceIntersector(View3D view3d) { View = view3d; }
         public View3D View { get; }
         public IList<ReferenceWithContext> Find(XYZ origin, XYZ direction) => new List<ReferenceWithContext>();
-        public ReferenceWithContext FindNearest(XYZ origin, XYZ direction) => Find(origin, direction).OrderBy(r => r.Proximity).FirstOrDefault();
         public void Dispose() { }
     }
 
@@ -107,7 +101,6 @@ namespace Autodesk.Revit.DB
         public byte Blue { get; set; }
         public bool IsReadOnly => false;
         public bool IsValid => true;
-        public static Color InvalidColorValue => new Color(0, 0, 0);
         public void Dispose() { }
     }
 }

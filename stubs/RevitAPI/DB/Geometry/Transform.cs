@@ -18,8 +18,6 @@ namespace Autodesk.Revit.DB
 
         public static Transform Identity => new Transform(XYZ.Zero, XYZ.BasisX, XYZ.BasisY, XYZ.BasisZ);
 
-        public bool IsIdentity => Origin.IsZeroLength() && BasisX.IsAlmostEqualTo(XYZ.BasisX) && BasisY.IsAlmostEqualTo(XYZ.BasisY) && BasisZ.IsAlmostEqualTo(XYZ.BasisZ);
-        public bool IsTranslation => BasisX.IsAlmostEqualTo(XYZ.BasisX) && BasisY.IsAlmostEqualTo(XYZ.BasisY) && BasisZ.IsAlmostEqualTo(XYZ.BasisZ);
         public double Determinant => BasisX.TripleProduct(BasisY, BasisZ);
 
         public static Transform CreateTranslation(XYZ vector) => new Transform(vector, XYZ.BasisX, XYZ.BasisY, XYZ.BasisZ);
@@ -61,7 +59,6 @@ namespace Autodesk.Revit.DB
             }
         }
 
-        public bool AlmostEqual(Transform right) => Origin.IsAlmostEqualTo(right.Origin) && BasisX.IsAlmostEqualTo(right.BasisX) && BasisY.IsAlmostEqualTo(right.BasisY) && BasisZ.IsAlmostEqualTo(right.BasisZ);
     }
 
     public partial class BoundingBoxXYZ
@@ -71,6 +68,5 @@ namespace Autodesk.Revit.DB
         public XYZ Max { get; set; } = XYZ.Zero;
         public Transform Transform { get; set; } = Transform.Identity;
         public bool Enabled { get; set; } = true;
-        public bool IsSet => true;
     }
 }

@@ -27,7 +27,6 @@ namespace Autodesk.Revit.DB.Visual
         public AssetProperty GetConnectedProperty(int index) => _connected[index];
         public IList<AssetProperty> GetAllConnectedProperties() => _connected.Cast<AssetProperty>().ToList();
         public void AddConnectedAsset(Asset asset) => _connected.Add(asset);
-        public void RemoveConnectedAsset() => _connected.Clear();
         public bool IsValidObject => true;
         public void Dispose() { }
     }

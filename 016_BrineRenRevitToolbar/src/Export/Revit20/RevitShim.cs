@@ -1,3 +1,0 @@
-namespace BrineRen.RevitToolbar.Export.Revit20
-{
-}

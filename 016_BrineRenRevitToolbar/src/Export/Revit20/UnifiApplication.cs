@@ -1,0 +1,452 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Autodesk.Revit.DB.Events;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.UI.Events;
+using Newtonsoft.Json;
+using Ninject;
+using Prism.Events;
+using BrineRen.Communicator;
+using BrineRen.Revit;
+using BrineRen.RevitCommon;
+using BrineRen.RevitToolbar.BrowseProject;
+using BrineRen.RevitToolbar.DataModels;
+using BrineRen.RevitToolbar.Events;
+using BrineRen.RevitToolbar.Exporters;
+using BrineRen.RevitToolbar.Handlers;
+using BrineRen.RevitToolbar.Helpers;
+using BrineRen.RevitToolbar.Interfaces;
+using BrineRen.RevitToolbar.Utils;
+using BrineRen.RevitToolbar.ViewModels;
+using BrineRen.RevitToolbar.Views;
+using BrineRen.SelroMex.Abstract;
+using BrineRen.SelroMex.DataProcessing.ConcreteProcessors;
+using BrineRen.SelroMex.Entities;
+using BrineRen.SelroMex.Entities.Revit;
+using BrineRen.SelroMex.Enums;
+
+namespace BrineRen.RevitToolbar.Export.Revit20
+{
+    /// <summary>
+    /// The add-in's start: the kernel and settings, the ribbon tab, the dockable pane, and on each
+    /// idle call one queued step or one command of the companion app or the web pane.
+    /// </summary>
+    public class UnifiApplication : IExternalApplication
+    {
+        /// <summary>
+        /// Button name, text and command class of each ribbon button.
+        /// </summary>
+        public static readonly (string Name, string Text, Type Command)[] Buttons =
+        {
+            ("UNIFI", "UNIFI", typeof(LaunchUnifiCommand)),
+            ("Batch Export", "Batch Export", typeof(BatchExportCommand)),
+            ("Upload Family", "Upload Family", typeof(RfaUploadCommand)),
+            ("Run UNIFI When Revit Starts", "Autostart", typeof(ToggleAutostartCommand)),
+            ("Update Shared Parameters", "Update Shared Parameters", typeof(UpdateSharedParameterCommand))
+        };
+
+        private readonly BrowseProjectHandler _browseProjects = new BrowseProjectHandler();
+        private WebClientDataProcessor _analyticsProcessor;
+        private string _reportedProject;
+
+        public Result OnStartup(UIControlledApplication application)
+        {
+            Utilities.Kernel = new RevitKernel();
+            Utilities.Shim = new Revit20Shim();
+            Utilities.UIControlledApplication = new UIControlledApplicationWrapper(application);
+            Utilities.HidePasteDuplicateTypesPreprocessor = Utilities.Kernel.Get<IRevitFactory>().NewFailuresProcessor();
+            Utilities.TemplatePath = Path.Combine(Utilities.AddinsPath, "Resources", "Template.rte");
+            Utilities.MaterialTemplatePath = Path.Combine(Utilities.AddinsPath, "Resources", "MaterialTemplate.rfa");
+            SharedParameterUtilities.IsBtnEnabled = true;
+
+            var host = application.ControlledApplication;
+            AnalyticsHandler.AppVersion = Utilities.AddInsVersion;
+            AnalyticsHandler.VersionNumber = host.VersionNumber;
+            AnalyticsHandler.VersionName = host.VersionName;
+            AnalyticsHandler.SubVersionNumber = host.SubVersionNumber;
+            AnalyticsHandler.Language = host.Language.ToString();
+            AnalyticsHandler.Product = host.Product.ToString();
+
+            var tab = Utilities.RibbonTabName;
+            var ribbon = (UIControlledApplicationWrapper)Utilities.UIControlledApplication;
+            ribbon.CreateRibbonTab(tab);
+            var panel = (PanelWrapper)ribbon.CreateRibbonPanel("UNIFI", tab);
+            var revit = new RevitFactory();
+            foreach (var button in Buttons)
+            {
+                var data = (PushButtonDataWrapper)revit.NewPushButtonData(button.Name, button.Text, typeof(UnifiApplication).Assembly.Location, button.Command.FullName);
+                data.AvailabilityClassName = button.Command.FullName;
+                panel.AddItem(data);
+            }
+
+            DockPanelHelpers.CreateDockPanel(Utilities.UIControlledApplication);
+            AddinCommunicator.Instance.Start(UnifiClient.ApplicationName, "No Open Project", false, CancellationToken.None);
+
+            var address = Utilities.GetConfigSetting("AnalyticsUrl");
+            if (!string.IsNullOrEmpty(address))
+            {
+                _analyticsProcessor = new WebClientDataProcessor(Utilities.Kernel.Get<IEventAggregator>(), Utilities.Kernel.Get<IDataProcessingBehavior>(),
+                    Utilities.RaygunExceptionHandler, new WebClientDataProcessor.WebClientDataProcessorConfig(address, "projectAnalytics", null));
+                Utilities.Kernel.Get<IEventAggregator>().GetEvent<AnalyticsDataModelEvent>().Subscribe(_analyticsProcessor.ReportData);
+            }
+
+            host.DocumentOpened += OnDocumentOpened;
+            host.DocumentSaved += OnDocumentSaved;
+            application.Idling += OnIdling;
+
+            // The flag file holds "1" when the companion app is to start with Revit.
+            var autoStart = Utilities.PathToAutoStartFile;
+            if (File.Exists(autoStart) && File.ReadAllText(autoStart) == "1" && !UnifiClient.IsUnifiRunning)
+            {
+                UnifiClient.StartApp();
+            }
+
+            return Result.Succeeded;
+        }
+
+        public Result OnShutdown(UIControlledApplication application)
+        {
+            application.Idling -= OnIdling;
+            foreach (var id in _browseProjects.SessionIds) _browseProjects.EndSession(id);
+            DockPanelHelpers.CloseDocument();
+            AddinCommunicator.Instance.Stop(CancellationToken.None).Wait();
+            try
+            {
+                UnifiClient.GetServer()?.EndSession(UnifiClient.SessionId);
+            }
+            catch
+            {
+                // The companion app may be gone already.
+            }
+
+            return Result.Succeeded;
+        }
+
+        /// <summary>
+        /// Storage upkeep on each opened project: old schema moved to the current one, the foreign
+        /// schema erased, and the company of the signed-in user added to the project's companies.
+        /// </summary>
+        private void OnDocumentOpened(object sender, DocumentOpenedEventArgs e)
+        {
+            var doc = new DocumentWrapper(e.Document);
+            if (doc.IsFamilyDocument) return;
+            var schemaHandler = Utilities.Kernel.Get<ISchemaHandler>();
+            schemaHandler.ReplaceSchemaIfNecessary(doc);
+            EnigmaCleanHandler.CleanProject(doc, Utilities.Kernel.Get<IRevitFactory>());
+            try
+            {
+                var companyId = UnifiClient.GetServer()?.GetCompanyId() ?? Guid.Empty;
+                var companyIds = schemaHandler.GetCompanyIds(doc);
+                if (companyId != Guid.Empty && !companyIds.Contains(companyId))
+                {
+                    companyIds.Add(companyId);
+                    schemaHandler.SetCompanyIds(doc, companyIds);
+                }
+            }
+            catch (Exception ex)
+            {
+                Utilities.RaygunExceptionHandler.LogException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Collects and sends the project's analytics after a save, with the collection settings
+        /// the data collection service gives for the project.
+        /// </summary>
+        private void OnDocumentSaved(object sender, DocumentSavedEventArgs e)
+        {
+            var doc = new DocumentWrapper(e.Document);
+            if (doc.IsFamilyDocument || _analyticsProcessor == null) return;
+            var projectId = Utilities.Kernel.Get<ISchemaHandler>().GetProjectId(doc);
+            var companyId = Utilities.Kernel.Get<ISchemaHandler>().GetCompanyIds(doc).FirstOrDefault();
+            var config = ProjectAnalyticsUtilities.GetProjectConfig(projectId, companyId).Result;
+            if (config == null) return;
+            AnalyticsHandler.SharedParametersFilename = e.Document.Application.SharedParametersFilename;
+            var times = Utilities.Kernel.Get<AnalyticsHandler>().GatherAndSendAnalyticsWithConfig(doc, config, new List<Guid> { projectId }, "DocumentSaved");
+            foreach (var time in times) ProjectAnalyticsUtilities.ReportCollectionTimeData(companyId, projectId, time).Wait();
+        }
+
+        private void OnIdling(object sender, IdlingEventArgs e)
+        {
+            var uiApp = new UIApplicationWrapper(sender);
+            if (WorkQueue.RunNext(uiApp))
+            {
+                Utilities.Shim.NoDelay(e);
+                return;
+            }
+
+            UnifiCommand command = null;
+            try
+            {
+                var server = UnifiClient.GetServer();
+                ReportProject(uiApp, server);
+                var json = server?.GetNextCommand(UnifiClient.SessionId);
+                if (json != null) command = JsonConvert.DeserializeObject<UnifiCommand>(json);
+            }
+            catch (Exception ex)
+            {
+                // The companion app went away; the next call connects again.
+                Logger.Log(this, ex.Message);
+            }
+
+            if (command == null && !AddinCommunicator.Instance.CommandQueue.TryDequeue(out command)) return;
+            try
+            {
+                Run(uiApp, command);
+            }
+            catch (Exception ex)
+            {
+                Utilities.RaygunExceptionHandler.LogException(ex);
+                UnifiClient.UnlockRevit();
+            }
+        }
+
+        /// <summary>
+        /// Tells the companion app and the web pane which project is open, when that changes.
+        /// </summary>
+        private void ReportProject(IUIApplication uiApp, IUnifiServer server)
+        {
+            var doc = uiApp.ActiveUIDocument?.Document;
+            var name = doc == null ? "No Open Project" : Utilities.GetModelProjectName(doc);
+            if (name == _reportedProject || server == null) return;
+            server.UpdateSessionProjectName(name, UnifiClient.SessionId, doc?.GetModelProjectPath());
+            if (doc != null && !doc.IsFamilyDocument) Utilities.Shim.UpdateProjectInfo(doc);
+            AddinCommunicator.Instance.UpdateProjectName(name, CancellationToken.None);
+            _reportedProject = name;
+        }
+
+        /// <summary>
+        /// Hands one command of the companion app or the web pane to the code that handles it.
+        /// </summary>
+        internal void Run(IUIApplication uiApp, UnifiCommand command)
+        {
+            var parameters = command.Parameters ?? new Dictionary<string, string>();
+            string Get(string key) => parameters.TryGetValue(key, out var value) ? value : null;
+            var kernel = Utilities.Kernel;
+            var server = UnifiClient.GetServer();
+            var doc = uiApp.ActiveUIDocument?.Document;
+            var place = string.Equals(Get("Place"), "true", StringComparison.OrdinalIgnoreCase);
+
+            switch (command.Action)
+            {
+                case "LoadFamily":
+                    Load(uiApp, doc, Get("Path"), Get("Action"), Get("OriginalElementName"), Get("NewElementName"), Get("FileType"), place);
+                    break;
+                case "LoadTypeCatalog":
+                    var typeNames = JsonConvert.DeserializeObject<List<string>>(Get("TypeNames") ?? "[]");
+                    Place(uiApp, doc, kernel.Get<FamilyHandler>().ImportTypeCatalog(uiApp.Application, doc, Path.ChangeExtension(Get("Path"), ".rfa"), typeNames, Get("NewElementName")), place);
+                    break;
+                case "LoadFamilySymbol":
+                    IFamilySymbol symbol;
+                    using (var transaction = kernel.Get<IRevitFactory>().NewTransaction(doc, "Load Family Symbol"))
+                    {
+                        transaction.Start();
+                        symbol = doc.LoadFamilySymbol(Get("Path"), Get("TypeName"), kernel.Get<IRevitFactory>().NewFamilyLoadOptions());
+                        transaction.Commit();
+                    }
+                    Place(uiApp, doc, symbol?.Id, place);
+                    break;
+                case "BrowseProject":
+                    try
+                    {
+                        var browsed = uiApp.Application.OpenDocumentFile(Get("Path"));
+                        var sessionId = _browseProjects.StartSession(browsed);
+                        server.BrowseProjectSessionStarted(sessionId, Get("Path"));
+                        server.ReportProjectContents(sessionId, GetProjectContents(uiApp, browsed));
+                    }
+                    catch (Exception ex)
+                    {
+                        Utilities.RaygunExceptionHandler.LogException(ex);
+                        server.BrowseProjectSessionFailed(Get("Path"));
+                    }
+                    break;
+                case "EndBrowseProjectSessions":
+                    foreach (var id in _browseProjects.SessionIds)
+                    {
+                        _browseProjects.EndSession(id);
+                        server.BrowseProjectSessionEnded(id);
+                    }
+                    break;
+                case "GetProjectContents":
+                    server.ReportProjectContents(UnifiClient.SessionId, GetProjectContents(uiApp, FindDocument(uiApp, Get("Filename")) ?? doc));
+                    break;
+                case "CopyProjectContentsIntoActiveProject":
+                    CopyProjectContents(uiApp, doc, JsonConvert.DeserializeObject<ProjectContents>(Get("Contents")), server);
+                    break;
+                case "RequestPreviewImage":
+                    var source = FindDocument(uiApp, Get("ProjectPath")) ?? doc;
+                    var element = source.GetElement(int.Parse(Get("ElementId")));
+                    var image = element is IMaterial material
+                        ? kernel.Get<MaterialsHandler>().GetPreviewImage(source, material)
+                        : kernel.Get<FillPatternHandler>().GetPreviewImage((IFillPatternElement)element);
+                    var previewPath = Path.Combine(Utilities.TempPath, Get("RequestId") + ".png");
+                    image?.Save(previewPath, ImageFormat.Png);
+                    server.PreviewImageExtracted(Guid.Parse(Get("RequestId")), image == null ? null : previewPath);
+                    break;
+                case "GetSystemTypeInfo":
+                    var familyName = kernel.Get<SystemTypeHandler>().GetFamilyName(uiApp.Application, doc, Get("Filename"));
+                    server.ReportSystemTypeInfo(UnifiClient.SessionId, Guid.Parse(Get("FileId")), familyName);
+                    break;
+                case "DownloadMaterialAssets":
+                    kernel.Get<MaterialsHandler>().DownloadMaterialAssets(doc);
+                    break;
+                case "UpdateSharedParameterFile":
+                    SharedParameterUtilities.UpdateSharedParameterFile(uiApp, Get("Filename"));
+                    break;
+                case "BatchExport":
+                    RunBatchExport(uiApp, doc, command);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Shows the progress window, which exports the content the command names once it is
+        /// shown; a CancelBatchExport command from the web pane stops it.
+        /// </summary>
+        private static void RunBatchExport(IUIApplication uiApp, IDocument doc, UnifiCommand command)
+        {
+            var window = new ExportProgressWindow(command, uiApp, doc, new BatchExportContainer { Content = GetExportContent(doc) });
+            window.ContentRendered += window.Run;
+            window.ShowDialog();
+        }
+
+        /// <summary>
+        /// Loads a library file by its kind: a family, a system type, a material, a fill pattern,
+        /// or a drafting view, schedule or sheet held in a project file.
+        /// </summary>
+        private static void Load(IUIApplication uiApp, IDocument doc, string path, string action, string originalName, string newName, string fileType, bool place)
+        {
+            var kernel = Utilities.Kernel;
+            switch (Path.GetExtension(path).ToLowerInvariant())
+            {
+                case ".rfa":
+                    Place(uiApp, doc, kernel.Get<FamilyHandler>().ImportFamily(uiApp.Application, doc, path, newName, action), place);
+                    break;
+                case ".systemtype":
+                    Place(uiApp, doc, kernel.Get<SystemTypeHandler>().Import(uiApp.Application, doc, path, originalName, newName, action), place);
+                    break;
+                case ".rfamat":
+                    kernel.Get<MaterialsHandler>().Import(doc, path, originalName, newName, action);
+                    break;
+                case ".fillpattern":
+                    kernel.Get<FillPatternHandler>().Import(doc, path, originalName, newName, action);
+                    break;
+                default:
+                    if (fileType == nameof(FileType.SCHEDULE))
+                        kernel.Get<ScheduleHandler>().Copy(uiApp, path, doc, originalName, newName);
+                    else
+                        kernel.Get<DraftingViewHandler>().Copy(uiApp, path, doc, originalName, newName);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Asks the user to place the loaded type, when the command asks for placing.
+        /// </summary>
+        private static void Place(IUIApplication uiApp, IDocument doc, IElementId typeId, bool place)
+        {
+            if (!place || typeId == null) return;
+            var uiDoc = (UIDocumentWrapper)uiApp.ActiveUIDocument;
+            switch (doc.GetElement(typeId))
+            {
+                case IFamilySymbol symbol:
+                    uiDoc.PromptForFamilyInstancePlacement(symbol);
+                    break;
+                case IElementType type:
+                    uiDoc.PostRequestForElementTypePlacement(type);
+                    break;
+            }
+        }
+
+        private static IDocument FindDocument(IUIApplication uiApp, string path)
+        {
+            var document = ((ApplicationWrapper)uiApp.Application).WrappedValue.Documents.Cast<Autodesk.Revit.DB.Document>()
+                .FirstOrDefault(d => string.Equals(d.PathName, path, StringComparison.OrdinalIgnoreCase));
+            return document == null ? null : new DocumentWrapper(document);
+        }
+
+        /// <summary>
+        /// The content of a project that the companion app lists for copying.
+        /// </summary>
+        private static ProjectContents GetProjectContents(IUIApplication uiApp, IDocument doc)
+        {
+            var data = Utilities.Kernel.Get<DataCollector>().GetProjectData(doc, true);
+            T Item<T>(IElement e) where T : RevitElement, new() => new T { Id = e.Id.Value.NarrowId(), Name = e.Name, Exportable = true };
+            var contents = new ProjectContents
+            {
+                ProjectId = Utilities.Kernel.Get<ISchemaHandler>().GetProjectId(doc),
+                PathName = doc.PathName,
+                SharedParameterFile = uiApp.Application.SharedParametersFilename
+            };
+            contents.Families.AddRange(data.Families.Select(f => { var r = Item<RevitFamily>(f); r.Category = f.FamilyCategory?.Name; return r; }));
+            contents.SystemTypes.AddRange(data.SystemTypes.Select(t => { var r = Item<RevitSystemType>(t); r.Category = t.Category?.Name; r.SystemFamilyName = t.FamilyName; return r; }));
+            contents.DraftingViews.AddRange(data.DraftingViews.Select(Item<RevitDraftingView>));
+            contents.Schedules.AddRange(data.Schedules.Select(Item<RevitSchedule>));
+            contents.Materials.AddRange(data.Materials.Select(m => { var r = Item<RevitMaterial>(m); r.Class = m.MaterialClass; return r; }));
+            contents.FillPatterns.AddRange(data.FillPatternElements.Select(Item<RevitFillPattern>));
+            contents.Sheets.AddRange(data.Sheets.Select(s => { var r = Item<RevitSheet>(s); r.SheetNumber = s.SheetNumber; return r; }));
+            return contents;
+        }
+
+        /// <summary>
+        /// Copies the listed elements of a browsed project into the active one: sheets with their
+        /// views, everything else as elements; reports which were copied and which failed.
+        /// </summary>
+        private static void CopyProjectContents(IUIApplication uiApp, IDocument target, ProjectContents contents, IUnifiServer server)
+        {
+            var revit = Utilities.Kernel.Get<IRevitFactory>();
+            var source = FindDocument(uiApp, contents.PathName) ?? uiApp.Application.OpenDocumentFile(contents.PathName);
+            var succeeded = new List<RevitElement>();
+            var failed = new List<RevitElement>();
+            foreach (var sheet in contents.Sheets)
+            {
+                (ExportUtils.CopySheet(revit, source, sheet.Id, target) ? succeeded : failed).Add(sheet);
+            }
+
+            var elements = contents.Families.Concat<RevitElement>(contents.SystemTypes).Concat(contents.Materials)
+                .Concat(contents.FillPatterns).Concat(contents.DraftingViews).Concat(contents.Schedules).ToList();
+            if (elements.Any())
+            {
+                using (var transaction = revit.NewTransaction(target, "Copy Project Contents"))
+                {
+                    transaction.Start();
+                    var copied = ExportUtils.CopyElementToProject(revit, source, elements.Select(x => (long)x.Id).ToList(), target);
+                    transaction.Commit();
+                    (copied?.Count == elements.Count ? succeeded : failed).AddRange(elements);
+                }
+            }
+
+            server.ReportCopyProjectContentsResults(new List<RevitElement>(), succeeded, failed);
+        }
+
+        /// <summary>
+        /// The content the export dialog offers, for an export the companion app drives.
+        /// </summary>
+        private static ExportViewModel GetExportContent(IDocument doc)
+        {
+            var kernel = Utilities.Kernel;
+            var data = kernel.Get<DataCollector>().GetProjectData(doc, true);
+            var families = kernel.Get<FamilyHandler>().GetAllFamilies(data.Families);
+            List<CategoryDataModel> Group(IEnumerable<FamilyDataModel> list) => list.GroupBy(f => f.CategoryName).OrderBy(g => g.Key)
+                .Select(g => new CategoryDataModel { Name = g.Key, Families = new System.Collections.ObjectModel.ObservableCollection<FamilyDataModel>(g.OrderBy(f => f.Name)) }).ToList();
+            var tags = families.Where(f => f.Name.ToLower().Contains("tag")).ToList();
+            var sheets = kernel.Get<SheetHandler>().GetAllSheets(data.Sheets);
+            return new ExportViewModel
+            {
+                Tags = Group(tags),
+                Families = Group(families.Except(tags)),
+                SystemTypes = kernel.Get<SystemTypeHandler>().GetAllSystemTypes(data.SystemTypes),
+                Views = kernel.Get<DraftingViewHandler>().GetAllDraftingViews(data.DraftingViews),
+                Schedules = kernel.Get<ScheduleHandler>().GetAllScheduleViews(data.Schedules),
+                Materials = kernel.Get<MaterialsHandler>().GetAllMaterials(data.Materials),
+                FillPatterns = kernel.Get<FillPatternHandler>().GetAllFillPatterns(data.FillPatternElements).Where(x => !x.IsSolidFill).ToList(),
+                Sheets = sheets.Where(x => !x.IsPlaceholder).ToList(),
+                PlaceHolderSheets = sheets.Where(x => x.IsPlaceholder).ToList()
+            };
+        }
+    }
+}
