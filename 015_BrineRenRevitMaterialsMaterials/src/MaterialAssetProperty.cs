@@ -17,10 +17,10 @@ namespace BrineRen.RevitMaterials.Materials
             Type = type;
         }
 
-        [JsonProperty("name")]
+        [JsonProperty("name", Order = -3)]
         public string Name { get; }
 
-        [JsonProperty("type")]
+        [JsonProperty("type", Order = -2)]
         public string Type { get; }
 
         /// <summary>

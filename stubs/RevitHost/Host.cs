@@ -90,7 +90,18 @@ namespace RevitHost
 
         public void Shutdown()
         {
-            foreach (var application in _addIns) _out.WriteLine($"{application.GetType().Name}: OnShutdown {application.OnShutdown(Controlled)}");
+            foreach (var application in _addIns)
+            {
+                try
+                {
+                    _out.WriteLine($"{application.GetType().Name}: OnShutdown {application.OnShutdown(Controlled)}");
+                }
+                catch (Exception ex)
+                {
+                    // Revit reports an add-in that fails to shut down and goes on.
+                    _out.WriteLine($"{application.GetType().Name}: OnShutdown failed: {ex.GetBaseException().Message}");
+                }
+            }
             _addIns.Clear();
         }
 

@@ -72,10 +72,12 @@ namespace BrineRen.RevitToolbar.Tests
                 Assert.IsType(handler, Utilities.Kernel.Get(handler));
             var families = Utilities.Kernel.Get<FamilyHandler>();
             var source = Project("Desk");
+            var batch = 1;
+            while (Directory.Exists(Path.Combine(Utilities.TempPath, batch.ToString()))) batch++;
 
-            var exported = families.Export(source, new FamilyDataModel { FamilyId = Family(source, "Desk").Id }, 7);
+            var exported = families.Export(source, new FamilyDataModel { FamilyId = Family(source, "Desk").Id }, batch);
 
-            Assert.Equal(Path.Combine(Utilities.TempPath, "7", "Desk.rfa"), exported);
+            Assert.Equal(Path.Combine(Utilities.TempPath, batch.ToString(), "Desk.rfa"), exported);
             var revision = Guid.NewGuid();
             var download = Path.Combine(Work, revision.ToString(), "file", "Desk.rfa");
             Directory.CreateDirectory(Path.GetDirectoryName(download));

@@ -71,20 +71,23 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             AnalyticsHandler.Language = host.Language.ToString();
             AnalyticsHandler.Product = host.Product.ToString();
 
+            // The ribbon is built on the host's own classes: the panel and button wrappers carry
+            // WPF images in their signatures, which only load where WPF is.
             var tab = Utilities.RibbonTabName;
-            var ribbon = (UIControlledApplicationWrapper)Utilities.UIControlledApplication;
-            ribbon.CreateRibbonTab(tab);
-            var panel = (PanelWrapper)ribbon.CreateRibbonPanel("UNIFI", tab);
-            var revit = new RevitFactory();
+            application.CreateRibbonTab(tab);
+            var panel = application.CreateRibbonPanel(tab, "UNIFI");
             foreach (var button in Buttons)
             {
-                var data = (PushButtonDataWrapper)revit.NewPushButtonData(button.Name, button.Text, typeof(UnifiApplication).Assembly.Location, button.Command.FullName);
-                data.AvailabilityClassName = button.Command.FullName;
-                panel.AddItem(data);
+                panel.AddItem(new PushButtonData(button.Name, button.Text, typeof(UnifiApplication).Assembly.Location, button.Command.FullName)
+                {
+                    AvailabilityClassName = button.Command.FullName
+                });
             }
 
-            DockPanelHelpers.CreateDockPanel(Utilities.UIControlledApplication);
+            // The web pane is registered once the communicator has its port, which the pane's
+            // address carries.
             AddinCommunicator.Instance.Start(UnifiClient.ApplicationName, "No Open Project", false, CancellationToken.None);
+            DockPanelHelpers.CreateDockPanel(Utilities.UIControlledApplication);
 
             var address = Utilities.GetConfigSetting("AnalyticsUrl");
             if (!string.IsNullOrEmpty(address))
@@ -112,7 +115,6 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         {
             application.Idling -= OnIdling;
             foreach (var id in _browseProjects.SessionIds) _browseProjects.EndSession(id);
-            DockPanelHelpers.CloseDocument();
             AddinCommunicator.Instance.Stop(CancellationToken.None).Wait();
             try
             {
@@ -123,12 +125,14 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                 // The companion app may be gone already.
             }
 
+            DockPanelHelpers.CloseDocument();
             return Result.Succeeded;
         }
 
         /// <summary>
-        /// Storage upkeep on each opened project: old schema moved to the current one, the foreign
-        /// schema erased, and the company of the signed-in user added to the project's companies.
+        /// Upkeep on each opened project: old schema moved to the current one, the foreign schema
+        /// erased, the company of the signed-in user added to the project's companies, and the
+        /// textures stored with library materials written back to disk.
         /// </summary>
         private void OnDocumentOpened(object sender, DocumentOpenedEventArgs e)
         {
@@ -137,6 +141,7 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             var schemaHandler = Utilities.Kernel.Get<ISchemaHandler>();
             schemaHandler.ReplaceSchemaIfNecessary(doc);
             EnigmaCleanHandler.CleanProject(doc, Utilities.Kernel.Get<IRevitFactory>());
+            Utilities.Kernel.Get<MaterialsHandler>().DownloadMaterialAssets(doc);
             try
             {
                 var companyId = UnifiClient.GetServer()?.GetCompanyId() ?? Guid.Empty;
@@ -291,9 +296,6 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                     var familyName = kernel.Get<SystemTypeHandler>().GetFamilyName(uiApp.Application, doc, Get("Filename"));
                     server.ReportSystemTypeInfo(UnifiClient.SessionId, Guid.Parse(Get("FileId")), familyName);
                     break;
-                case "DownloadMaterialAssets":
-                    kernel.Get<MaterialsHandler>().DownloadMaterialAssets(doc);
-                    break;
                 case "UpdateSharedParameterFile":
                     SharedParameterUtilities.UpdateSharedParameterFile(uiApp, Get("Filename"));
                     break;
@@ -426,7 +428,7 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         /// <summary>
         /// The content the export dialog offers, for an export the companion app drives.
         /// </summary>
-        private static ExportViewModel GetExportContent(IDocument doc)
+        internal static ExportViewModel GetExportContent(IDocument doc)
         {
             var kernel = Utilities.Kernel;
             var data = kernel.Get<DataCollector>().GetProjectData(doc, true);

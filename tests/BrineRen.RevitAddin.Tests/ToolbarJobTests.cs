@@ -1,0 +1,244 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using BrineRen.Communicator;
+using BrineRen.Revit;
+using BrineRen.RevitCommon;
+using BrineRen.RevitToolbar;
+using BrineRen.RevitToolbar.Export.Revit20;
+using BrineRen.RevitToolbar.Handlers;
+using BrineRen.RevitToolbar.Interfaces;
+using BrineRen.RevitToolbar.Utils;
+using BrineRen.SelroMex.Entities;
+using Ninject;
+using Xunit;
+
+namespace BrineRen.RevitAddin.Tests
+{
+    /// <summary>
+    /// The toolbar jobs TB-1..TB-14, each through the add-in as the host runner started it (see
+    /// <see cref="AddinFixture"/>). WPF windows can't open here: those jobs run their handlers
+    /// with the selection the window would give.
+    /// </summary>
+    public class ToolbarJobTests : IClassFixture<AddinFixture>
+    {
+        private readonly AddinFixture _f;
+
+        public ToolbarJobTests(AddinFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        private Document Active => _f.Host.UIApplication.ActiveUIDocument.Document;
+
+        private IDocument Open(string model) => new DocumentWrapper(_f.Host.Open(_f.Path(model)));
+
+        private static T Named<T>(Document doc, string name) where T : Element =>
+            new FilteredElementCollector(doc).OfClass(typeof(T)).Cast<T>().SingleOrDefault(e => e.Name == name);
+
+        /// <summary>A file exported from the Office model, moved into a library revision folder as the companion downloads it.</summary>
+        private string Library(string exported)
+        {
+            var path = _f.Path(Path.Combine("library", Guid.NewGuid().ToString(), "1", Path.GetFileName(exported)));
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            foreach (var file in Directory.GetFiles(Path.GetDirectoryName(exported), Path.GetFileNameWithoutExtension(exported) + ".*"))
+                File.Copy(file, Path.Combine(Path.GetDirectoryName(path), Path.GetFileName(file)), true);
+            return path;
+        }
+
+        [Fact]
+        public void TB01_StartBuildsTheRibbonSetsTheAddinUpAndTakesCompanionCommands()
+        {
+            Assert.Equal(UnifiApplication.Buttons.Select(b => "TalleRex/UNIFI/" + b.Name),
+                _f.Host.UIApplication.AllPushButtons().Select(b => $"{b.Item1}/{b.Item2.Name}/{b.Item3.Name}"));
+            Assert.IsType<Revit20Shim>(Utilities.Shim);
+            Assert.Equal(Path.Combine(Utilities.AddinsPath, "Resources", "Template.rte"), Utilities.TemplatePath);
+            Assert.NotEqual(0, _f.AutoStarted);
+            Assert.Contains("project Office", _f.Companion("sessions"));
+            Assert.True(AddinCommunicator.Instance.Port > 0);
+        }
+
+        [Fact]
+        public void TB02_TheUnifiButtonStartsTheCompanionAndLaterBringsItForward()
+        {
+            Assert.NotEqual(0, _f.LaunchedByButton);
+            var running = System.Diagnostics.Process.GetProcessesByName("Unifi").Length;
+
+            Assert.Equal(Result.Succeeded, _f.Host.UIApplication.PressButton("UNIFI"));
+
+            Assert.Equal(running, System.Diagnostics.Process.GetProcessesByName("Unifi").Length);
+        }
+
+        [Fact]
+        public void TB03_BatchExportWritesTheFilesOfTheSelectionAndUploadsThem()
+        {
+            var doc = Open("Office.rvt");
+            // The export dialog is WPF: the command stops where it would show it.
+            Assert.Contains("Presentation", Assert.ThrowsAny<Exception>(() => _f.Host.UIApplication.PressButton("Batch Export")).GetBaseException().Message);
+            var content = UnifiApplication.GetExportContent(doc);
+
+            var files = new[]
+            {
+                Utilities.Kernel.Get<FamilyHandler>().Export(doc, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), 31),
+                Utilities.Kernel.Get<MaterialsHandler>().Export(doc, content.Materials.Single(m => m.Name == "Oak"), 31)
+            };
+            Assert.True(UnifiClient.GetServer().UploadFiles(files.ToList()));
+
+            Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Desk.rfa")));
+            Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Oak.rfamat")));
+        }
+
+        [Fact]
+        public void TB04_BatchExportFromTheWebPaneTakesItsCommandAndOffersTheNamedContent()
+        {
+            var doc = Open("Office.rvt");
+            AddinCommunicator.Instance.CommandQueue.Enqueue(new UnifiCommand
+            {
+                Action = "BatchExport", Parameters = new Dictionary<string, string> { ["Families"] = "[110]", ["FillPatterns"] = "[160]" }
+            });
+
+            _f.IdleUntil(() => AddinCommunicator.Instance.CommandQueue.IsEmpty);
+
+            // The progress window is WPF; the content it filters by the command's ids:
+            var content = UnifiApplication.GetExportContent(doc);
+            Assert.Equal("Desk", content.Families.SelectMany(c => c.Families).Single(f => f.FamilyId.Value == 110).Name);
+            Assert.Equal("Diagonal", content.FillPatterns.Single(p => p.Id.Value == 160).Name);
+        }
+
+        [Fact]
+        public void TB05_UploadFamilySendsTheOpenFamilyAndItsTypeCatalog()
+        {
+            Open("Chair.rfa");
+
+            Assert.Equal(Result.Succeeded, _f.Host.UIApplication.PressButton("Upload Family"));
+
+            Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Chair.rfa")));
+            Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Chair.txt")));
+        }
+
+        [Fact]
+        public void TB06_TheAutostartButtonFlipsTheFlagFile()
+        {
+            File.WriteAllText(Utilities.PathToAutoStartFile, "0");
+
+            // The confirmation box after the flip is WPF.
+            Assert.ThrowsAny<Exception>(() => _f.Host.UIApplication.PressButton("Run UNIFI When Revit Starts"));
+
+            Assert.Equal("1", File.ReadAllText(Utilities.PathToAutoStartFile));
+        }
+
+        [Fact]
+        public void TB07_UpdateSharedParametersConnectsTheFileTheCompanionHandsOver()
+        {
+            Open("Office.rvt");
+
+            Assert.Equal(Result.Succeeded, _f.Host.UIApplication.PressButton("Update Shared Parameters"));
+            _f.IdleUntil(() => _f.Host.UIApplication.Application.SharedParametersFilename != "");
+
+            Assert.Equal(Path.Combine(_f.UnifiDir, "Uploads", "SharedParameters.txt"), _f.Host.UIApplication.Application.SharedParametersFilename);
+        }
+
+        [Fact]
+        public void TB08_SavingAProjectAsksForItsCollectionSettingsAndSendsNothingWhenTheLoginIsRefused()
+        {
+            Open("Office.rvt");
+
+            _f.Host.Execute("save");
+
+            Assert.NotEqual(Guid.Empty, Utilities.Kernel.Get<ISchemaHandler>().GetProjectId(new DocumentWrapper(Active)));
+            lock (_f.AnalyticsRequests) Assert.Empty(_f.AnalyticsRequests);
+        }
+
+        [Fact]
+        public void TB09_BrowsingAProjectReportsItsContentsAndEndsTheSession()
+        {
+            _f.Queue("BrowseProject", "Path=" + _f.Path("Library.rvt"));
+            _f.IdleUntil(() => _f.Reported("project contents"));
+            _f.Queue("EndBrowseProjectSessions");
+            _f.IdleUntil(() => _f.Reported("browse session") && _f.Reported("ended"));
+
+            Assert.True(_f.Reported("\"name\":\"Sofa\""));
+            Assert.True(_f.Reported("\"name\":\"Walnut\""));
+        }
+
+        [Fact]
+        public void TB10_CompanionCommandsLoadFamiliesCatalogTypesSystemTypesMaterialsAndFillPatterns()
+        {
+            var office = Open("Office.rvt");
+            var content = UnifiApplication.GetExportContent(office);
+            var kernel = Utilities.Kernel;
+            var family = Library(kernel.Get<FamilyHandler>().Export(office, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), 41));
+            var wallType = Library(kernel.Get<SystemTypeHandler>().Export(office, content.SystemTypes.SelectMany(t => t.Types).First(t => t.Name == "Generic - 300mm"), 41));
+            var material = Library(kernel.Get<MaterialsHandler>().Export(office, content.Materials.Single(m => m.Name == "Concrete"), 41));
+            var pattern = Library(kernel.Get<FillPatternHandler>().Export(office, content.FillPatterns.Single(p => p.Name == "Crosshatch"), 41));
+            var catalog = Library(_f.Path("Chair.rfa"));
+            var target = _f.Host.Open(_f.Path("Library.rvt"));
+
+            _f.Queue("LoadFamily", "Path=" + family);
+            _f.Queue("LoadFamily", "Path=" + wallType);
+            _f.Queue("LoadFamily", "Path=" + material);
+            _f.Queue("LoadFamily", "Path=" + pattern);
+            _f.Queue("LoadTypeCatalog", $"Path={Path.ChangeExtension(catalog, ".txt")} TypeNames=[\"Large\"]");
+            _f.IdleUntil(() => Named<Family>(target, "Chair") != null);
+
+            Assert.NotNull(Named<Family>(target, "Desk"));
+            Assert.NotNull(Named<WallType>(target, "Generic - 300mm"));
+            Assert.NotNull(Named<Material>(target, "Concrete"));
+            Assert.NotNull(Named<FillPatternElement>(target, "Crosshatch"));
+            Assert.Equal(new[] { "Large" }, new FilteredElementCollector(target).OfClass(typeof(FamilySymbol)).Cast<FamilySymbol>()
+                .Where(s => s.Family.Name == "Chair").Select(s => s.Name));
+        }
+
+        [Fact]
+        public void TB11_APreviewRequestReturnsTheImageOfAFillPattern()
+        {
+            var requestId = Guid.NewGuid();
+            Open("Office.rvt");
+
+            _f.Queue("RequestPreviewImage", $"RequestId={requestId} ProjectPath={_f.Path("Office.rvt")} ElementId=161");
+            _f.IdleUntil(() => _f.Reported("preview " + requestId));
+
+            Assert.True(File.Exists(Path.Combine(Utilities.TempPath, requestId + ".png")));
+        }
+
+        [Fact]
+        public void TB12_OpeningAProjectRestoresTheTexturesOfItsLibraryMaterials()
+        {
+            var office = Open("Office.rvt");
+            var material = Library(Utilities.Kernel.Get<MaterialsHandler>().Export(office, UnifiApplication.GetExportContent(office).Materials.Single(m => m.Name == "Oak"), 42));
+            var target = Open("Library.rvt");
+            Utilities.Kernel.Get<MaterialsHandler>().Import(target, material, "Oak", "Oak", null);
+            target.SaveAs(_f.Path("WithOak.rvt"));
+            target.Close(false);
+            Directory.Delete(Utilities.FileAssetsPath, true);
+
+            Open("WithOak.rvt");
+
+            Assert.NotEmpty(Directory.GetFiles(Utilities.FileAssetsPath, "*", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void TB13_OpeningAProjectMigratesItsSchemaCleansTheForeignOneAndRecordsTheCompany()
+        {
+            var doc = Open("Legacy.rvt");
+            var schemas = Utilities.Kernel.Get<ISchemaHandler>();
+
+            Assert.Null(Autodesk.Revit.DB.ExtensibleStorage.Schema.Lookup(new Guid("1d16003d-e67e-42bc-9ec1-9ac85a97bcc2")));
+            Assert.Null(Autodesk.Revit.DB.ExtensibleStorage.Schema.Lookup(new Guid("b4a4ade1-a646-400d-aded-3cf64d759c01")));
+            Assert.Equal(new Guid("3f2a9c1e-0b7d-4e5f-8a6c-1d2e3f4a5b6c"), schemas.GetRevisionId(doc.GetElement(120)));
+            Assert.Equal(new[] { BrineRen.Unifi.UnifiServer.CompanyId }, schemas.GetCompanyIds(doc));
+        }
+
+        [Fact]
+        public void TB14_TheWebPaneIsRegisteredWithTheBrowserCreatorOfTheAddin()
+        {
+            var pane = new DockablePaneId(DockPanelHelpers.PaneGuid);
+
+            Assert.True(DockablePane.PaneIsRegistered(pane));
+            Assert.Equal("BrowserCreator", new DockablePane(pane).ProviderData.FrameworkElementCreator.GetType().Name);
+        }
+    }
+}
