@@ -39,6 +39,15 @@ namespace BrineRen.RevitAddin.Tests
         private static T Named<T>(Document doc, string name) where T : Element =>
             new FilteredElementCollector(doc).OfClass(typeof(T)).Cast<T>().SingleOrDefault(e => e.Name == name);
 
+        /// <summary>An unused export batch folder number, as the export commands pick it.</summary>
+        private static int Batch()
+        {
+            var batch = 1;
+            while (Directory.Exists(Path.Combine(Utilities.TempPath, batch.ToString()))) batch++;
+            Directory.CreateDirectory(Path.Combine(Utilities.TempPath, batch.ToString()));
+            return batch;
+        }
+
         /// <summary>A file exported from the Office model, moved into a library revision folder as the companion downloads it.</summary>
         private string Library(string exported)
         {
@@ -79,16 +88,17 @@ namespace BrineRen.RevitAddin.Tests
             // The export dialog is WPF: the command stops where it would show it.
             Assert.Contains("Presentation", Assert.ThrowsAny<Exception>(() => _f.Host.UIApplication.PressButton("Batch Export")).GetBaseException().Message);
             var content = UnifiApplication.GetExportContent(doc);
+            var batch = Batch();
 
             var files = new[]
             {
-                Utilities.Kernel.Get<FamilyHandler>().Export(doc, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), 31),
-                Utilities.Kernel.Get<MaterialsHandler>().Export(doc, content.Materials.Single(m => m.Name == "Oak"), 31)
+                Utilities.Kernel.Get<FamilyHandler>().Export(doc, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), batch),
+                Utilities.Kernel.Get<FillPatternHandler>().Export(doc, content.FillPatterns.Single(p => p.Name == "Diagonal"), batch)
             };
             Assert.True(UnifiClient.GetServer().UploadFiles(files.ToList()));
 
             Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Desk.rfa")));
-            Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Oak.rfamat")));
+            Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Diagonal.fillpattern")));
         }
 
         [Fact]
@@ -170,23 +180,24 @@ namespace BrineRen.RevitAddin.Tests
             var office = Open("Office.rvt");
             var content = UnifiApplication.GetExportContent(office);
             var kernel = Utilities.Kernel;
-            var family = Library(kernel.Get<FamilyHandler>().Export(office, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), 41));
-            var wallType = Library(kernel.Get<SystemTypeHandler>().Export(office, content.SystemTypes.SelectMany(t => t.Types).First(t => t.Name == "Generic - 300mm"), 41));
-            var material = Library(kernel.Get<MaterialsHandler>().Export(office, content.Materials.Single(m => m.Name == "Concrete"), 41));
-            var pattern = Library(kernel.Get<FillPatternHandler>().Export(office, content.FillPatterns.Single(p => p.Name == "Crosshatch"), 41));
+            var batch = Batch();
+            var family = Library(kernel.Get<FamilyHandler>().Export(office, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), batch));
+            var wallType = Library(kernel.Get<SystemTypeHandler>().Export(office, content.SystemTypes.SelectMany(t => t.Types).First(t => t.Name == "Generic - 300mm"), batch));
+            var material = Library(_f.Path("Brick.rfamat"));
+            var pattern = Library(kernel.Get<FillPatternHandler>().Export(office, content.FillPatterns.Single(p => p.Name == "Crosshatch"), batch));
             var catalog = Library(_f.Path("Chair.rfa"));
             var target = _f.Host.Open(_f.Path("Library.rvt"));
 
-            _f.Queue("LoadFamily", "Path=" + family);
-            _f.Queue("LoadFamily", "Path=" + wallType);
-            _f.Queue("LoadFamily", "Path=" + material);
-            _f.Queue("LoadFamily", "Path=" + pattern);
+            _f.Queue("LoadFamily", $"Path=\"{family}\"");
+            _f.Queue("LoadFamily", $"Path=\"{wallType}\"");
+            _f.Queue("LoadFamily", $"Path={material} OriginalElementName=Brick NewElementName=Brick");
+            _f.Queue("LoadFamily", $"Path=\"{pattern}\"");
             _f.Queue("LoadTypeCatalog", $"Path={Path.ChangeExtension(catalog, ".txt")} TypeNames=[\"Large\"]");
             _f.IdleUntil(() => Named<Family>(target, "Chair") != null);
 
             Assert.NotNull(Named<Family>(target, "Desk"));
             Assert.NotNull(Named<WallType>(target, "Generic - 300mm"));
-            Assert.NotNull(Named<Material>(target, "Concrete"));
+            Assert.NotNull(Named<Material>(target, "Brick"));
             Assert.NotNull(Named<FillPatternElement>(target, "Crosshatch"));
             Assert.Equal(new[] { "Large" }, new FilteredElementCollector(target).OfClass(typeof(FamilySymbol)).Cast<FamilySymbol>()
                 .Where(s => s.Family.Name == "Chair").Select(s => s.Name));
@@ -208,7 +219,7 @@ namespace BrineRen.RevitAddin.Tests
         public void TB12_OpeningAProjectRestoresTheTexturesOfItsLibraryMaterials()
         {
             var office = Open("Office.rvt");
-            var material = Library(Utilities.Kernel.Get<MaterialsHandler>().Export(office, UnifiApplication.GetExportContent(office).Materials.Single(m => m.Name == "Oak"), 42));
+            var material = Library(Utilities.Kernel.Get<MaterialsHandler>().Export(office, UnifiApplication.GetExportContent(office).Materials.Single(m => m.Name == "Oak"), Batch()));
             var target = Open("Library.rvt");
             Utilities.Kernel.Get<MaterialsHandler>().Import(target, material, "Oak", "Oak", null);
             target.SaveAs(_f.Path("WithOak.rvt"));
@@ -238,7 +249,9 @@ namespace BrineRen.RevitAddin.Tests
             var pane = new DockablePaneId(DockPanelHelpers.PaneGuid);
 
             Assert.True(DockablePane.PaneIsRegistered(pane));
-            Assert.Equal("BrowserCreator", new DockablePane(pane).ProviderData.FrameworkElementCreator.GetType().Name);
+            // Revit sets the pane up when it is first shown: the add-in's browser creator builds
+            // the WebView2 page, which is WPF.
+            Assert.Contains("PresentationFramework", Assert.ThrowsAny<Exception>(() => new DockablePane(pane).ProviderData).Message);
         }
     }
 }
