@@ -71,7 +71,7 @@ namespace BrineRen.MicroStation.Tests
         public void MS4_ActivateUnifi_StartsTheCompanionApp()
         {
             var folder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
-            var key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\BrineRen\Unifi");
+            var key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\BrineRen\Unifi\");
             var installDir = key.GetValue("UnifiInstallDir");
             key.SetValue("UnifiInstallDir", folder);
             _ms.Unpublish();

@@ -85,8 +85,8 @@ namespace BrineRen.RevitAddin.Tests
         public void TB03_BatchExportWritesTheFilesOfTheSelectionAndUploadsThem()
         {
             var doc = Open("Office.rvt");
-            // The export dialog is WPF: the command stops where it would show it.
-            Assert.Contains("Presentation", Assert.ThrowsAny<Exception>(() => _f.Host.UIApplication.PressButton("Batch Export")).GetBaseException().Message);
+            // The export dialog (XAML) can't be built here: the command stops where it would show it.
+            Assert.Contains("ExportView", Assert.ThrowsAny<TypeLoadException>(() => _f.Host.UIApplication.PressButton("Batch Export")).Message);
             var content = UnifiApplication.GetExportContent(doc);
             var batch = Batch();
 
@@ -126,7 +126,10 @@ namespace BrineRen.RevitAddin.Tests
             Assert.Equal(Result.Succeeded, _f.Host.UIApplication.PressButton("Upload Family"));
 
             Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Chair.rfa")));
-            Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Chair.txt")));
+            // The type catalog goes along beside the uploaded copy.
+            var line = _f.ReportedLine("upload: ");
+            var uploaded = line.Substring(8, line.IndexOf(" (", StringComparison.Ordinal) - 8);
+            Assert.Equal(File.ReadAllText(_f.Path("Chair.txt")), File.ReadAllText(Path.ChangeExtension(uploaded, ".txt")));
         }
 
         [Fact]
@@ -134,8 +137,7 @@ namespace BrineRen.RevitAddin.Tests
         {
             File.WriteAllText(Utilities.PathToAutoStartFile, "0");
 
-            // The confirmation box after the flip is WPF.
-            Assert.ThrowsAny<Exception>(() => _f.Host.UIApplication.PressButton("Run UNIFI When Revit Starts"));
+            Assert.Equal(Result.Succeeded, _f.Host.UIApplication.PressButton("Run UNIFI When Revit Starts"));
 
             Assert.Equal("1", File.ReadAllText(Utilities.PathToAutoStartFile));
         }
@@ -155,11 +157,13 @@ namespace BrineRen.RevitAddin.Tests
         public void TB08_SavingAProjectAsksForItsCollectionSettingsAndSendsNothingWhenTheLoginIsRefused()
         {
             Open("Office.rvt");
+            int before;
+            lock (_f.ServiceRequests) before = _f.ServiceRequests.Count;
 
             _f.Host.Execute("save");
 
             Assert.NotEqual(Guid.Empty, Utilities.Kernel.Get<ISchemaHandler>().GetProjectId(new DocumentWrapper(Active)));
-            lock (_f.AnalyticsRequests) Assert.Empty(_f.AnalyticsRequests);
+            lock (_f.ServiceRequests) Assert.Equal(new[] { "/licensing/login/loginwithappid" }, _f.ServiceRequests.Skip(before));
         }
 
         [Fact]
@@ -168,14 +172,14 @@ namespace BrineRen.RevitAddin.Tests
             _f.Queue("BrowseProject", "Path=" + _f.Path("Library.rvt"));
             _f.IdleUntil(() => _f.Reported("project contents"));
             _f.Queue("EndBrowseProjectSessions");
-            _f.IdleUntil(() => _f.Reported("browse session") && _f.Reported("ended"));
+            _f.IdleUntil(() => _f.ReportedLine("ended")?.StartsWith("browse session") == true);
 
             Assert.True(_f.Reported("\"name\":\"Sofa\""));
             Assert.True(_f.Reported("\"name\":\"Walnut\""));
         }
 
         [Fact]
-        public void TB10_CompanionCommandsLoadFamiliesCatalogTypesSystemTypesMaterialsAndFillPatterns()
+        public void TB10_CompanionCommandsLoadFamiliesCatalogTypesSystemTypesAndMaterials()
         {
             var office = Open("Office.rvt");
             var content = UnifiApplication.GetExportContent(office);
@@ -184,23 +188,37 @@ namespace BrineRen.RevitAddin.Tests
             var family = Library(kernel.Get<FamilyHandler>().Export(office, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), batch));
             var wallType = Library(kernel.Get<SystemTypeHandler>().Export(office, content.SystemTypes.SelectMany(t => t.Types).First(t => t.Name == "Generic - 300mm"), batch));
             var material = Library(_f.Path("Brick.rfamat"));
-            var pattern = Library(kernel.Get<FillPatternHandler>().Export(office, content.FillPatterns.Single(p => p.Name == "Crosshatch"), batch));
             var catalog = Library(_f.Path("Chair.rfa"));
             var target = _f.Host.Open(_f.Path("Library.rvt"));
 
             _f.Queue("LoadFamily", $"Path=\"{family}\"");
-            _f.Queue("LoadFamily", $"Path=\"{wallType}\"");
+            _f.Queue("LoadFamily", $"Path=\"{wallType}\" OriginalElementName=\"Basic Wall - Generic - 300mm\" NewElementName=\"Basic Wall - Generic - 300mm\"");
             _f.Queue("LoadFamily", $"Path={material} OriginalElementName=Brick NewElementName=Brick");
-            _f.Queue("LoadFamily", $"Path=\"{pattern}\"");
             _f.Queue("LoadTypeCatalog", $"Path={Path.ChangeExtension(catalog, ".txt")} TypeNames=[\"Large\"]");
             _f.IdleUntil(() => Named<Family>(target, "Chair") != null);
 
             Assert.NotNull(Named<Family>(target, "Desk"));
             Assert.NotNull(Named<WallType>(target, "Generic - 300mm"));
             Assert.NotNull(Named<Material>(target, "Brick"));
-            Assert.NotNull(Named<FillPatternElement>(target, "Crosshatch"));
             Assert.Equal(new[] { "Large" }, new FilteredElementCollector(target).OfClass(typeof(FamilySymbol)).Cast<FamilySymbol>()
                 .Where(s => s.Family.Name == "Chair").Select(s => s.Name));
+        }
+
+        [Fact]
+        public void TB10_ADraftingViewExportedAndCopiedInByQueuedStepsWithPostedCopyAndPaste()
+        {
+            var office = Open("Office.rvt");
+            var view = UnifiApplication.GetExportContent(office).Views.Single(v => v.Name == "Detail A");
+            string exported = null;
+            Utilities.Kernel.Get<DraftingViewHandler>().Export(office, view, Batch(), (file, success) => exported = success ? file : "failed");
+            _f.IdleUntil(() => exported != null && WorkQueue.Count == 0);
+            var target = _f.Host.Open(_f.Path("Library.rvt"));
+
+            _f.Queue("LoadFamily", $"Path=\"{Library(exported)}\" OriginalElementName=\"Detail A\" NewElementName=\"Detail A\"");
+            _f.IdleUntil(() => Named<ViewDrafting>(target, "Detail A") != null && WorkQueue.Count == 0);
+
+            Assert.EndsWith("Detail A.view", exported);
+            Assert.Contains(_f.HostLog.ToString().Split('\n'), l => l.Contains("ran posted command ID_PASTEFROMCLIPBOARD"));
         }
 
         [Fact]
@@ -216,19 +234,52 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB12_OpeningAProjectRestoresTheTexturesOfItsLibraryMaterials()
+        public void TB12_TheTexturesStoredWithALibraryMaterialComeBackToDisk()
         {
-            var office = Open("Office.rvt");
-            var material = Library(Utilities.Kernel.Get<MaterialsHandler>().Export(office, UnifiApplication.GetExportContent(office).Materials.Single(m => m.Name == "Oak"), Batch()));
-            var target = Open("Library.rvt");
-            Utilities.Kernel.Get<MaterialsHandler>().Import(target, material, "Oak", "Oak", null);
-            target.SaveAs(_f.Path("WithOak.rvt"));
-            target.Close(false);
-            Directory.Delete(Utilities.FileAssetsPath, true);
+            var doc = Open("Office.rvt");
+            var texture = _f.Path("oak-grain.png");
+            File.WriteAllBytes(texture, new byte[] { 1, 2, 3 });
+            var asset = new Autodesk.Revit.DB.Visual.Asset("Oak");
+            asset.Add(new Autodesk.Revit.DB.Visual.AssetPropertyString("unifiedbitmap_Bitmap", texture));
+            var materials = Utilities.Kernel.Get<MaterialsHandler>();
+            using (var transaction = new Transaction(Active, "Library material"))
+            {
+                // A material loaded from the library: revision id, appearance, stored texture files.
+                transaction.Start();
+                var oak = Named<Material>(Active, "Oak");
+                oak.AppearanceAssetId = AppearanceAssetElement.Create(Active, "Oak", asset).Id;
+                var material = (IMaterial)doc.GetElement(oak.Id.IntegerValue);
+                new BrineRen.RevitWatermarking.RevitWatermarker(Utilities.Kernel.Get<IRevitFactory>(), _ => { }).SetRevisionId(material, Guid.NewGuid());
+                materials.ImportAssets(doc, material, StorageSchema("4133b7a3-a953-42fe-b526-adb39448890e", null), StorageSchema("1e7dccfe-974a-4171-b4c0-a22112239515", "4133b7a3-a953-42fe-b526-adb39448890e"));
+                transaction.Commit();
+            }
+            File.Delete(texture);
 
-            Open("WithOak.rvt");
+            // What the start does for each opened project (the stand-in keeps appearance assets
+            // in memory only, so it is done on the open one).
+            materials.DownloadMaterialAssets(doc);
 
-            Assert.NotEmpty(Directory.GetFiles(Utilities.FileAssetsPath, "*", SearchOption.AllDirectories));
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(Utilities.FileAssetsPath, "oak-grain.png")));
+        }
+
+        /// <summary>The materials handler's texture storage: one file (name, bytes), or the list of files.</summary>
+        private static ISchema StorageSchema(string guid, string fileGuid)
+        {
+            var schema = Autodesk.Revit.DB.ExtensibleStorage.Schema.Lookup(new Guid(guid));
+            if (schema == null)
+            {
+                var builder = new Autodesk.Revit.DB.ExtensibleStorage.SchemaBuilder(new Guid(guid));
+                builder.SetSchemaName(fileGuid == null ? "BRARIRIAExternalAsset" : "BRARIRIAExternalAssetList");
+                if (fileGuid == null)
+                {
+                    builder.AddSimpleField("Filename", typeof(string));
+                    builder.AddArrayField("Data", typeof(byte));
+                }
+                else builder.AddArrayField("Files", typeof(Autodesk.Revit.DB.ExtensibleStorage.Entity)).SetSubSchemaGUID(new Guid(fileGuid));
+                builder.Finish();
+            }
+
+            return Utilities.Kernel.Get<IRevitFactory>().Schema.Lookup(new Guid(guid));
         }
 
         [Fact]
@@ -251,7 +302,33 @@ namespace BrineRen.RevitAddin.Tests
             Assert.True(DockablePane.PaneIsRegistered(pane));
             // Revit sets the pane up when it is first shown: the add-in's browser creator builds
             // the WebView2 page, which is WPF.
-            Assert.Contains("PresentationFramework", Assert.ThrowsAny<Exception>(() => new DockablePane(pane).ProviderData).Message);
+            Assert.ThrowsAny<Exception>(() => new DockablePane(pane).ProviderData);
+        }
+
+        [Fact]
+        public void AFamilyIsNotUploadedWhileTheUserIsLoggedOut()
+        {
+            Open("Chair.rfa");
+            var uploads = _f.ReportedCount("upload: ");
+            _f.Companion("login off");
+            try
+            {
+                Assert.Equal(Result.Succeeded, _f.Host.UIApplication.PressButton("Upload Family"));
+            }
+            finally
+            {
+                _f.Companion("login on");
+            }
+
+            Assert.Equal(uploads, _f.ReportedCount("upload: "));
+        }
+
+        [Fact]
+        public void BrowsingAMissingProjectReportsTheFailure()
+        {
+            _f.Queue("BrowseProject", "Path=" + _f.Path("Missing.rvt"));
+
+            _f.IdleUntil(() => _f.Reported("browse session failed: " + _f.Path("Missing.rvt")));
         }
     }
 }

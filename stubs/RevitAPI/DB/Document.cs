@@ -261,6 +261,7 @@ namespace Autodesk.Revit.DB
                 foreach (var fp in source.FamilyManager.GetParameters().Where(p => !p.IsInstance))
                 {
                     object value = type != null && type.Values.TryGetValue(fp.Id.IntegerValue, out var v) ? v : null;
+                    if (value is ElementId carried) value = CarryMaterial(source, carried);
                     if (row != null && row.TryGetValue(fp.Definition.Name, out var cell)) value = CatalogValue(cell, fp.StorageType);
                     symbol.AddParameter(fp.Definition, value);
                 }

@@ -69,7 +69,7 @@ namespace Autodesk.Revit.UI
         /// <summary>Every command ever posted, in order.</summary>
         public List<RevitCommandId> PostedCommandLog { get; } = new List<RevitCommandId>();
 
-        public UIDocument OpenAndActivateDocument(string fileName) => ActiveUIDocument = new UIDocument(Application.OpenDocumentFile(fileName));
+        public UIDocument OpenAndActivateDocument(string fileName) => ActiveUIDocument = new UIDocument(OpenDocument(fileName) ?? Application.OpenDocumentFile(fileName));
 
         public UIDocument OpenAndActivateDocument(ModelPath modelPath, OpenOptions openOptions, bool detachAndPrompt)
             => OpenAndActivateDocument(ModelPathUtils.ConvertModelPathToUserVisiblePath(modelPath));
@@ -232,13 +232,12 @@ namespace Autodesk.Revit.UI
 
     public partial class UIDocument : IDisposable
     {
-        private View _activeView;
         private readonly List<UIView> _views = new List<UIView>();
 
         public UIDocument(Document document)
         {
             Document = document;
-            Selection = new Selection.Selection();
+            Selection = document.UISelection;
         }
 
         public Document Document { get; }
@@ -246,8 +245,8 @@ namespace Autodesk.Revit.UI
 
         public View ActiveView
         {
-            get => _activeView;
-            set { _activeView = value; if (value != null && !_views.Any(v => v.ViewId == value.Id)) _views.Add(new UIView(this, value.Id)); }
+            get => Document.ShownView;
+            set { Document.ShownView = value; if (value != null && !_views.Any(v => v.ViewId == value.Id)) _views.Add(new UIView(this, value.Id)); }
         }
 
         /// <summary>Types the user was asked to place (host runner side).</summary>

@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Autodesk.Revit.DB.Events;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.UI.Events;
@@ -27,7 +28,6 @@ using BrineRen.SelroMex.Abstract;
 using BrineRen.SelroMex.DataProcessing.ConcreteProcessors;
 using BrineRen.SelroMex.Entities;
 using BrineRen.SelroMex.Entities.Revit;
-using BrineRen.SelroMex.Enums;
 
 namespace BrineRen.RevitToolbar.Export.Revit20
 {
@@ -71,17 +71,16 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             AnalyticsHandler.Language = host.Language.ToString();
             AnalyticsHandler.Product = host.Product.ToString();
 
-            // The ribbon is built on the host's own classes: the panel and button wrappers carry
-            // WPF images in their signatures, which only load where WPF is.
             var tab = Utilities.RibbonTabName;
-            application.CreateRibbonTab(tab);
-            var panel = application.CreateRibbonPanel(tab, "UNIFI");
+            var ribbon = (UIControlledApplicationWrapper)Utilities.UIControlledApplication;
+            ribbon.CreateRibbonTab(tab);
+            var panel = (PanelWrapper)ribbon.CreateRibbonPanel("UNIFI", tab);
+            var revit = new RevitFactory();
             foreach (var button in Buttons)
             {
-                panel.AddItem(new PushButtonData(button.Name, button.Text, typeof(UnifiApplication).Assembly.Location, button.Command.FullName)
-                {
-                    AvailabilityClassName = button.Command.FullName
-                });
+                var data = (PushButtonDataWrapper)revit.NewPushButtonData(button.Name, button.Text, typeof(UnifiApplication).Assembly.Location, button.Command.FullName);
+                data.AvailabilityClassName = button.Command.FullName;
+                panel.AddItem(data);
             }
 
             // The web pane is registered once the communicator has its port, which the pane's
@@ -168,11 +167,12 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             if (doc.IsFamilyDocument || _analyticsProcessor == null) return;
             var projectId = Utilities.Kernel.Get<ISchemaHandler>().GetProjectId(doc);
             var companyId = Utilities.Kernel.Get<ISchemaHandler>().GetCompanyIds(doc).FirstOrDefault();
-            var config = ProjectAnalyticsUtilities.GetProjectConfig(projectId, companyId).Result;
+            // The service calls run off Revit's thread, so their awaits can't wait on it.
+            var config = Task.Run(() => ProjectAnalyticsUtilities.GetProjectConfig(projectId, companyId)).Result;
             if (config == null) return;
             AnalyticsHandler.SharedParametersFilename = e.Document.Application.SharedParametersFilename;
             var times = Utilities.Kernel.Get<AnalyticsHandler>().GatherAndSendAnalyticsWithConfig(doc, config, new List<Guid> { projectId }, "DocumentSaved");
-            foreach (var time in times) ProjectAnalyticsUtilities.ReportCollectionTimeData(companyId, projectId, time).Wait();
+            foreach (var time in times) Task.Run(() => ProjectAnalyticsUtilities.ReportCollectionTimeData(companyId, projectId, time)).Wait();
         }
 
         private void OnIdling(object sender, IdlingEventArgs e)
@@ -239,7 +239,7 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             switch (command.Action)
             {
                 case "LoadFamily":
-                    Load(uiApp, doc, Get("Path"), Get("Action"), Get("OriginalElementName"), Get("NewElementName"), Get("FileType"), place);
+                    Load(uiApp, doc, Get("Path"), Get("Action"), Get("OriginalElementName"), Get("NewElementName"), place);
                     break;
                 case "LoadTypeCatalog":
                     var typeNames = JsonConvert.DeserializeObject<List<string>>(Get("TypeNames") ?? "[]");
@@ -317,10 +317,10 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         }
 
         /// <summary>
-        /// Loads a library file by its kind: a family, a system type, a material, a fill pattern,
-        /// or a drafting view, schedule or sheet held in a project file.
+        /// Loads a library file by its kind (the extension the export gave it): a family, a system
+        /// type, a material, a fill pattern, or a drafting view or schedule held in a project file.
         /// </summary>
-        private static void Load(IUIApplication uiApp, IDocument doc, string path, string action, string originalName, string newName, string fileType, bool place)
+        private static void Load(IUIApplication uiApp, IDocument doc, string path, string action, string originalName, string newName, bool place)
         {
             var kernel = Utilities.Kernel;
             switch (Path.GetExtension(path).ToLowerInvariant())
@@ -337,11 +337,11 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                 case ".fillpattern":
                     kernel.Get<FillPatternHandler>().Import(doc, path, originalName, newName, action);
                     break;
-                default:
-                    if (fileType == nameof(FileType.SCHEDULE))
-                        kernel.Get<ScheduleHandler>().Copy(uiApp, path, doc, originalName, newName);
-                    else
-                        kernel.Get<DraftingViewHandler>().Copy(uiApp, path, doc, originalName, newName);
+                case ".schedule":
+                    kernel.Get<ScheduleHandler>().Copy(uiApp, path, doc, originalName, newName);
+                    break;
+                case ".view":
+                    kernel.Get<DraftingViewHandler>().Copy(uiApp, path, doc, originalName, newName);
                     break;
             }
         }
