@@ -1,3 +1,4 @@
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("BrineRen.RevitToolbar.Tests")]
+[assembly: InternalsVisibleTo("BrineRen.RevitAddin.Tests")]
