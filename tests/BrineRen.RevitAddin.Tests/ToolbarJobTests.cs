@@ -93,12 +93,15 @@ namespace BrineRen.RevitAddin.Tests
             var files = new[]
             {
                 Utilities.Kernel.Get<FamilyHandler>().Export(doc, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), batch),
-                Utilities.Kernel.Get<FillPatternHandler>().Export(doc, content.FillPatterns.Single(p => p.Name == "Diagonal"), batch)
+                Utilities.Kernel.Get<FillPatternHandler>().Export(doc, content.FillPatterns.Single(p => p.Name == "Diagonal"), batch),
+                Utilities.Kernel.Get<MaterialsHandler>().Export(doc, content.Materials.Single(m => m.Name == "Oak"), batch)
             };
             Assert.True(UnifiClient.GetServer().UploadFiles(files.ToList()));
+            Assert.Contains("\"Oak\"", File.ReadAllText(Path.ChangeExtension(files[2], ".json")));
 
             Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Desk.rfa")));
             Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Diagonal.fillpattern")));
+            Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Oak.rfamat")));
         }
 
         [Fact]
@@ -179,7 +182,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB10_CompanionCommandsLoadFamiliesCatalogTypesSystemTypesAndMaterials()
+        public void TB10_CompanionCommandsLoadFamiliesCatalogTypesSystemTypesMaterialsAndFillPatterns()
         {
             var office = Open("Office.rvt");
             var content = UnifiApplication.GetExportContent(office);
@@ -188,36 +191,44 @@ namespace BrineRen.RevitAddin.Tests
             var family = Library(kernel.Get<FamilyHandler>().Export(office, content.Families.SelectMany(c => c.Families).Single(f => f.Name == "Desk"), batch));
             var wallType = Library(kernel.Get<SystemTypeHandler>().Export(office, content.SystemTypes.SelectMany(t => t.Types).First(t => t.Name == "Generic - 300mm"), batch));
             var material = Library(_f.Path("Brick.rfamat"));
+            var pattern = Library(kernel.Get<FillPatternHandler>().Export(office, content.FillPatterns.Single(p => p.Name == "Diagonal"), batch));
             var catalog = Library(_f.Path("Chair.rfa"));
             var target = _f.Host.Open(_f.Path("Library.rvt"));
 
             _f.Queue("LoadFamily", $"Path=\"{family}\"");
             _f.Queue("LoadFamily", $"Path=\"{wallType}\" OriginalElementName=\"Basic Wall - Generic - 300mm\" NewElementName=\"Basic Wall - Generic - 300mm\"");
             _f.Queue("LoadFamily", $"Path={material} OriginalElementName=Brick NewElementName=Brick");
+            _f.Queue("LoadFamily", $"Path={pattern} OriginalElementName=Diagonal NewElementName=Diagonal");
             _f.Queue("LoadTypeCatalog", $"Path={Path.ChangeExtension(catalog, ".txt")} TypeNames=[\"Large\"]");
             _f.IdleUntil(() => Named<Family>(target, "Chair") != null);
 
             Assert.NotNull(Named<Family>(target, "Desk"));
             Assert.NotNull(Named<WallType>(target, "Generic - 300mm"));
             Assert.NotNull(Named<Material>(target, "Brick"));
+            Assert.NotEmpty(Named<FillPatternElement>(target, "Diagonal").GetFillPattern().GetFillGrids());
             Assert.Equal(new[] { "Large" }, new FilteredElementCollector(target).OfClass(typeof(FamilySymbol)).Cast<FamilySymbol>()
                 .Where(s => s.Family.Name == "Chair").Select(s => s.Name));
         }
 
         [Fact]
-        public void TB10_ADraftingViewExportedAndCopiedInByQueuedStepsWithPostedCopyAndPaste()
+        public void TB10_ADraftingViewAndAScheduleExportedAndCopiedInByQueuedStepsWithPostedCopyAndPaste()
         {
             var office = Open("Office.rvt");
-            var view = UnifiApplication.GetExportContent(office).Views.Single(v => v.Name == "Detail A");
-            string exported = null;
-            Utilities.Kernel.Get<DraftingViewHandler>().Export(office, view, Batch(), (file, success) => exported = success ? file : "failed");
+            var content = UnifiApplication.GetExportContent(office);
+            string exported = null, schedule = null;
+            Utilities.Kernel.Get<DraftingViewHandler>().Export(office, content.Views.Single(v => v.Name == "Detail A"), Batch(), (file, success) => exported = success ? file : "failed");
             _f.IdleUntil(() => exported != null && WorkQueue.Count == 0);
+            Utilities.Kernel.Get<ScheduleHandler>().Export(office, content.Schedules.Single(v => v.Name == "Door Schedule"), Batch(), (file, success) => schedule = success ? file : "failed");
+            _f.IdleUntil(() => schedule != null && WorkQueue.Count == 0);
             var target = _f.Host.Open(_f.Path("Library.rvt"));
 
             _f.Queue("LoadFamily", $"Path=\"{Library(exported)}\" OriginalElementName=\"Detail A\" NewElementName=\"Detail A\"");
             _f.IdleUntil(() => Named<ViewDrafting>(target, "Detail A") != null && WorkQueue.Count == 0);
+            _f.Queue("LoadFamily", $"Path=\"{Library(schedule)}\" OriginalElementName=\"Door Schedule\" NewElementName=\"Door Schedule\"");
+            _f.IdleUntil(() => Named<ViewSchedule>(target, "Door Schedule") != null && WorkQueue.Count == 0);
 
             Assert.EndsWith("Detail A.view", exported);
+            Assert.EndsWith("Door Schedule.schedule", schedule);
             Assert.Contains(_f.HostLog.ToString().Split('\n'), l => l.Contains("ran posted command ID_PASTEFROMCLIPBOARD"));
         }
 

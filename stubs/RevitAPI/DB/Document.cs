@@ -153,6 +153,7 @@ namespace Autodesk.Revit.DB
             doc.OwnerFamily.CategoryId = loadedFamily.CategoryId;
             doc.CopyCategory(this, loadedFamily.CategoryId);
             doc.SourceFamily = loadedFamily;
+            doc.TakeTypeValues(this, loadedFamily);
             return doc;
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the Revit API (host program, not rebuilt): loading a family brings along the
-// materials its types name, as the host does (a material of the same name already in the target
-// is used instead); the user's selection and the view shown belong to the document, whichever UI
-// document shows it (an opened document shows its first view until another is made active).
+// materials and fill patterns its types name, as the host does (one of the same name already in
+// the target is used instead); the user's selection and the view shown belong to the document,
+// whichever UI document shows it (an opened document shows its first view until another is made
+// active).
 using System.Collections.Generic;
 using System.Linq;
 
@@ -21,8 +22,9 @@ namespace Autodesk.Revit.DB
 
         internal ElementId CarryMaterial(Document source, ElementId id)
         {
-            if (source == this || !(source.GetElement(id) is Material material)) return id;
-            var existing = AllElements().OfType<Material>().FirstOrDefault(m => m.Name == material.Name);
+            var material = source.GetElement(id);
+            if (source == this || !(material is Material || material is FillPatternElement)) return id;
+            var existing = AllElements().FirstOrDefault(m => m.GetType() == material.GetType() && m.Name == material.Name);
             return existing?.Id ?? ElementTransformUtils.CopyElements(source, new List<ElementId> { id }, this, null, new CopyPasteOptions()).First();
         }
     }

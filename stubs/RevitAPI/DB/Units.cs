@@ -91,7 +91,7 @@ namespace Autodesk.Revit.DB
             _options[unitType] = new FormatOptions(options);
         }
 
-        public static bool IsModifiableUnitType(UnitType unitType) => unitType != UnitType.UT_Undefined;
+        public static bool IsModifiableUnitType(UnitType unitType) => unitType != UnitType.UT_Undefined && unitType != UnitType.UT_Custom;
         public static IList<UnitType> GetModifiableUnitTypes() => Enum.GetValues(typeof(UnitType)).Cast<UnitType>().Where(IsModifiableUnitType).ToList();
         public void Dispose() { }
     }
