@@ -8,5 +8,10 @@ namespace BrineRen.RevitCommon.Enums
     {
         InstanceFile = 0,
         OtherFile = 1,
+        /// <summary>
+        /// An image stored inside the model: the number the wrapper gives a type that is not
+        /// loaded from a file.
+        /// </summary>
+        Internal = 1,
     }
 }

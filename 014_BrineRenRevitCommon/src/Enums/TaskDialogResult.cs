@@ -9,5 +9,11 @@ namespace BrineRen.RevitCommon.Enums
         Close = 8,
         Ok = 1,
         Cancel = 2,
+        IDOK = 1,
+        IdCancel = 2,
+        /// <summary>
+        /// Passed only when dismissing is switched off; it carries the id of Close.
+        /// </summary>
+        ActivateMainWindow = 8,
     }
 }

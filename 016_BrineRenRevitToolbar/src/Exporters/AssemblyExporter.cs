@@ -237,7 +237,7 @@ namespace BrineRen.RevitToolbar.Exporters
             File.Delete(filename);
 
             // stick around if things that pop up take longer than usual
-            Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.Close);
+            Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.ActivateMainWindow);
 
             return id;
         }

@@ -106,14 +106,14 @@ namespace BrineRen.RevitToolbar.Exporters
                 }
                 // Suppresses dialogs while selecting and showing, so a prompt cannot block the
                 // switch; line 110 turns this off again, but only after a successful commit.
-                Utilities.UIControlledApplication.DismissDialogBoxes(true, TaskDialogResult.Cancel);
+                Utilities.UIControlledApplication.DismissDialogBoxes(true, TaskDialogResult.IdCancel);
                 uiDoc.SelectElements(listofIds);
                 // Showing the elements is what brings this document into focus.
                 uiDoc.ShowElements(listofIds);
                 uiDoc.RefreshActiveView();
 
                 transaction.Commit();
-                Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.Cancel);
+                Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.IdCancel);
 
             }
            

@@ -190,7 +190,7 @@ namespace BrineRen.RevitToolbar.Handlers
                 
                 // Dialogs raised by the paste are confirmed automatically until the matching call
                 // with false in step 4.
-                Utilities.UIControlledApplication.DismissDialogBoxes(true, TaskDialogResult.Ok);
+                Utilities.UIControlledApplication.DismissDialogBoxes(true, TaskDialogResult.IDOK);
 
                 targetDoc = uiapp.OpenAndActivateDocument(viewPath).Document;
                 Utilities.Shim.SelectProjectBrowser(targetDoc);
@@ -240,7 +240,7 @@ namespace BrineRen.RevitToolbar.Handlers
                             throw WorkQueue.Exception;
                         }
                     }
-                    Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.Ok);
+                    Utilities.UIControlledApplication.DismissDialogBoxes(false, TaskDialogResult.IDOK);
 
                     try
                     {
@@ -514,7 +514,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     {
                         throw WorkQueue.Exception;
                     }
-                    Utilities.UIControlledApplication.DismissDialogBoxes( true, TaskDialogResult.Ok);
+                    Utilities.UIControlledApplication.DismissDialogBoxes( true, TaskDialogResult.IDOK);
                     uiapp.PostCommand(PostableCommand.PasteFromClipboard);
                 }
 
@@ -564,7 +564,7 @@ namespace BrineRen.RevitToolbar.Handlers
                         }
                     }
 
-                    Utilities.UIControlledApplication.DismissDialogBoxes( false, TaskDialogResult.Ok);
+                    Utilities.UIControlledApplication.DismissDialogBoxes( false, TaskDialogResult.IDOK);
                     sourceDoc.Close(false);
                     // clean up
                     UnifiClient.UnlockRevit();

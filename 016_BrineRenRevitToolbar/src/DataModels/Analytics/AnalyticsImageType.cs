@@ -13,7 +13,7 @@ namespace BrineRen.RevitToolbar.DataModels.Analytics
         {
             Path = element.Path;
             // Any source other than Internal counts as loaded from a file.
-            IsLoadedFromFile = element.Source != ImageTypeSource.OtherFile;
+            IsLoadedFromFile = element.Source != ImageTypeSource.Internal;
         }
     }
 }
