@@ -93,8 +93,8 @@ namespace BrineRen.Revit
 		{
 			get
 			{
-				// Assigned straight across between the BrineRen enum and the Revit property with no
-				// conversion shown here.
+				// Cast between the BrineRen enum and the Revit property's enum; the number passes
+				// unchanged.
 				return (RevitCommon.Enums.RoundingMethod)_formatOptions.RoundingMethod;
 			}
 			set

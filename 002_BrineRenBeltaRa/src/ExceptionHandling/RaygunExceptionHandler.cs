@@ -182,18 +182,18 @@ namespace BrineRen.BeltaRa.ExceptionHandling
         {
             try
             {
-            var directoryEntry = new DirectoryEntry(
-                "WinNT://" +
-                Environment.MachineName + ",Computer");
+                var directoryEntry = new DirectoryEntry(
+                    "WinNT://" +
+                    Environment.MachineName + ",Computer");
 
-            var myEntry =
-                directoryEntry.Children.Cast<DirectoryEntry>().First();
+                var myEntry =
+                    directoryEntry.Children.Cast<DirectoryEntry>().First();
 
-            var sid = new SecurityIdentifier((byte[])myEntry.InvokeGet("objectSID"), 0);
+                var sid = new SecurityIdentifier((byte[])myEntry.InvokeGet("objectSID"), 0);
 
-            // The account domain part of a local account SID is the machine SID, so it identifies
-            // the computer rather than the user.
-            return sid.AccountDomainSid.ToString();
+                // The account domain part of a local account SID is the machine SID, so it identifies
+                // the computer rather than the user.
+                return sid.AccountDomainSid.ToString();
             }
             catch (Exception)
             {

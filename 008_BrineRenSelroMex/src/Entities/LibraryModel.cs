@@ -70,7 +70,7 @@ namespace BrineRen.SelroMex.Entities
             {
                 string name = Name;
                 string withComapnyName = Name + " (" + CompanyName + ")";
-                // Company and Industry libraries get the company name appended, for example "Doors
+                // Company and Public libraries get the company name appended, for example "Doors
                 // (Acme)". Any other type shows only Name. A null CompanyName gives "Doors ()".
                 string displayName = LibraryType == LibraryType.Company ||
                     LibraryType == LibraryType.Public ? withComapnyName : name;

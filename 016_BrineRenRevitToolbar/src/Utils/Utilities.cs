@@ -70,8 +70,8 @@ namespace BrineRen.RevitToolbar.Utils
       var uri = new Uri("https://licensing.ixvora.com/raygun");
       var environment = GetConfigSetting("Environment");
       var raygunClientType = RaygunClientType.UNIFIDesktop;
-      // The comparison ignores case, so "dev" and "Dev" both select Debug; an empty or unknown
-      // value keeps Release.
+      // The comparison ignores case, so "dev" and "Dev" both select Desktop Alpha; an empty or
+      // unknown value keeps Desktop Prod.
       if (!string.IsNullOrEmpty(environment))
       {
         switch (environment.ToUpper())

@@ -116,8 +116,8 @@ namespace BrineRen.SelroMex.DataProcessing.ConcreteProcessors
                     {
                         if (CustomUrlPart != null)
                         {
-                            // This value is URL-encoded once, where the uri is built below. If
-                            // the delegate throws, the error
+                            // This value is URL-encoded where the uri is built below, so reserved
+                            // characters are encoded only once. If the delegate throws, the error
                             // is logged and the default Source is used.
                             source = CustomUrlPart(data);
                         }
