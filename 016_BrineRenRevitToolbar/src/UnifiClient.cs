@@ -12,7 +12,7 @@ using BrineRen.SelroMex.Abstract;
 namespace BrineRen.RevitToolbar
 {
     /// <summary>
-    /// Client of the UNIFI companion app for Revit: finds, starts and brings forward the app, and
+    /// Client of the companion app for Revit: finds, starts and brings forward the app, and
     /// connects to its IPC server in the current Windows session.
     /// </summary>
     public static class UnifiClient
@@ -29,7 +29,7 @@ namespace BrineRen.RevitToolbar
         public static string ApplicationName => "Revit";
 
         /// <summary>
-        /// The session id UNIFI handed out when this add-in registered; Guid.Empty until then.
+        /// The session id the companion app handed out at registration; Guid.Empty until then.
         /// </summary>
         public static Guid SessionId { get; private set; }
 
@@ -59,7 +59,7 @@ namespace BrineRen.RevitToolbar
 
         /// <summary>
         /// Connects once and registers this add-in; later calls return the same server until a
-        /// call fails. Returns null when UNIFI can't be reached.
+        /// call fails. Returns null when the companion app can't be reached.
         /// </summary>
         public static IUnifiServer GetServer()
         {
@@ -90,8 +90,8 @@ namespace BrineRen.RevitToolbar
         }
 
         /// <summary>
-        /// Asks UNIFI to download the company's shared parameter file for this session; UNIFI
-        /// answers with a command carrying the file name.
+        /// Asks the companion app to download the company's shared parameter file for this
+        /// session; it answers with a command carrying the file name.
         /// </summary>
         public static void UpdateSharedParameterFile()
         {
@@ -99,7 +99,7 @@ namespace BrineRen.RevitToolbar
         }
 
         /// <summary>
-        /// Brings the UNIFI window to the foreground, when it runs and has a window.
+        /// Brings the companion app's window to the foreground, when it runs and has a window.
         /// </summary>
         public static void ActivateUnifi()
         {

@@ -145,7 +145,7 @@ namespace BrineRen.MicroStation.Tests
                 Application.Idle -= idle;
             }
 
-            Assert.Equal("UNIFI Export Cell Library", title);
+            Assert.Equal("Export Cell Library", title);
             Assert.Equal(2, cells);
         }
 

@@ -9,7 +9,7 @@ namespace BrineRen.MicroStationSelectSeries
 {
     /// <summary>
     /// Lists the cells of the attached cell library; Export writes each to a temporary design file
-    /// with a thumbnail (Keyins.ExtractCellsFromDesignFile) and uploads the files to UNIFI.
+    /// with a thumbnail (Keyins.ExtractCellsFromDesignFile) and uploads them to the companion app.
     /// </summary>
     internal class BatchExportCellLibraryForm : Bentley.MicroStation.WinForms.Adapter
     {
@@ -60,7 +60,7 @@ namespace BrineRen.MicroStationSelectSeries
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "BatchExportCellLibraryForm";
-            this.Text = "UNIFI Export Cell Library";
+            this.Text = "Export Cell Library";
         }
     }
 }

@@ -46,7 +46,7 @@ namespace BrineRen.MicroStationSelectSeries
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "ConfirmInsertCellLibraryForm";
-            this.Text = "UNIFI Batch Insert";
+            this.Text = "Batch Insert";
             this.TopMost = true;
         }
     }

@@ -36,7 +36,7 @@ namespace BrineRen.MicroStationSelectSeries
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "ContinueBatchInsertForm";
-            this.Text = "UNIFI Batch Insert";
+            this.Text = "Batch Insert";
             this.TopMost = true;
         }
     }

@@ -56,7 +56,7 @@ namespace BrineRen.MicroStationSelectSeries
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "InsertForm";
-            this.Text = "UNIFI Insert";
+            this.Text = "Insert";
             this.TopMost = true;
         }
     }
