@@ -6,6 +6,7 @@ using System.Linq;
 using Newtonsoft.Json;
 using BrineRen.RevitCommon;
 using BrineRen.RevitCommon.Enums;
+using BrineRen.RevitCommon.Extensions;
 using BrineRen.RevitToolbar.DataModels;
 using BrineRen.RevitToolbar.Helpers;
 using BrineRen.RevitToolbar.Interfaces;

@@ -9,6 +9,7 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Windows.Forms;
 using BrineRen.RevitCommon;
+using BrineRen.RevitCommon.Extensions;
 using BrineRen.RevitToolbar.Constants;
 using BrineRen.RevitToolbar.DataModels;
 using BrineRen.RevitToolbar.Export;
