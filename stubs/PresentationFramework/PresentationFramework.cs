@@ -1,6 +1,7 @@
 // Stand-in, on Mono only, for WPF's PresentationFramework: a window whose Show and ShowDialog print
 // its title and text to the console and answer as a user pressing Enter would (OK), and the
-// controls message boxes are built from.
+// controls message boxes are built from; the web pane page's base types, so the add-in's shutdown
+// can dispose of the pane.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -84,6 +85,10 @@ namespace System.Windows.Controls
         public object Content { get; set; }
     }
 
+    public class UserControl : ContentControl
+    {
+    }
+
     public class Button : Primitives.ButtonBase
     {
         public bool IsDefault { get; set; }
@@ -121,5 +126,15 @@ namespace System.Windows.Controls.Primitives
     public abstract class ButtonBase : ContentControl
     {
         public event RoutedEventHandler Click;
+    }
+}
+
+namespace System.Windows.Interop
+{
+    public abstract class HwndHost : FrameworkElement, IDisposable
+    {
+        public void Dispose()
+        {
+        }
     }
 }
