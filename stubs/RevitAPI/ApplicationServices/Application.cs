@@ -21,7 +21,6 @@ namespace Autodesk.Revit.ApplicationServices
         public string VersionNumber => "2020";
         public string VersionName => "Revit 2020 (stand-in)";
         public string VersionBuild => "20200101_0000(x64)";
-        public string Username { get; set; } = Environment.UserName;
         public string SharedParametersFilename { get; set; } = "";
 
         public DocumentSet Documents => new DocumentSet(_documents);
@@ -42,7 +41,7 @@ namespace Autodesk.Revit.ApplicationServices
         public Document OpenDocumentFile(string fileName)
         {
             if (!File.Exists(fileName)) throw new Exceptions.FileNotFoundException("The file does not exist: " + fileName);
-            DocumentOpening?.Invoke(this, new DocumentOpeningEventArgs(Path.GetFullPath(fileName)));
+            DocumentOpening?.Invoke(this, new DocumentOpeningEventArgs());
             var doc = DocumentFile.Read(this, File.ReadAllText(fileName), Path.GetFullPath(fileName));
             DocumentOpened?.Invoke(this, new DocumentOpenedEventArgs(doc));
             return doc;

@@ -6,7 +6,7 @@ using Autodesk.Revit.DB.Events;
 
 namespace Autodesk.Revit.ApplicationServices
 {
-    public enum ProductType { Unknown = 0, Revit = 1 }
+    public enum ProductType { Revit = 1 }
 
     public partial class ControlledApplication
     {

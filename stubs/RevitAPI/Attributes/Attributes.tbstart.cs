@@ -4,12 +4,11 @@ using System;
 
 namespace Autodesk.Revit.Attributes
 {
-    public enum TransactionMode { Manual = 1, ReadOnly = 2 }
+    public enum TransactionMode { Manual = 1 }
 
     [AttributeUsage(AttributeTargets.Class)]
     public partial class TransactionAttribute : Attribute
     {
-        public TransactionAttribute(TransactionMode mode) { Mode = mode; }
-        public TransactionMode Mode { get; }
+        public TransactionAttribute(TransactionMode mode) { }
     }
 }

@@ -2,9 +2,9 @@
 // of materials, plain property bags, and the structural enums.
 namespace Autodesk.Revit.DB
 {
-    public enum StructuralAssetClass { Undefined = -1, Basic = 0, Generic = 1, Metal = 2, Concrete = 3, Wood = 4, Liquid = 5, Gas = 6, Plastic = 7 }
-    public enum StructuralBehavior { Isotropic = 0, Orthotropic = 1, TransverseIsotropic = 2 }
-    public enum ThermalMaterialType { Undefined = 0, Solid = 1, Liquid = 2, Gas = 3 }
+    public enum StructuralAssetClass { Undefined = -1, Concrete = 3 }
+    public enum StructuralBehavior { }
+    public enum ThermalMaterialType { }
 
     public partial class StructuralAsset : System.IDisposable
     {
@@ -49,8 +49,6 @@ namespace Autodesk.Revit.DB
 
     public partial class ThermalAsset : System.IDisposable
     {
-        public ThermalAsset(string name, ThermalMaterialType thermalMaterialType) { Name = name; ThermalMaterialType = thermalMaterialType; }
-
         public string Name { get; set; }
         public ThermalMaterialType ThermalMaterialType { get; }
         public StructuralBehavior Behavior { get; set; }

@@ -23,12 +23,7 @@ namespace Autodesk.Revit.DB
         public CategoryType CategoryType { get; }
         public Category Parent => ParentId.HasValue ? _document.GetCategory(new ElementId(ParentId.Value)) : null;
         public CategoryNameMap SubCategories => new CategoryNameMap(_document.KnownCategories.Where(c => c.ParentId == Id.IntegerValue));
-        public Material Material { get; set; }
-        public bool AllowsBoundParameters => CategoryType == CategoryType.Model;
-        public bool CanAddSubcategory => Parent == null;
-        public bool HasMaterialQuantities => CategoryType == CategoryType.Model;
-        public bool IsTagCategory => false;
-        public bool IsCuttable => CategoryType == CategoryType.Model;
+        public Material Material { get; }
 
         public static Category GetCategory(Document document, ElementId categoryId) => document.GetCategory(categoryId);
         public static Category GetCategory(Document document, BuiltInCategory categoryId) => document.GetCategory(new ElementId(categoryId));
@@ -38,9 +33,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<Category> _items;
         internal CategoryNameMap(IEnumerable<Category> items) { _items = items.ToList(); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Contains(string name) => _items.Any(c => c.Name == name);
         public Category this[string name] => _items.FirstOrDefault(c => c.Name == name);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
@@ -50,15 +42,6 @@ namespace Autodesk.Revit.DB
         private readonly Document _document;
         internal Categories(Document document) : base(document.KnownCategories.Where(c => c.Parent == null)) { _document = document; }
         public Category this[BuiltInCategory category] => _document.GetCategory(new ElementId(category));
-        public Category this[ElementId categoryId] => _document.GetCategory(categoryId);
-
-        public Category NewSubcategory(Category parentCategory, string name)
-        {
-            var id = new ElementId(_document.NewId());
-            var c = new Category(_document, id, name, parentCategory.CategoryType) { ParentId = parentCategory.Id.IntegerValue };
-            _document.AddCategory(c);
-            return c;
-        }
     }
 
     public partial class Settings : APIObject

@@ -57,6 +57,5 @@ namespace Autodesk.Revit.DB
         public bool Visible { get; internal set; } = true;
         public string Description { get; internal set; } = "";
         public bool UserModifiable { get; internal set; } = true;
-        public DefinitionGroup OwnerGroup { get; internal set; }
     }
 }

@@ -26,7 +26,6 @@ namespace Autodesk.Revit.DB
                         Visible = cells.Length <= 6 || cells[6] != "0",
                         Description = cells.Length > 7 ? cells[7] : "",
                         UserModifiable = cells.Length <= 8 || cells[8] != "0",
-                        OwnerGroup = group,
                     };
                     group.Definitions.Items.Add(d);
                 }
@@ -108,7 +107,7 @@ namespace Autodesk.Revit.DB
             var d = new ExternalDefinition(option.Name, option.GUID == Guid.Empty ? Guid.NewGuid() : option.GUID)
             {
                 ParameterType = option.Type, Visible = option.Visible, Description = option.Description ?? "",
-                UserModifiable = option.UserModifiable, OwnerGroup = _group,
+                UserModifiable = option.UserModifiable,
             };
             Items.Add(d);
             _file.Write();
@@ -126,9 +125,9 @@ namespace Autodesk.Revit.DB
 
         public string Name { get; set; }
         public ParameterType Type { get; set; }
-        public Guid GUID { get; set; }
+        public Guid GUID { get; }
         public bool Visible { get; set; } = true;
-        public string Description { get; set; } = "";
-        public bool UserModifiable { get; set; } = true;
+        public string Description { get; } = "";
+        public bool UserModifiable { get; } = true;
     }
 }

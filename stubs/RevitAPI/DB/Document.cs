@@ -49,7 +49,6 @@ namespace Autodesk.Revit.DB
         public bool IsModified { get; internal set; }
         public bool IsWorkshared => false;
         public bool IsDetached => false;
-        public bool IsLinked => false;
         public Guid WorksharingCentralGUID => Guid.Empty;
         public ModelPath GetWorksharingCentralModelPath() => null;
 
@@ -64,7 +63,6 @@ namespace Autodesk.Revit.DB
         public event EventHandler<DocumentSavedEventArgs> DocumentSaved;
 
         public Element GetElement(ElementId id) => id != null && _elements.TryGetValue(id.IntegerValue, out var e) ? e : null;
-        public Element GetElement(string uniqueId) => _elements.Values.FirstOrDefault(e => e.UniqueId == uniqueId);
 
         public ICollection<ElementId> Delete(ElementId elementId)
         {
@@ -109,7 +107,7 @@ namespace Autodesk.Revit.DB
             Application?.RaiseDocumentClosing(closing);
             if (saveModified && IsModified && PathName.Length > 0) Save();
             Application?.Unregister(this);
-            Application?.RaiseDocumentClosed(new DocumentClosedEventArgs(closing.DocumentId));
+            Application?.RaiseDocumentClosed(new DocumentClosedEventArgs());
             return true;
         }
 
@@ -156,8 +154,6 @@ namespace Autodesk.Revit.DB
             doc.TakeTypeValues(this, loadedFamily);
             return doc;
         }
-
-        public bool LoadFamily(string filename) => LoadFamily(filename, null, out _);
         public bool LoadFamily(string filename, out Family family) => LoadFamily(filename, null, out family);
 
         public bool LoadFamily(string filename, IFamilyLoadOptions familyLoadOptions, out Family family)
@@ -166,8 +162,6 @@ namespace Autodesk.Revit.DB
             source.Title = Path.GetFileNameWithoutExtension(filename);
             return LoadFamilyFrom(source, familyLoadOptions, out family);
         }
-
-        public bool LoadFamilySymbol(string filename, string name) => LoadFamilySymbol(filename, name, null, out _);
         public bool LoadFamilySymbol(string filename, string name, out FamilySymbol symbol) => LoadFamilySymbol(filename, name, null, out symbol);
 
         /// <summary>
@@ -203,9 +197,6 @@ namespace Autodesk.Revit.DB
 
         /// <summary>Type catalog rows of a family file being loaded (empty when it has no catalog).</summary>
         internal Dictionary<string, Dictionary<string, string>> CatalogRows = new Dictionary<string, Dictionary<string, string>>();
-
-        /// <summary>Loads a family document into a family or project document (Document.LoadFamily(Document) in the host).</summary>
-        public Family LoadFamily(Document targetDocument) => LoadFamily(targetDocument, null);
 
         public Family LoadFamily(Document targetDocument, IFamilyLoadOptions familyLoadOptions)
         {

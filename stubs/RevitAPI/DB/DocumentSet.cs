@@ -8,9 +8,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<Document> _items;
         internal DocumentSet(IEnumerable<Document> items) { _items = new List<Document>(items); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public bool Contains(Document item) => _items.Contains(item);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 }

@@ -24,12 +24,9 @@ namespace Autodesk.Revit.DB
         public string UniqueId { get; internal set; } = "";
         public virtual string Name { get => _name; set => _name = value ?? ""; }
         public virtual Category Category => Document?.GetCategory(CategoryId);
-        public bool IsValidObject => Document != null && Document.ContainsElement(this);
-        public bool Pinned { get; set; }
         public ElementId LevelId { get; internal set; } = ElementId.InvalidElementId;
         public ElementId OwnerViewId { get; internal set; } = ElementId.InvalidElementId;
-        public bool ViewSpecific => OwnerViewId != ElementId.InvalidElementId;
-        public WorksetId WorksetId { get; internal set; } = WorksetId.InvalidWorksetId;
+        public WorksetId WorksetId { get; } = WorksetId.InvalidWorksetId;
         public ElementId CreatedPhaseId { get; set; } = ElementId.InvalidElementId;
         public ElementId DemolishedPhaseId { get; set; } = ElementId.InvalidElementId;
 
@@ -44,16 +41,11 @@ namespace Autodesk.Revit.DB
 
         public virtual ElementId GetTypeId() => TypeId;
         public ElementId ChangeTypeId(ElementId typeId) { TypeId = typeId; return ElementId.InvalidElementId; }
-        public bool IsValidType(ElementId typeId) => Document?.GetElement(typeId) is ElementType;
 
         public Parameter get_Parameter(BuiltInParameter parameterId) =>
             AllParameters().FirstOrDefault(p => (p.Definition as InternalDefinition)?.BuiltInParameter == parameterId && parameterId != BuiltInParameter.INVALID);
         public Parameter get_Parameter(string name) => LookupParameter(name);
-        public Parameter get_Parameter(Guid guid) => AllParameters().FirstOrDefault(p => p.IsShared && p.GUID == guid);
-        public Parameter get_Parameter(Definition definition) => AllParameters().FirstOrDefault(p => p.Definition == definition || p.Definition.Name == definition?.Name);
         public Parameter LookupParameter(string name) => AllParameters().FirstOrDefault(p => p.Definition.Name == name);
-        public IList<Parameter> GetParameters(string name) => AllParameters().Where(p => p.Definition.Name == name).ToList();
-        public IList<Parameter> GetOrderedParameters() => AllParameters().ToList();
 
         /// <summary>Stored parameters plus the built-in ones the element answers itself.</summary>
         internal virtual IEnumerable<Parameter> AllParameters()
@@ -90,7 +82,6 @@ namespace Autodesk.Revit.DB
             Entities[entity.SchemaGUID] = entity.Copy();
         }
         public bool DeleteEntity(Schema schema) => Entities.Remove(schema.GUID);
-        public IList<Guid> GetEntitySchemaGuids() => Entities.Keys.ToList();
 
         public bool HasPhases() => !(this is ElementType) && CategoryId != ElementId.InvalidElementId;
         public bool ArePhasesModifiable() => HasPhases();
@@ -103,9 +94,6 @@ namespace Autodesk.Revit.DB
             if (DemolishedPhaseId == phaseId) return ElementOnPhaseStatus.Demolished;
             return ElementOnPhaseStatus.Existing;
         }
-
-        public ICollection<ElementId> GetDependentElements(ElementFilter filter) =>
-            Document.AllElements().Where(e => e.TypeId == Id || e.OwnerViewId == Id).Where(e => filter == null || filter.PassesFilter(e)).Select(e => e.Id).ToList();
 
         /// <summary>Lets a class put its in-memory state into Data before the document file is written.</summary>
         internal virtual void BeforeWrite() { }

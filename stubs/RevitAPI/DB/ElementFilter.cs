@@ -9,7 +9,6 @@ namespace Autodesk.Revit.DB
     {
         protected ElementFilter(bool inverted) { Inverted = inverted; }
         public bool Inverted { get; }
-        public bool IsValidObject => true;
         internal abstract bool Matches(Element element);
         public bool PassesFilter(Element element) => Matches(element) != Inverted;
         public bool PassesFilter(Document document, ElementId id) => PassesFilter(document.GetElement(id));
@@ -64,19 +63,11 @@ namespace Autodesk.Revit.DB
         internal override bool Matches(Element element) => _ids.Contains(element.CategoryId);
     }
 
-    public partial class ElementIsElementTypeFilter : ElementQuickFilter
-    {
-        public ElementIsElementTypeFilter() : this(false) { }
-        public ElementIsElementTypeFilter(bool inverted) : base(inverted) { }
-        internal override bool Matches(Element element) => element is ElementType;
-    }
-
     public abstract partial class ElementLogicalFilter : ElementFilter
     {
         protected readonly List<ElementFilter> Filters;
         protected ElementLogicalFilter(IList<ElementFilter> filters) : base(false) { Filters = filters.ToList(); }
         public IList<ElementFilter> GetFilters() => Filters.ToList();
-        public void SetFilters(IList<ElementFilter> filters) { Filters.Clear(); Filters.AddRange(filters); }
     }
 
     public partial class LogicalAndFilter : ElementLogicalFilter

@@ -23,7 +23,7 @@ namespace Autodesk.Revit.DB
     public partial class GenericForm : CombinableElement
     {
         public bool IsSolid => Data.Value<bool?>("isSolid") ?? true;
-        public bool Visible { get => Data.Value<bool?>("visible") ?? true; set => Data["visible"] = value; }
+        public bool Visible => Data.Value<bool?>("visible") ?? true;
         public Category Subcategory { get => Document.GetCategory(new ElementId(Data.Value<int?>("subcategoryId") ?? -1)); set => Data["subcategoryId"] = value?.Id.IntegerValue ?? -1; }
     }
     public partial class ModelText : GenericForm { }
@@ -70,8 +70,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<Group> _items;
         internal GroupSet(IEnumerable<Group> items) { _items = items.ToList(); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
         public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
@@ -102,7 +100,6 @@ namespace Autodesk.Revit.DB
     public partial class View : Element { }
     public partial class View3D : View { }
     public partial class ViewPlan : View { }
-    public partial class ViewSection : View { }
     public partial class ViewDrafting : View { }
     public partial class ViewSheet : View { }
     public partial class TableView : View { }

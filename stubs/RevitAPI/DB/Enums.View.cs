@@ -4,16 +4,10 @@ namespace Autodesk.Revit.DB
 {
     public enum ViewType
     {
-        Undefined = 0,
-        FloorPlan = 1,
-        CeilingPlan = 2,
         ThreeD = 4,
         Schedule = 5,
         DrawingSheet = 6,
-        ProjectBrowser = 7,
         DraftingView = 10,
-        Legend = 11,
-        Section = 117,
     }
 
     public enum ViewFamily
@@ -24,17 +18,14 @@ namespace Autodesk.Revit.DB
 
     public enum ViewDetailLevel
     {
-        Undefined = 0,
     }
 
     public enum ViewDiscipline
     {
-        Coordination = 4095,
     }
 
     public enum DisplayStyle
     {
-        AsIs = -1,
     }
 
     public enum ViewDuplicateOption

@@ -7,11 +7,11 @@ using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
-    public enum ExportRange { CurrentView = 0, VisibleRegionOfCurrentView = 1, SetOfViews = 2 }
-    public enum FitDirectionType { Horizontal = 0, Vertical = 1 }
-    public enum ImageFileType { BMP = 0, JPEGLossless = 1, JPEGMedium = 2, JPEGSmallest = 3, PNG = 4, TARGA = 5, TIFF = 6 }
-    public enum ImageResolution { DPI_72 = 0, DPI_150 = 1, DPI_300 = 2, DPI_600 = 3 }
-    public enum ZoomFitType { FitToPage = 0, Zoom = 1 }
+    public enum ExportRange { CurrentView = 0, SetOfViews = 2 }
+    public enum FitDirectionType { }
+    public enum ImageFileType { PNG = 4 }
+    public enum ImageResolution { DPI_72 = 0 }
+    public enum ZoomFitType { FitToPage = 0 }
 
     public partial class ImageExportOptions : IDisposable
     {
@@ -30,7 +30,6 @@ namespace Autodesk.Revit.DB
         public string ViewName { get; set; } = "";
         public int Zoom { get; set; } = 50;
         public ZoomFitType ZoomType { get; set; } = ZoomFitType.FitToPage;
-        public bool IsValidObject => true;
 
         public IList<ElementId> GetViewsAndSheets() => _views.ToList();
         public void SetViewsAndSheets(IList<ElementId> viewsAndSheets) { _views.Clear(); _views.AddRange(viewsAndSheets); }
@@ -52,7 +51,6 @@ namespace Autodesk.Revit.DB
         public bool StopOnError { get; set; } = true;
         public bool UseLevelsOfDetail { get; set; }
         public bool WithoutBoundaryEdges { get; set; }
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 

@@ -21,8 +21,6 @@ namespace Autodesk.Revit.DB
         public IList<FamilyParameter> GetParameters() => _parameters.ToList();
         public FamilyTypeSet Types => new FamilyTypeSet(_types);
         public FamilyParameter get_Parameter(string name) => _parameters.FirstOrDefault(p => p.Definition.Name == name);
-        public FamilyParameter get_Parameter(Definition definition) => get_Parameter(definition.Name);
-        public FamilyParameter get_Parameter(Guid guid) => _parameters.FirstOrDefault(p => p.IsShared && p.GUID == guid);
 
         public FamilyType CurrentType
         {
@@ -193,7 +191,6 @@ namespace Autodesk.Revit.DB
         internal readonly Dictionary<int, object> Values = new Dictionary<int, object>();
         internal FamilyType(string name) { Name = name; }
         public string Name { get; internal set; }
-        public bool HasValue(FamilyParameter familyParameter) => Values.ContainsKey(familyParameter.Id.IntegerValue);
         private object ValueOf(FamilyParameter p) => Values.TryGetValue(p.Id.IntegerValue, out var v) ? v : null;
         public string AsString(FamilyParameter familyParameter) => ValueOf(familyParameter) as string;
         public int? AsInteger(FamilyParameter familyParameter) => ValueOf(familyParameter) as int?;
@@ -206,8 +203,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<FamilyParameter> _items;
         internal FamilyParameterSet(IEnumerable<FamilyParameter> items) { _items = items.ToList(); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 
@@ -216,7 +211,6 @@ namespace Autodesk.Revit.DB
         private readonly List<FamilyType> _items;
         internal FamilyTypeSet(IEnumerable<FamilyType> items) { _items = items.ToList(); }
         public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 }

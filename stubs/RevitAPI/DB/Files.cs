@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 
 namespace Autodesk.Revit.DB
 {
-    public enum LanguageType { Unknown = -1, English_USA = 0 }
+    public enum LanguageType { English_USA = 0 }
 
     public partial class ModelPath : IDisposable
     {
@@ -17,18 +17,12 @@ namespace Autodesk.Revit.DB
         internal string Path { get; }
         public bool ServerPath { get; }
         public string CentralServerPath => ServerPath ? Path : "";
-        public bool Empty => string.IsNullOrEmpty(Path);
         public bool IsValidObject => true;
         public Guid GetModelGUID() => Guid.Empty;
         public Guid GetProjectGUID() => Guid.Empty;
         public int Compare(ModelPath other) => string.Compare(Path, other?.Path, StringComparison.OrdinalIgnoreCase);
         public void Dispose() { }
         public override string ToString() => Path;
-    }
-
-    public partial class FilePath : ModelPath
-    {
-        public FilePath(string path) : base(path) { }
     }
 
     public static partial class ModelPathUtils
@@ -93,7 +87,6 @@ namespace Autodesk.Revit.DB
             _version = new DocumentVersion(Guid.Empty, 1);
             Username = Environment.UserName;
             Format = "2020";
-            SavedTime = info.LastWriteTimeUtc;
         }
 
         public static BasicFileInfo Extract(string file)
@@ -102,7 +95,6 @@ namespace Autodesk.Revit.DB
             return new BasicFileInfo(file);
         }
 
-        public DateTime SavedTime { get; }
         public string Format { get; }
         public string Username { get; }
         public string CentralPath => "";
@@ -130,7 +122,6 @@ namespace Autodesk.Revit.DB
         [JsonProperty("Path")] private string PathText { get => Path?.ToString(); set => Path = ModelPathUtils.ConvertUserVisiblePathToModelPath(value); }
         public PathType PathType { get; set; }
         public ModelPath GetPath() => Path;
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
@@ -141,17 +132,10 @@ namespace Autodesk.Revit.DB
         [JsonProperty] private Dictionary<int, ExternalFileReference> _lastSaved = new Dictionary<int, ExternalFileReference>();
 
         public TransmissionData() { }
-        public TransmissionData(TransmissionData other)
-        {
-            IsTransmitted = other.IsTransmitted; UserData = other.UserData; Version = other.Version;
-            _desired = new Dictionary<int, ExternalFileReference>(other._desired);
-            _lastSaved = new Dictionary<int, ExternalFileReference>(other._lastSaved);
-        }
 
         public bool IsTransmitted { get; set; }
         public string UserData { get; set; } = "";
         public int Version { get; set; }
-        public bool IsValidObject => true;
 
         public ICollection<ElementId> GetAllExternalFileReferenceIds() => _desired.Keys.Union(_lastSaved.Keys).Select(i => new ElementId(i)).ToList();
         public ExternalFileReference GetDesiredReferenceData(ElementId elementId) => _desired.TryGetValue(elementId.IntegerValue, out var r) ? r : null;

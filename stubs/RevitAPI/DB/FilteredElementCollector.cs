@@ -24,20 +24,13 @@ namespace Autodesk.Revit.DB
             _filters.Add(e => !(e is ElementType) && !(e is View) && (e.OwnerViewId == ElementId.InvalidElementId || e.OwnerViewId == viewId));
         }
 
-        public FilteredElementCollector(Document document, ICollection<ElementId> elementIds) : this(document)
-        {
-            _scope = elementIds;
-        }
-
         public FilteredElementCollector OfClass(Type type) => Add(e => type.IsInstanceOfType(e));
         public FilteredElementCollector OfCategory(BuiltInCategory category) => OfCategoryId(new ElementId(category));
         public FilteredElementCollector OfCategoryId(ElementId categoryId) => Add(e => e.CategoryId == categoryId);
         public FilteredElementCollector WhereElementIsElementType() => Add(e => e is ElementType);
         public FilteredElementCollector WhereElementIsNotElementType() => Add(e => !(e is ElementType));
-        public FilteredElementCollector WhereElementIsViewIndependent() => Add(e => e.OwnerViewId == ElementId.InvalidElementId);
         public FilteredElementCollector OwnedByView(ElementId viewId) => Add(e => e.OwnerViewId == viewId);
         public FilteredElementCollector WherePasses(ElementFilter filter) => Add(filter.PassesFilter);
-        public FilteredElementCollector Excluding(ICollection<ElementId> idsToExclude) => Add(e => !idsToExclude.Contains(e.Id));
 
         private FilteredElementCollector Add(Func<Element, bool> filter)
         {
@@ -51,9 +44,6 @@ namespace Autodesk.Revit.DB
 
         public IList<Element> ToElements() => Matches().ToList();
         public ICollection<ElementId> ToElementIds() => Matches().Select(e => e.Id).ToList();
-        public Element FirstElement() => Matches().FirstOrDefault();
-        public ElementId FirstElementId() => FirstElement()?.Id ?? ElementId.InvalidElementId;
-        public int GetElementCount() => Matches().Count();
         public IEnumerator<Element> GetEnumerator() => Matches().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         public void Dispose() { }

@@ -7,13 +7,12 @@ namespace Autodesk.Revit.DB
     public partial class MEPCurve
     {
         private ConnectorManager _connectors;
-        public ConnectorManager ConnectorManager => _connectors ?? (_connectors = new ConnectorManager(this));
+        public ConnectorManager ConnectorManager => _connectors ?? (_connectors = new ConnectorManager());
     }
 
     public partial class MEPModel
     {
-        public MEPModel(Element owner) { ConnectorManager = new ConnectorManager(owner); }
-        public ConnectorManager ConnectorManager { get; }
+        public ConnectorManager ConnectorManager { get; } = new ConnectorManager();
     }
 }
 

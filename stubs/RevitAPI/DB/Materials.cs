@@ -21,13 +21,6 @@ namespace Autodesk.Revit.DB
             return document.AddElement(new Material(), name, new ElementId(-2000700)).Id;
         }
 
-        public Material Duplicate(string name)
-        {
-            var copy = (Material)Document.GetElement(Create(Document, name));
-            copy.Data = (JObject)Data.DeepClone();
-            return copy;
-        }
-
         public ElementId AppearanceAssetId { get => GetId("appearanceAssetId"); set => SetId("appearanceAssetId", value); }
         public ElementId StructuralAssetId { get => GetId("structuralAssetId"); set => SetId("structuralAssetId", value); }
         public ElementId ThermalAssetId { get => GetId("thermalAssetId"); set => SetId("thermalAssetId", value); }
@@ -63,9 +56,6 @@ namespace Autodesk.Revit.DB
             element.SetFillPattern(fillPattern);
             return element;
         }
-
-        public static FillPatternElement GetFillPatternElementByName(Document document, FillPatternTarget target, string name) =>
-            document.AllElements().OfType<FillPatternElement>().FirstOrDefault(e => e.Name == name && e.GetFillPattern().Target == target);
     }
 
     public partial class FillPattern : IDisposable
@@ -81,8 +71,6 @@ namespace Autodesk.Revit.DB
         }
         public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation hostOrientation, double angle, double spacing)
             : this(name, target, hostOrientation) { _grids.Add(new FillGrid { Angle = angle, Offset = spacing }); }
-        public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation hostOrientation, double angle, double spacing1, double spacing2)
-            : this(name, target, hostOrientation, angle, spacing1) { _grids.Add(new FillGrid { Angle = angle + Math.PI / 2, Offset = spacing2 }); }
 
         public string Name { get; set; } = "";
         public FillPatternTarget Target { get; set; }
@@ -175,9 +163,6 @@ namespace Autodesk.Revit.DB
             return element;
         }
 
-        public static AppearanceAssetElement GetAppearanceAssetElementByName(Document document, string name) =>
-            document.AllElements().OfType<AppearanceAssetElement>().FirstOrDefault(e => e.Name == name);
-
         public AppearanceAssetElement Duplicate(string name) => Create(Document, name, _asset);
     }
 
@@ -194,13 +179,6 @@ namespace Autodesk.Revit.DB
         {
             var element = document.AddElement(new PropertySetElement(), structuralAsset.Name, ElementId.InvalidElementId);
             element._structural = structuralAsset;
-            return element;
-        }
-
-        public static PropertySetElement Create(Document document, ThermalAsset thermalAsset)
-        {
-            var element = document.AddElement(new PropertySetElement(), thermalAsset.Name, ElementId.InvalidElementId);
-            element._thermal = thermalAsset;
             return element;
         }
 

@@ -136,6 +136,5 @@ namespace Autodesk.Revit.DB.Analysis
 {
     public partial class EnergyDataSettings : Element
     {
-        public static EnergyDataSettings GetFromDocument(Document document) => document.AllElements().OfType<EnergyDataSettings>().FirstOrDefault();
     }
 }

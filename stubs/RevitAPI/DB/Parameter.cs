@@ -80,10 +80,7 @@ namespace Autodesk.Revit.DB
         private readonly List<Parameter> _items;
         internal ParameterSet(IEnumerable<Parameter> items) { _items = new List<Parameter>(items); }
         public ParameterSet() : this(new Parameter[0]) { }
-        public int Size => _items.Count;
         public bool IsEmpty => _items.Count == 0;
-        public bool Insert(Parameter item) { _items.Add(item); return true; }
-        public bool Contains(Parameter item) => _items.Contains(item);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 

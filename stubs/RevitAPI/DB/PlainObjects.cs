@@ -15,7 +15,6 @@ namespace Autodesk.Revit.DB
         public string Suffix { get; set; } = "";
         public IList<string> GetSequence() => _sequence.ToList();
         public void SetSequence(IList<string> sequence) => _sequence = sequence.ToList();
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
@@ -24,7 +23,6 @@ namespace Autodesk.Revit.DB
         public string Prefix { get; set; } = "";
         public string Suffix { get; set; } = "";
         public int StartNumber { get; set; } = 1;
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
@@ -33,13 +31,13 @@ namespace Autodesk.Revit.DB
         private readonly Document _document;
         internal DocumentPreviewSettings(Document document) { _document = document; }
         public ElementId PreviewViewId { get; set; } = ElementId.InvalidElementId;
-        public bool IsViewUpdateForced { get; set; }
+        public bool IsViewUpdateForced { get; }
         public bool IsViewIdValidForPreview(ElementId viewId) => viewId == ElementId.InvalidElementId || _document.GetElement(viewId) is View;
         public bool IsValidObject => true;
         public void Dispose() { }
     }
 
-    public enum SpatialElementBoundaryLocation { Finish = 0, Center = 1, CoreBoundary = 2, CoreCenter = 3 }
+    public enum SpatialElementBoundaryLocation { Finish = 0 }
 
     public partial class SpatialElementBoundaryOptions : IDisposable
     {
@@ -52,7 +50,6 @@ namespace Autodesk.Revit.DB
     public partial class BoundarySegment : IDisposable
     {
         private readonly Curve _curve;
-        public BoundarySegment(ElementId elementId, Curve curve) { ElementId = elementId; _curve = curve; }
         public ElementId ElementId { get; }
         public ElementId LinkElementId { get; } = ElementId.InvalidElementId;
         public Curve GetCurve() => _curve;
@@ -63,10 +60,8 @@ namespace Autodesk.Revit.DB
     public partial class ViewScheduleExportOptions : IDisposable
     {
         public ViewScheduleExportOptions() { }
-        public string FieldDelimiter { get; set; } = "\t";
-        public string TextQualifier { get; set; } = "\"";
-        public bool Title { get; set; } = true;
-        public bool IsValidObject => true;
+        public string FieldDelimiter { get; } = "\t";
+        public string TextQualifier { get; } = "\"";
         public void Dispose() { }
     }
 
@@ -88,12 +83,6 @@ namespace Autodesk.Revit.DB
     public partial class CurveArray : IEnumerable, IDisposable
     {
         private readonly List<Curve> _curves = new List<Curve>();
-        public CurveArray() { }
-        public int Size => _curves.Count;
-        public bool IsEmpty => _curves.Count == 0;
-        public void Append(Curve curve) => _curves.Add(curve);
-        public Curve get_Item(int index) => _curves[index];
-        public void Clear() => _curves.Clear();
         public IEnumerator GetEnumerator() => _curves.GetEnumerator();
         public void Dispose() { }
     }

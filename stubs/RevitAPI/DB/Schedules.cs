@@ -14,7 +14,6 @@ namespace Autodesk.Revit.DB
 
         public ScheduleDefinition Definition => _definition ?? (_definition = ScheduleDefinition.FromJson(this, Data["definition"] as JObject));
         public bool IsTitleblockRevisionSchedule => Data.Value<bool?>("isTitleblockRevisionSchedule") ?? false;
-        public bool IsInternalKeynoteSchedule => false;
 
         internal override void BeforeWrite()
         {

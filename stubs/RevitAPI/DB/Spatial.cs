@@ -42,20 +42,20 @@ namespace Autodesk.Revit.DB.Mechanical
 {
     public partial class Space : SpatialElement
     {
-        public double ActualExhaustAirflow { get; internal set; }
-        public double ActualHVACLoad { get; internal set; }
-        public double ActualLightingLoad { get; internal set; }
-        public double ActualOtherLoad { get; internal set; }
-        public double ActualPowerLoad { get; internal set; }
-        public double ActualReturnAirflow { get; internal set; }
-        public double ActualSupplyAirflow { get; internal set; }
+        public double ActualExhaustAirflow { get; }
+        public double ActualHVACLoad { get; }
+        public double ActualLightingLoad { get; }
+        public double ActualOtherLoad { get; }
+        public double ActualPowerLoad { get; }
+        public double ActualReturnAirflow { get; }
+        public double ActualSupplyAirflow { get; }
         public double AreaperPerson { get; set; }
-        public double AverageEstimatedIllumination { get; internal set; }
+        public double AverageEstimatedIllumination { get; }
         public BaseLoadOn BaseHeatLoadOn { get; set; }
         public double BaseOffset { get; set; }
-        public double CalculatedCoolingLoad { get; internal set; }
-        public double CalculatedHeatingLoad { get; internal set; }
-        public double CalculatedSupplyAirflow { get; internal set; }
+        public double CalculatedCoolingLoad { get; }
+        public double CalculatedHeatingLoad { get; }
+        public double CalculatedSupplyAirflow { get; }
         public double CeilingReflectance { get; set; }
         public GeometryElement ClosedShell => null;
         public ConditionType ConditionType { get; set; }
@@ -75,13 +75,13 @@ namespace Autodesk.Revit.DB.Mechanical
         public double LimitOffset { get; set; }
         public double NumberofPeople { get; set; }
         public OccupancyUnit OccupancyUnit { get; set; }
-        public bool Occupiable { get; internal set; } = true;
-        public bool Plenum { get; internal set; }
+        public bool Occupiable { get; } = true;
+        public bool Plenum { get; }
         public BaseLoadOn PowerLoadUnit { get; set; }
         public ReturnAirflowType ReturnAirflow { get; set; }
         public Room Room => null;
         public double SensibleHeatGainperPerson { get; set; }
-        public double SpaceCavityRatio { get; internal set; }
+        public double SpaceCavityRatio { get; }
         public SpaceType SpaceType { get; set; }
         public double UnboundedHeight => LimitOffset - BaseOffset;
         public Level UpperLimit { get; set; }
@@ -99,9 +99,9 @@ namespace Autodesk.Revit.DB.Mechanical
         public double Volume => Spaces.Cast<Space>().Sum(s => s.Volume);
         public double Perimeter => Spaces.Cast<Space>().Sum(s => s.Perimeter);
         public CurveArray Boundary => null;
-        public double CalculatedCoolingLoad { get; internal set; }
-        public double CalculatedHeatingLoad { get; internal set; }
-        public double CalculatedSupplyAirflow { get; internal set; }
+        public double CalculatedCoolingLoad { get; }
+        public double CalculatedHeatingLoad { get; }
+        public double CalculatedSupplyAirflow { get; }
         public double CoolingAirTemperature { get; set; }
         public double CoolingSetPoint { get; set; }
         public double DehumidificationSetPoint { get; set; }
@@ -118,8 +118,6 @@ namespace Autodesk.Revit.DB.Mechanical
     {
         private readonly List<Space> _items;
         internal SpaceSet(IEnumerable<Space> items) { _items = items.ToList(); }
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
         public System.Collections.IEnumerator GetEnumerator() => _items.GetEnumerator();
     }
 

@@ -14,7 +14,6 @@ namespace Autodesk.Revit.DB
         public int WidthInPixels => (int)(Width * 96 * 12);
         public int NumberOfSections => 2;
         public TableSectionData GetSectionData(SectionType sectionType) => new TableSectionData(_schedule, sectionType);
-        public TableSectionData GetSectionData(int section) => GetSectionData((SectionType)section);
     }
 
     public partial class TableSectionData : APIObject
@@ -78,7 +77,6 @@ namespace Autodesk.Revit.DB
 
     public partial class TableMergedCell : APIObject
     {
-        public TableMergedCell() { }
         public TableMergedCell(int top, int left, int bottom, int right)
         {
             Top = top; Left = left; Bottom = bottom; Right = right;
@@ -101,9 +99,9 @@ namespace Autodesk.Revit.DB
         public HorizontalAlignmentStyle FontHorizontalAlignment { get; set; }
         public VerticalAlignmentStyle FontVerticalAlignment { get; set; }
         public string FontName { get; set; } = "Arial";
-        public bool IsFontBold { get; set; }
-        public bool IsFontItalic { get; set; }
-        public bool IsFontUnderline { get; set; }
+        public bool IsFontBold { get; }
+        public bool IsFontItalic { get; }
+        public bool IsFontUnderline { get; }
         public bool IsOverridden => false;
         public int TextOrientation { get; set; }
         public double TextSize { get; set; } = 3.0 / 32 / 12;

@@ -8,8 +8,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly Document _document;
         private TransactionStatus _status = TransactionStatus.Uninitialized;
-
-        public Transaction(Document document) : this(document, "") { }
         public Transaction(Document document, string name)
         {
             _document = document ?? throw new Exceptions.ArgumentNullException("document");
@@ -17,18 +15,7 @@ namespace Autodesk.Revit.DB
         }
 
         public string Name { get; private set; }
-        public bool IsValidObject => true;
-        public TransactionStatus GetStatus() => _status;
         public bool HasStarted() => _status == TransactionStatus.Started;
-        public bool HasEnded() => _status == TransactionStatus.Committed || _status == TransactionStatus.RolledBack;
-        public string GetName() => Name;
-        public void SetName(string name) => Name = name;
-
-        public TransactionStatus Start(string name)
-        {
-            Name = name;
-            return Start();
-        }
 
         public TransactionStatus Start()
         {
@@ -74,33 +61,5 @@ namespace Autodesk.Revit.DB
         {
             if (_status == TransactionStatus.Started) RollBack();
         }
-    }
-
-    public partial class SubTransaction : IDisposable
-    {
-        private TransactionStatus _status = TransactionStatus.Uninitialized;
-        public SubTransaction(Document document) { }
-        public TransactionStatus GetStatus() => _status;
-        public bool HasStarted() => _status == TransactionStatus.Started;
-        public TransactionStatus Start() => _status = TransactionStatus.Started;
-        public TransactionStatus Commit() => _status = TransactionStatus.Committed;
-        public TransactionStatus RollBack() => _status = TransactionStatus.RolledBack;
-        public void Dispose() { }
-    }
-
-    public partial class TransactionGroup : IDisposable
-    {
-        private TransactionStatus _status = TransactionStatus.Uninitialized;
-        public TransactionGroup(Document document) : this(document, "") { }
-        public TransactionGroup(Document document, string name) { Name = name; }
-        public string Name { get; private set; }
-        public TransactionStatus GetStatus() => _status;
-        public bool HasStarted() => _status == TransactionStatus.Started;
-        public TransactionStatus Start() => _status = TransactionStatus.Started;
-        public TransactionStatus Start(string name) { Name = name; return Start(); }
-        public TransactionStatus Commit() => _status = TransactionStatus.Committed;
-        public TransactionStatus Assimilate() => _status = TransactionStatus.Committed;
-        public TransactionStatus RollBack() => _status = TransactionStatus.RolledBack;
-        public void Dispose() { }
     }
 }

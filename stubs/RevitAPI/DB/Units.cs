@@ -15,10 +15,10 @@ namespace Autodesk.Revit.DB
     public enum UnitGroup { Common = 0 }
     public enum DisplayUnit { METRIC = 0, IMPERIAL = 1 }
     public enum UnitSystem { Metric = 0, Imperial = 1 }
-    public enum DecimalSymbol { Dot = 0, Comma = 1 }
-    public enum DigitGroupingAmount { Three = 0 }
-    public enum DigitGroupingSymbol { Comma = 0, Dot = 1, Space = 2, Apostrophe = 3, Tick = 4 }
-    public enum RoundingMethod { Nearest = 0, Up = 1, Down = 2 }
+    public enum DecimalSymbol { Comma = 1 }
+    public enum DigitGroupingAmount { }
+    public enum DigitGroupingSymbol { }
+    public enum RoundingMethod { }
     public enum AllowedValues { NonNegative = 0, All = 1, Positive = 2 }
     public enum gbXMLBuildingType { }
 
@@ -26,7 +26,6 @@ namespace Autodesk.Revit.DB
     {
         public FormatOptions() { UseDefault = true; }
         public FormatOptions(DisplayUnitType displayUnits) { DisplayUnits = displayUnits; }
-        public FormatOptions(DisplayUnitType displayUnits, double accuracy) : this(displayUnits) { Accuracy = accuracy; }
         public FormatOptions(FormatOptions other)
         {
             UseDefault = other.UseDefault; DisplayUnits = other.DisplayUnits; Accuracy = other.Accuracy; RoundingMethod = other.RoundingMethod;
@@ -44,7 +43,6 @@ namespace Autodesk.Revit.DB
         public bool SuppressSpaces { get; set; }
         public bool UseDigitGrouping { get; set; }
         public bool UsePlusPrefix { get; set; }
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 

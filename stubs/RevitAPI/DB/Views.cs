@@ -35,16 +35,13 @@ namespace Autodesk.Revit.DB
             if (hide) _hiddenCategories.Add(categoryId);
             else _hiddenCategories.Remove(categoryId);
         }
-        public bool GetCategoryHidden(ElementId categoryId) => _hiddenCategories.Contains(categoryId);
         public void HideCategoryTemporary(ElementId categoryId) => _hiddenCategories.Add(categoryId);
         public void HideCategoriesTemporary(ICollection<ElementId> categoryIds) => _hiddenCategories.UnionWith(categoryIds);
         public void HideElements(ICollection<ElementId> elementIds) => _hidden.UnionWith(elementIds);
         public void HideElementsTemporary(ICollection<ElementId> elementIds) => _hidden.UnionWith(elementIds);
-        public void UnhideElements(ICollection<ElementId> elementIds) => _hidden.ExceptWith(elementIds);
         public ICollection<ElementId> GetReferenceCallouts() => new List<ElementId>();
         public ViewDisplayModel GetViewDisplayModel() => _displayModel;
         public void SetViewDisplayModel(ViewDisplayModel viewDisplayModel) => _displayModel = viewDisplayModel;
-        public ViewCropRegionShapeManager GetCropRegionShapeManager() => new ViewCropRegionShapeManager();
         public static ViewCropRegionShapeManager GetCropRegionShapeManagerForReferenceCallout(Document document, ElementId callout) => new ViewCropRegionShapeManager();
 
         /// <summary>A copy of the view (name "Copy of ..."), its stored data and parameters included.</summary>
@@ -198,7 +195,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly HashSet<TemporaryViewMode> _active = new HashSet<TemporaryViewMode>();
         public PreviewFamilyVisibilityMode PreviewFamilyVisibility { get; set; }
-        public bool IsValidObject => true;
         public string GetCaption(TemporaryViewMode mode) => mode.ToString();
         public bool IsModeActive(TemporaryViewMode mode) => _active.Contains(mode);
         public bool IsModeAvailable(TemporaryViewMode mode) => true;

@@ -1,5 +1,5 @@
-// Stand-in for the Revit API (host program, not rebuilt): worksets. A document is not workshared
-// unless the host runner adds worksets (Workset.Add); the collector lists a document's worksets.
+// Stand-in for the Revit API (host program, not rebuilt): worksets. A document is not workshared,
+// so the collector lists no worksets.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -26,10 +26,9 @@ namespace Autodesk.Revit.DB
         internal WorksetPreview(WorksetId id, string name) { Id = id; Name = name; }
         public WorksetId Id { get; }
         public string Name { get; set; }
-        public string Owner { get; set; } = "";
+        public string Owner { get; } = "";
         public Guid UniqueId { get; } = Guid.NewGuid();
-        public bool IsDefaultWorkset { get; set; }
-        public bool IsValidObject => true;
+        public bool IsDefaultWorkset { get; }
         public void Dispose() { }
     }
 
@@ -40,22 +39,11 @@ namespace Autodesk.Revit.DB
         internal Workset(WorksetId id, string name, WorksetKind kind) : base(id, name) { Kind = kind; }
 
         public WorksetKind Kind { get; }
-        public bool IsOpen { get; set; } = true;
-        public bool IsEditable { get; set; } = true;
-        public bool IsVisibleByDefault { get; set; } = true;
+        public bool IsOpen { get; } = true;
+        public bool IsEditable { get; } = true;
+        public bool IsVisibleByDefault { get; } = true;
 
         internal static List<Workset> Of(Document document) => ByDocument.GetOrCreateValue(document);
-
-        /// <summary>Adds a workset to a document (host runner side).</summary>
-        public static Workset Add(Document document, string name, WorksetKind kind = WorksetKind.UserWorkset)
-        {
-            var list = Of(document);
-            var ws = new Workset(new WorksetId(list.Count + 1), name, kind) { IsDefaultWorkset = list.Count == 0 };
-            list.Add(ws);
-            return ws;
-        }
-
-        public static Workset Create(Document document, string name) => Add(document, name);
     }
 
     public partial class FilteredWorksetCollector : IEnumerable<Workset>, IDisposable
@@ -68,7 +56,6 @@ namespace Autodesk.Revit.DB
         public FilteredWorksetCollector OfKind(WorksetKind worksetKind) => new FilteredWorksetCollector(_source.Where(w => w.Kind == worksetKind).ToList());
         public Workset FirstWorkset() => _source.FirstOrDefault();
         public WorksetId FirstWorksetId() => FirstWorkset()?.Id ?? WorksetId.InvalidWorksetId;
-        public IList<Workset> ToWorksets() => _source.ToList();
         public IEnumerator<Workset> GetEnumerator() => _source.ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         public void Dispose() { }

@@ -3,13 +3,11 @@ namespace Autodesk.Revit.Exceptions
 {
     public partial class ApplicationException : System.ApplicationException
     {
-        public ApplicationException() { }
         public ApplicationException(string message) : base(message) { }
     }
 
     public partial class ArgumentException : ApplicationException
     {
-        public ArgumentException() { }
         public ArgumentException(string message) : base(message) { }
     }
 
@@ -20,7 +18,6 @@ namespace Autodesk.Revit.Exceptions
 
     public partial class InvalidOperationException : ApplicationException
     {
-        public InvalidOperationException() { }
         public InvalidOperationException(string message) : base(message) { }
     }
 

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Autodesk.Revit.UI
 {
-    public enum ExternalEventRequest { Accepted = 0, Pending = 1, Denied = 2, TimedOut = 3 }
+    public enum ExternalEventRequest { Accepted = 0, Pending = 1, Denied = 2 }
 
     public partial interface IExternalEventHandler
     {

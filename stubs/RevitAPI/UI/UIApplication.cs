@@ -18,7 +18,7 @@ namespace Autodesk.Revit.UI
     public enum PostableCommand { CopyToClipboard = 0, PasteFromClipboard = 1, Save = 2 }
 
     /// <summary>Ribbon tabs of the host.</summary>
-    public enum Tab { AddIns = 0, Analyze = 1 }
+    public enum Tab { AddIns = 0 }
 
     public partial interface IExternalCommand
     {
@@ -164,21 +164,12 @@ namespace Autodesk.Revit.UI
             }
         }
 
-        /// <summary>Shows a dialog through DialogBoxShowing; returns the result a handler chose, or 0.</summary>
-        public int RaiseDialogBoxShowing(string dialogId, string message = null)
-        {
-            var e = new DialogBoxShowingEventArgs(dialogId, message);
-            DialogBoxShowing?.Invoke(this, e);
-            return e.Result;
-        }
-
         public void Dispose() { }
     }
 
     public partial class UIControlledApplication
     {
         internal const string AddInsTab = "Add-Ins";
-        private readonly Dictionary<Guid, Tuple<string, IDockablePaneProvider>> _panes = new Dictionary<Guid, Tuple<string, IDockablePaneProvider>>();
 
         public UIControlledApplication(UIApplication uiApplication)
         {
@@ -190,8 +181,8 @@ namespace Autodesk.Revit.UI
         public UIApplication UIApplication { get; }
 
         public ControlledApplication ControlledApplication { get; }
-        public bool IsLateAddinLoading { get; set; }
-        public bool IsViewerModeActive { get; set; }
+        public bool IsLateAddinLoading { get; }
+        public bool IsViewerModeActive { get; }
         public IntPtr MainWindowHandle => IntPtr.Zero;
         public bool ProductIsRS => false;
 
@@ -205,8 +196,6 @@ namespace Autodesk.Revit.UI
         }
 
         public RibbonPanel CreateRibbonPanel(string panelName) => CreateRibbonPanel(AddInsTab, panelName);
-
-        public RibbonPanel CreateRibbonPanel(Tab tab, string panelName) => CreateRibbonPanel(AddInsTab, panelName);
 
         public RibbonPanel CreateRibbonPanel(string tabName, string panelName)
         {
@@ -256,7 +245,6 @@ namespace Autodesk.Revit.UI
         public void PostRequestForElementTypePlacement(ElementType elementType) => PlacementRequests.Add(elementType.Id);
 
         public void ShowElements(ICollection<ElementId> elementIds) => Selection.SetElementIds(elementIds);
-        public void ShowElements(ElementId elementId) => Selection.SetElementIds(new List<ElementId> { elementId });
 
         public IList<UIView> GetOpenUIViews() => _views.ToList();
         internal void CloseView(UIView view) => _views.Remove(view);

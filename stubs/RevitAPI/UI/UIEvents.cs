@@ -12,10 +12,7 @@ namespace Autodesk.Revit.UI.Events
 
     public partial class DialogBoxShowingEventArgs : RevitAPIPreEventArgs
     {
-        public DialogBoxShowingEventArgs(string dialogId, string message) : base(false) { DialogId = dialogId; Message = message; }
-        public string DialogId { get; }
-        public string Message { get; }
-        internal int Result { get; private set; }
-        public bool OverrideResult(int resultCode) { Result = resultCode; return true; }
+        public DialogBoxShowingEventArgs() : base(false) { }
+        public bool OverrideResult(int resultCode) => true;
     }
 }

@@ -6,11 +6,11 @@ using System.Linq;
 
 namespace Autodesk.Revit.DB.Events
 {
-    public enum RevitAPIEventStatus { Failed = -1, Succeeded = 0, Cancelled = 1 }
+    public enum RevitAPIEventStatus { Succeeded = 0 }
 
-    public enum EventStatus { Failed = -1, Succeeded = 0, Cancelled = 1 }
+    public enum EventStatus { Succeeded = 0 }
 
-    public enum UndoOperation { TransactionCommitted = 0, TransactionUndone = 1, TransactionRedone = 2, TransactionRolledBack = 3, TransactionGroupRolledBack = 4 }
+    public enum UndoOperation { TransactionCommitted = 0 }
 
     // ---- the older event-args family ----
 
@@ -54,7 +54,6 @@ namespace Autodesk.Revit.DB.Events
         public bool Cancellable { get; }
         public bool IsCancelled() => _cancelled;
         protected void SetCancelled() { if (!Cancellable) throw new InvalidOperationException("This event cannot be cancelled."); _cancelled = true; }
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
@@ -114,8 +113,7 @@ namespace Autodesk.Revit.DB.Events
 
     public partial class DocumentClosedEventArgs : RevitAPIPostEventArgs
     {
-        public DocumentClosedEventArgs(int documentId, RevitAPIEventStatus status = RevitAPIEventStatus.Succeeded) : base(status) { DocumentId = documentId; }
-        public int DocumentId { get; }
+        public DocumentClosedEventArgs(RevitAPIEventStatus status = RevitAPIEventStatus.Succeeded) : base(status) { }
     }
 
     public partial class DocumentCreatingEventArgs : RevitAPIPreEventArgs
@@ -130,8 +128,7 @@ namespace Autodesk.Revit.DB.Events
 
     public partial class DocumentOpeningEventArgs : RevitAPIPreEventArgs
     {
-        public DocumentOpeningEventArgs(string pathName) : base(true) { PathName = pathName; }
-        public string PathName { get; }
+        public DocumentOpeningEventArgs() : base(true) { }
     }
 
     public partial class DocumentOpenedEventArgs : RevitAPIPostDocEventArgs
@@ -146,16 +143,12 @@ namespace Autodesk.Revit.DB.Events
 
     public partial class FileImportedEventArgs : RevitAPIPostDocEventArgs
     {
-        public FileImportedEventArgs(Document document, string path, RevitAPIEventStatus status = RevitAPIEventStatus.Succeeded) : base(document, status) { Path = path; }
-        public string Path { get; }
+        public FileImportedEventArgs(Document document, RevitAPIEventStatus status = RevitAPIEventStatus.Succeeded) : base(document, status) { }
     }
 
     public partial class ProgressChangedEventArgs : RevitAPIEventArgs
     {
-        public ProgressChangedEventArgs(string caption, int position, int upperRange) : base(true) { Caption = caption; Position = position; UpperRange = upperRange; }
-        public string Caption { get; }
-        public int Position { get; }
-        public int UpperRange { get; }
+        public ProgressChangedEventArgs() : base(true) { }
         public void Cancel() => SetCancelled();
     }
 

@@ -13,7 +13,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
         public Entity() { }
         public Entity(Schema schema) { Schema = schema ?? throw new Exceptions.ArgumentNullException("schema"); }
-        public Entity(Guid schemaGUID) : this(Schema.Lookup(schemaGUID)) { }
         public Entity(Entity other)
         {
             Schema = other.Schema;
@@ -23,13 +22,8 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public Schema Schema { get; }
         public Guid SchemaGUID => Schema?.GUID ?? Guid.Empty;
         public bool IsValid() => Schema != null && Schema.IsValidObject;
-        public bool IsValidObject => true;
-        public bool ReadAccessGranted() => true;
-        public bool WriteAccessGranted() => true;
 
         public T Get<T>(string fieldName) => Get<T>(FieldOf(fieldName));
-        public T Get<T>(string fieldName, DisplayUnitType unitType) => Get<T>(FieldOf(fieldName));
-        public T Get<T>(Field field, DisplayUnitType unitType) => Get<T>(field);
 
         public T Get<T>(Field field)
         {
@@ -43,8 +37,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         }
 
         public void Set<T>(string fieldName, T value) => Set(FieldOf(fieldName), value);
-        public void Set<T>(string fieldName, T value, DisplayUnitType unitType) => Set(FieldOf(fieldName), value);
-        public void Set<T>(Field field, T value, DisplayUnitType unitType) => Set(field, value);
 
         public void Set<T>(Field field, T value)
         {
@@ -66,9 +58,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             else if (value is Entity sub) stored = new Entity(sub);
             _values[field.FieldName] = stored;
         }
-
-        public void Clear(string fieldName) => _values.Remove(fieldName);
-        public void Clear(Field field) => _values.Remove(field.FieldName);
 
         private Field FieldOf(string name) =>
             Schema?.GetField(name) ?? throw new Exceptions.ArgumentException("The schema has no field named " + name + ".");

@@ -18,15 +18,12 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public string SchemaName { get; internal set; } = "";
         public string VendorId { get; internal set; } = "";
         public string Documentation { get; internal set; } = "";
-        public Guid ApplicationGUID { get; internal set; }
         public AccessLevel ReadAccessLevel { get; internal set; } = AccessLevel.Public;
         public AccessLevel WriteAccessLevel { get; internal set; } = AccessLevel.Public;
         public bool IsValidObject => Registry.ContainsKey(GUID);
 
         public IList<Field> ListFields() => Fields.ToList();
         public Field GetField(string fieldName) => Fields.FirstOrDefault(f => f.FieldName == fieldName);
-        public bool ReadAccessGranted() => true;
-        public bool WriteAccessGranted() => true;
 
         public static Schema Lookup(Guid guid) => Registry.TryGetValue(guid, out var s) ? s : null;
         public static IList<Schema> ListSchemas() => Registry.Values.ToList();
@@ -59,7 +56,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public SchemaBuilder SetSchemaName(string schemaName) { _schema.SchemaName = schemaName; return this; }
         public SchemaBuilder SetVendorId(string vendorId) { _schema.VendorId = vendorId; return this; }
         public SchemaBuilder SetDocumentation(string documentation) { _schema.Documentation = documentation; return this; }
-        public SchemaBuilder SetApplicationGUID(Guid applicationGUID) { _schema.ApplicationGUID = applicationGUID; return this; }
         public SchemaBuilder SetReadAccessLevel(AccessLevel accessLevel) { _schema.ReadAccessLevel = accessLevel; return this; }
         public SchemaBuilder SetWriteAccessLevel(AccessLevel accessLevel) { _schema.WriteAccessLevel = accessLevel; return this; }
 
@@ -74,9 +70,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             _fields.Add(builder);
             return builder;
         }
-
-        public bool Ready() => !string.IsNullOrEmpty(_schema.SchemaName) && _fields.All(f => f.Ready());
-        public Guid SchemaGUID => _schema.GUID;
 
         public Schema Finish()
         {
@@ -93,7 +86,7 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         internal readonly Field Field;
         internal FieldBuilder(Field field) { Field = field; }
 
-        public FieldBuilder SetDocumentation(string documentation) { Field.Documentation = documentation; return this; }
+        public FieldBuilder SetDocumentation(string documentation) => this;
         public FieldBuilder SetSubSchemaGUID(Guid guid) { Field.SubSchemaGUID = guid; return this; }
         public FieldBuilder SetUnitType(UnitType unitType) { Field.UnitType = unitType; return this; }
         public bool NeedsSubSchemaGUID() => Field.ValueType == typeof(Entity) && Field.SubSchemaGUID == Guid.Empty;
@@ -119,11 +112,9 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public ContainerType ContainerType { get; }
         public Type KeyType { get; }
         public Type ValueType { get; }
-        public string Documentation { get; internal set; } = "";
         public Guid SubSchemaGUID { get; internal set; }
         public Schema SubSchema => Schema.Lookup(SubSchemaGUID);
         public UnitType UnitType { get; internal set; } = UnitType.UT_Undefined;
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 

@@ -14,9 +14,9 @@ using Autodesk.Revit.DB.Events;
 
 namespace Autodesk.Revit.DB
 {
-    public enum FailureSeverity { Warning = 0, Error = 1, DocumentCorruption = 2 }
-    public enum FailureProcessingResult { Continue = 0, ProceedWithCommit = 1, ProceedWithRollBack = 2, WaitForUserInput = 3 }
-    public enum FailureResolutionType { Default = 0, DeleteElements = 1 }
+    public enum FailureSeverity { Warning = 0, Error = 1 }
+    public enum FailureProcessingResult { Continue = 0, ProceedWithCommit = 1, ProceedWithRollBack = 2 }
+    public enum FailureResolutionType { Default = 0 }
 
     public partial interface IFailuresPreprocessor
     {
@@ -49,25 +49,12 @@ namespace Autodesk.Revit.DB
         public void Dispose() { }
     }
 
-    /// <summary>A resolution that deletes the given elements.</summary>
-    public partial class DeleteElements : FailureResolution
-    {
-        private readonly List<ElementId> _ids;
-        private DeleteElements(IEnumerable<ElementId> ids) { _ids = ids.ToList(); }
-        public static DeleteElements Create(Document document, ICollection<ElementId> ids) => new DeleteElements(ids);
-        public static DeleteElements Create(Document document, ElementId id) => new DeleteElements(new[] { id });
-        public override void Resolve(Document document) => document.Delete(_ids);
-    }
-
     public partial class FailureMessage : IDisposable
     {
         internal readonly List<ElementId> Failing = new List<ElementId>();
         internal readonly List<ElementId> Additional = new List<ElementId>();
         internal readonly List<KeyValuePair<FailureResolutionType, FailureResolution>> Resolutions = new List<KeyValuePair<FailureResolutionType, FailureResolution>>();
         private FailureSeverity _severity;
-
-        /// <summary>A failure of a definition; the stand-in's definitions are warnings unless said otherwise.</summary>
-        public FailureMessage(FailureDefinitionId id) : this(id, FailureSeverity.Warning, id?.Guid.ToString()) { }
 
         /// <summary>A failure with its severity and text (host runner side).</summary>
         public FailureMessage(FailureDefinitionId id, FailureSeverity severity, string description)
@@ -93,7 +80,6 @@ namespace Autodesk.Revit.DB
         public bool HasResolutions() => Resolutions.Count > 0;
         public bool HasResolutionOfType(FailureResolutionType type) => Resolutions.Any(r => r.Key == type);
         public string GetDefaultResolutionCaption() => HasResolutions() ? Resolutions[0].Value.GetDescription() : "";
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 

@@ -8,26 +8,20 @@ using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
-    public enum SetComparisonResult { LeftEmpty = 2, RightEmpty = 4, BothEmpty = 6, Subset = 8, Superset = 16, Overlap = 32, Disjoint = 64, Equal = 128 }
+    public enum SetComparisonResult { Overlap = 32, Disjoint = 64, Equal = 128 }
 
     public abstract partial class GeometryObject : IDisposable
     {
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
     public abstract partial class Curve : GeometryObject
     {
-        public abstract bool IsBound { get; }
         public abstract double Length { get; }
-        public abstract XYZ GetEndPoint(int index);
         /// <summary>The point at the given parameter (normalized: 0..1 along the curve).</summary>
         public abstract XYZ Evaluate(double parameter, bool normalized);
         public abstract Curve CreateTransformed(Transform transform);
-        public Curve Clone() => CreateTransformed(Transform.Identity);
         public IList<XYZ> Tessellate() => Enumerable.Range(0, 17).Select(i => Evaluate(i / 16.0, true)).ToList();
-
-        public SetComparisonResult Intersect(Curve curve) => Intersect(curve, out _);
 
         /// <summary>Line/line intersection; other pairs are compared through their tessellation.</summary>
         public SetComparisonResult Intersect(Curve curve, out IntersectionResultArray resultArray)
@@ -48,14 +42,14 @@ namespace Autodesk.Revit.DB
                 var u = qp.CrossProduct(r).DotProduct(rxs) / rxs.DotProduct(rxs);
                 if (!a.Contains(t) || !b.Contains(u)) return SetComparisonResult.Disjoint;
                 resultArray = new IntersectionResultArray();
-                resultArray.Append(new IntersectionResult(p.Add(r.Multiply(t)), t));
+                resultArray.Append(new IntersectionResult(p.Add(r.Multiply(t))));
                 return SetComparisonResult.Overlap;
             }
             var mine = Tessellate(); var theirs = curve.Tessellate();
             var hits = mine.Where(x => theirs.Any(y => y.IsAlmostEqualTo(x))).ToList();
             if (hits.Count == 0) return SetComparisonResult.Disjoint;
             resultArray = new IntersectionResultArray();
-            foreach (var h in hits) resultArray.Append(new IntersectionResult(h, 0));
+            foreach (var h in hits) resultArray.Append(new IntersectionResult(h));
             return SetComparisonResult.Overlap;
         }
     }
@@ -77,13 +71,7 @@ namespace Autodesk.Revit.DB
 
         public XYZ Origin => _p0;
         public XYZ Direction => _p1.Subtract(_p0).Normalize();
-        public override bool IsBound => _bound;
         public override double Length => _bound ? _p0.DistanceTo(_p1) : double.PositiveInfinity;
-        public override XYZ GetEndPoint(int index)
-        {
-            if (!_bound) throw new InvalidOperationException("The curve is unbound.");
-            return index == 0 ? _p0 : index == 1 ? _p1 : throw new ArgumentOutOfRangeException(nameof(index));
-        }
         public override XYZ Evaluate(double parameter, bool normalized) => _p0.Add(Direction.Multiply(normalized && _bound ? parameter * Length : parameter));
         public override Curve CreateTransformed(Transform transform) => new Line(transform.OfPoint(_p0), transform.OfPoint(_p1), _bound);
 
@@ -107,9 +95,7 @@ namespace Autodesk.Revit.DB
         public XYZ XDirection { get; }
         public XYZ YDirection { get; }
         public XYZ Normal => XDirection.CrossProduct(YDirection).Normalize();
-        public override bool IsBound => true;
         public override double Length => Radius * (_end - _start);
-        public override XYZ GetEndPoint(int index) => At(index == 0 ? _start : index == 1 ? _end : throw new ArgumentOutOfRangeException(nameof(index)));
         public override XYZ Evaluate(double parameter, bool normalized) => At(normalized ? _start + parameter * (_end - _start) : parameter);
         public override Curve CreateTransformed(Transform t) => new Arc(t.OfPoint(Center), Radius, _start, _end, t.OfVector(XDirection), t.OfVector(YDirection));
 
@@ -143,10 +129,6 @@ namespace Autodesk.Revit.DB
     public partial class CurveLoop : IEnumerable<Curve>, IDisposable
     {
         private readonly List<Curve> _curves = new List<Curve>();
-        public CurveLoop() { }
-        public static CurveLoop Create(IList<Curve> curves) { var l = new CurveLoop(); foreach (var c in curves) l.Append(c); return l; }
-        public void Append(Curve curve) => _curves.Add(curve);
-        public bool IsOpen() => _curves.Count == 0 || !_curves.Last().GetEndPoint(1).IsAlmostEqualTo(_curves.First().GetEndPoint(0));
         public IEnumerator<Curve> GetEnumerator() => _curves.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         public void Dispose() { }
@@ -181,29 +163,20 @@ namespace Autodesk.Revit.DB
     /// <summary>A face; the stand-in's faces are planar.</summary>
     public partial class Face : GeometryObject
     {
-        public Face(Plane plane) { Plane = plane; }
         public Plane Plane { get; }
-        public double Area { get; set; }
         public XYZ ComputeNormal(UV point) => Plane.Normal;
-        public XYZ Evaluate(UV params_) => Plane.Origin.Add(Plane.XVec.Multiply(params_.U)).Add(Plane.YVec.Multiply(params_.V));
     }
 
     public partial class IntersectionResult : IDisposable
     {
-        public IntersectionResult(XYZ point, double parameter) { XYZPoint = point; Parameter = parameter; }
+        public IntersectionResult(XYZ point) { XYZPoint = point; }
         public XYZ XYZPoint { get; }
-        public double Parameter { get; }
-        public UV UVPoint { get; set; }
-        public double Distance { get; set; }
         public void Dispose() { }
     }
 
     public partial class IntersectionResultArray : IEnumerable, IDisposable
     {
         private readonly List<IntersectionResult> _items = new List<IntersectionResult>();
-        public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public IntersectionResult get_Item(int index) => _items[index];
         public void Append(IntersectionResult item) => _items.Add(item);
         public IEnumerator GetEnumerator() => _items.GetEnumerator();
         public void Dispose() { }

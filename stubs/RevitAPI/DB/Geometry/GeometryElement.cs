@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
-    public enum ElementReferenceType { REFERENCE_TYPE_NONE = 0, REFERENCE_TYPE_LINEAR = 1, REFERENCE_TYPE_SURFACE = 2, REFERENCE_TYPE_FOREIGN = 3, REFERENCE_TYPE_INSTANCE = 4, REFERENCE_TYPE_CUT_EDGE = 5, REFERENCE_TYPE_MESH = 6 }
+    public enum ElementReferenceType { REFERENCE_TYPE_NONE = 0 }
 
     public partial class GeometryElement : GeometryObject, IEnumerable<GeometryObject>
     {
@@ -32,25 +32,19 @@ namespace Autodesk.Revit.DB
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public partial class Options
-    {
-        public View View { get; set; }
-    }
-
     public partial class Reference
     {
         public Reference(Element element) : this(element.Id, ElementReferenceType.REFERENCE_TYPE_NONE) { }
         public Reference(ElementId elementId, ElementReferenceType type) { ElementId = elementId; ElementReferenceType = type; }
         public ElementId ElementId { get; }
         public ElementReferenceType ElementReferenceType { get; }
-        public XYZ GlobalPoint { get; set; }
-        public UV UVPoint { get; set; }
+        public XYZ GlobalPoint { get; }
+        public UV UVPoint { get; }
     }
 
     public partial class ReferenceWithContext : IDisposable
     {
         private readonly Reference _reference;
-        public ReferenceWithContext(Reference reference, double proximity) { _reference = reference; Proximity = proximity; }
         public double Proximity { get; }
         public Reference GetReference() => _reference;
         public void Dispose() { }
@@ -58,8 +52,7 @@ namespace Autodesk.Revit.DB
 
     public partial class ReferenceIntersector : IDisposable
     {
-        public ReferenceIntersector(View3D view3d) { View = view3d; }
-        public View3D View { get; }
+        public ReferenceIntersector(View3D view3d) { }
         public IList<ReferenceWithContext> Find(XYZ origin, XYZ direction) => new List<ReferenceWithContext>();
         public void Dispose() { }
     }
@@ -83,14 +76,6 @@ namespace Autodesk.Revit.DB
             Rotation += angle;
             return true;
         }
-    }
-
-    public partial class LocationCurve : Location
-    {
-        public LocationCurve(Curve curve) { Curve = curve; }
-        public Curve Curve { get; set; }
-        public override bool Move(XYZ translation) { Curve = Curve.CreateTransformed(Transform.CreateTranslation(translation)); return true; }
-        public override bool Rotate(Line axis, double angle) { Curve = Curve.CreateTransformed(Transform.CreateRotationAtPoint(axis.Direction, angle, axis.Origin)); return true; }
     }
 
     public partial class Color : IDisposable

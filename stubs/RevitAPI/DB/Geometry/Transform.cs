@@ -6,8 +6,6 @@ namespace Autodesk.Revit.DB
 {
     public partial class Transform
     {
-        public Transform(Transform source) : this(source.Origin, source.BasisX, source.BasisY, source.BasisZ) { }
-
         private Transform(XYZ origin, XYZ bx, XYZ by, XYZ bz) { Origin = origin; BasisX = bx; BasisY = by; BasisZ = bz; }
 
         public XYZ Origin { get; set; }
@@ -38,7 +36,6 @@ namespace Autodesk.Revit.DB
 
         /// <summary>This transform applied after <paramref name="right"/>.</summary>
         public Transform Multiply(Transform right) => new Transform(OfPoint(right.Origin), OfVector(right.BasisX), OfVector(right.BasisY), OfVector(right.BasisZ));
-        public static Transform operator *(Transform left, Transform right) => left.Multiply(right);
 
         public Transform Inverse
         {
@@ -67,6 +64,5 @@ namespace Autodesk.Revit.DB
         public XYZ Min { get; set; } = XYZ.Zero;
         public XYZ Max { get; set; } = XYZ.Zero;
         public Transform Transform { get; set; } = Transform.Identity;
-        public bool Enabled { get; set; } = true;
     }
 }

@@ -6,14 +6,11 @@ namespace Autodesk.Revit.DB
     public partial class XYZ
     {
         internal const double Tolerance = 1e-9;
-
-        public XYZ() { }
         public XYZ(double x, double y, double z) { X = x; Y = y; Z = z; }
 
         public double X { get; }
         public double Y { get; }
         public double Z { get; }
-        public double this[int index] => index == 0 ? X : index == 1 ? Y : index == 2 ? Z : throw new ArgumentOutOfRangeException(nameof(index));
 
         public static XYZ Zero => new XYZ(0, 0, 0);
         public static XYZ BasisX => new XYZ(1, 0, 0);
@@ -63,27 +60,16 @@ namespace Autodesk.Revit.DB
             var angle = Math.Atan2(n.DotProduct(a.CrossProduct(b)), a.DotProduct(b));
             return angle < 0 ? angle + 2 * Math.PI : angle;
         }
-
-        public static XYZ operator +(XYZ left, XYZ right) => left.Add(right);
         public static XYZ operator -(XYZ left, XYZ right) => left.Subtract(right);
-        public static XYZ operator -(XYZ source) => source.Negate();
-        public static XYZ operator *(XYZ left, double value) => left.Multiply(value);
-        public static XYZ operator *(double value, XYZ right) => right.Multiply(value);
-        public static XYZ operator /(XYZ left, double value) => left.Divide(value);
 
         public override string ToString() => "(" + X.ToString("0.000000000", System.Globalization.CultureInfo.InvariantCulture) + ", " + Y.ToString("0.000000000", System.Globalization.CultureInfo.InvariantCulture) + ", " + Z.ToString("0.000000000", System.Globalization.CultureInfo.InvariantCulture) + ")";
     }
 
     public partial class UV
     {
-        public UV() { }
         public UV(double u, double v) { U = u; V = v; }
         public double U { get; }
         public double V { get; }
-        public static UV Zero => new UV(0, 0);
-        public UV Add(UV source) => new UV(U + source.U, V + source.V);
-        public double GetLength() => Math.Sqrt(U * U + V * V);
-        public bool IsAlmostEqualTo(UV source) => new UV(U - source.U, V - source.V).GetLength() <= 1e-6;
         public override string ToString() => "(" + U + ", " + V + ")";
     }
 }

@@ -7,27 +7,22 @@ using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
-    public enum AssetType { Appearance = 4, Content = 5 }
+    public enum AssetType { Appearance = 4 }
 }
 
 namespace Autodesk.Revit.DB.Visual
 {
-    public enum AssetPropertyType { Unknown = 0, Boolean = 1, Enumeration = 2, Integer = 3, Float = 4, Double1 = 5, Double2 = 6, Double3 = 7, Double4 = 8, Double44 = 9, String = 11, Time = 12, Distance = 14, Asset = 15, Reference = 16, Longlong = 17, ULonglong = 18, List = 19, Properties = 20, FloatArray = 21 }
-
     public partial class AssetProperty : IDisposable
     {
         private readonly List<Asset> _connected = new List<Asset>();
 
-        public AssetProperty(string name, AssetPropertyType type) { Name = name; Type = type; }
+        public AssetProperty(string name) { Name = name; }
 
         public string Name { get; }
-        public AssetPropertyType Type { get; }
-        public bool IsReadOnly => false;
         public int NumberOfConnectedProperties => _connected.Count;
         public AssetProperty GetConnectedProperty(int index) => _connected[index];
         public IList<AssetProperty> GetAllConnectedProperties() => _connected.Cast<AssetProperty>().ToList();
         public void AddConnectedAsset(Asset asset) => _connected.Add(asset);
-        public bool IsValidObject => true;
         public void Dispose() { }
     }
 
@@ -35,11 +30,9 @@ namespace Autodesk.Revit.DB.Visual
     {
         private readonly List<AssetProperty> _properties = new List<AssetProperty>();
 
-        public AssetProperties(string name, AssetPropertyType type = AssetPropertyType.Properties) : base(name, type) { }
+        public AssetProperties(string name) : base(name) { }
 
         public int Size => _properties.Count;
-        public AssetProperty this[int index] => Get(index);
-        public AssetProperty this[string name] => FindByName(name);
         public AssetProperty Get(int index) => _properties[index];
         public AssetProperty FindByName(string name) => _properties.FirstOrDefault(p => p.Name == name);
         public bool IsValidIndex(int index) => index >= 0 && index < _properties.Count;
@@ -55,53 +48,53 @@ namespace Autodesk.Revit.DB.Visual
 
     public partial class Asset : AssetProperties
     {
-        public Asset(string name, AssetType assetType = AssetType.Appearance) : base(name, AssetPropertyType.Asset) { AssetType = assetType; }
+        public Asset(string name, AssetType assetType = AssetType.Appearance) : base(name) { AssetType = assetType; }
         public AssetType AssetType { get; }
-        public string LibraryName { get; set; } = "";
-        public string Title { get; set; } = "";
+        public string LibraryName { get; } = "";
+        public string Title { get; } = "";
     }
 
     public partial class AssetPropertyBoolean : AssetProperty
     {
-        public AssetPropertyBoolean(string name, bool value) : base(name, AssetPropertyType.Boolean) { Value = value; }
+        public AssetPropertyBoolean(string name, bool value) : base(name) { Value = value; }
         public bool Value { get; set; }
     }
 
     public partial class AssetPropertyInteger : AssetProperty
     {
-        public AssetPropertyInteger(string name, int value) : base(name, AssetPropertyType.Integer) { Value = value; }
+        public AssetPropertyInteger(string name, int value) : base(name) { Value = value; }
         public int Value { get; set; }
     }
 
     public partial class AssetPropertyEnum : AssetProperty
     {
-        public AssetPropertyEnum(string name, int value) : base(name, AssetPropertyType.Enumeration) { Value = value; }
+        public AssetPropertyEnum(string name, int value) : base(name) { Value = value; }
         public int Value { get; set; }
         public bool IsValidValue(int value) => value >= 0;
     }
 
     public partial class AssetPropertyInt64 : AssetProperty
     {
-        public AssetPropertyInt64(string name, long value) : base(name, AssetPropertyType.Longlong) { Value = value; }
+        public AssetPropertyInt64(string name, long value) : base(name) { Value = value; }
         public long Value { get; set; }
     }
 
     public partial class AssetPropertyUInt64 : AssetProperty
     {
-        public AssetPropertyUInt64(string name, ulong value) : base(name, AssetPropertyType.ULonglong) { Value = value; }
+        public AssetPropertyUInt64(string name, ulong value) : base(name) { Value = value; }
         public ulong Value { get; set; }
     }
 
     public partial class AssetPropertyFloat : AssetProperty
     {
-        public AssetPropertyFloat(string name, float value) : base(name, AssetPropertyType.Float) { Value = value; }
+        public AssetPropertyFloat(string name, float value) : base(name) { Value = value; }
         public float Value { get; set; }
         public bool IsValidValue(float value) => !float.IsNaN(value) && !float.IsInfinity(value);
     }
 
     public partial class AssetPropertyDouble : AssetProperty
     {
-        public AssetPropertyDouble(string name, double value) : base(name, AssetPropertyType.Double1) { Value = value; }
+        public AssetPropertyDouble(string name, double value) : base(name) { Value = value; }
         public double Value { get; set; }
         public bool IsValidValue(double value) => !double.IsNaN(value) && !double.IsInfinity(value);
     }
@@ -109,7 +102,7 @@ namespace Autodesk.Revit.DB.Visual
     /// <summary>A length, kept in the display unit named by <see cref="DisplayUnitType"/>.</summary>
     public partial class AssetPropertyDistance : AssetProperty
     {
-        public AssetPropertyDistance(string name, double value, DisplayUnitType displayUnitType) : base(name, AssetPropertyType.Distance) { Value = value; DisplayUnitType = displayUnitType; }
+        public AssetPropertyDistance(string name, double value, DisplayUnitType displayUnitType) : base(name) { Value = value; DisplayUnitType = displayUnitType; }
         public double Value { get; set; }
         public DisplayUnitType DisplayUnitType { get; }
         public bool IsValidValue(double value) => !double.IsNaN(value) && !double.IsInfinity(value) && value >= 0;
@@ -117,27 +110,27 @@ namespace Autodesk.Revit.DB.Visual
 
     public partial class AssetPropertyString : AssetProperty
     {
-        public AssetPropertyString(string name, string value) : base(name, AssetPropertyType.String) { Value = value; }
+        public AssetPropertyString(string name, string value) : base(name) { Value = value; }
         public string Value { get; set; }
         public bool IsValidValue(string value) => value != null;
     }
 
     public partial class AssetPropertyTime : AssetProperty
     {
-        public AssetPropertyTime(string name, DateTime value) : base(name, AssetPropertyType.Time) { Value = value; }
+        public AssetPropertyTime(string name, DateTime value) : base(name) { Value = value; }
         public DateTime Value { get; set; }
     }
 
     public partial class AssetPropertyReference : AssetProperty
     {
-        public AssetPropertyReference(string name) : base(name, AssetPropertyType.Reference) { }
+        public AssetPropertyReference(string name) : base(name) { }
     }
 
     /// <summary>Common base of the fixed-size double arrays.</summary>
     public abstract partial class AssetPropertyDoubleArray : AssetProperty
     {
         protected double[] Values;
-        protected AssetPropertyDoubleArray(string name, AssetPropertyType type, IEnumerable<double> values, int size) : base(name, type)
+        protected AssetPropertyDoubleArray(string name, IEnumerable<double> values, int size) : base(name)
         {
             Values = values.ToArray();
             if (Values.Length != size) throw new ArgumentException("Expected " + size + " values.");
@@ -148,13 +141,13 @@ namespace Autodesk.Revit.DB.Visual
 
     public partial class AssetPropertyDoubleArray2d : AssetPropertyDoubleArray
     {
-        public AssetPropertyDoubleArray2d(string name, double u, double v) : base(name, AssetPropertyType.Double2, new[] { u, v }, 2) { }
+        public AssetPropertyDoubleArray2d(string name, double u, double v) : base(name, new[] { u, v }, 2) { }
         public DoubleArray Value => ToDoubleArray();
     }
 
     public partial class AssetPropertyDoubleArray3d : AssetPropertyDoubleArray
     {
-        public AssetPropertyDoubleArray3d(string name, XYZ value) : base(name, AssetPropertyType.Double3, new[] { value.X, value.Y, value.Z }, 3) { }
+        public AssetPropertyDoubleArray3d(string name, XYZ value) : base(name, new[] { value.X, value.Y, value.Z }, 3) { }
         public XYZ GetValueAsXYZ() => new XYZ(Values[0], Values[1], Values[2]);
         public void SetValueAsXYZ(XYZ value) => Values = new[] { value.X, value.Y, value.Z };
         public bool IsValidValue(XYZ value) => value != null;
@@ -163,7 +156,7 @@ namespace Autodesk.Revit.DB.Visual
     /// <summary>Four doubles; as a colour, red/green/blue/alpha in 0..1.</summary>
     public partial class AssetPropertyDoubleArray4d : AssetPropertyDoubleArray
     {
-        public AssetPropertyDoubleArray4d(string name, IList<double> value) : base(name, AssetPropertyType.Double4, value, 4) { }
+        public AssetPropertyDoubleArray4d(string name, IList<double> value) : base(name, value, 4) { }
         public Color GetValueAsColor() => new Color(ToByte(Values[0]), ToByte(Values[1]), ToByte(Values[2]));
         public void SetValueAsColor(Color color) => Values = new[] { color.Red / 255.0, color.Green / 255.0, color.Blue / 255.0, Values[3] };
         public void SetValueAsDoubles(IList<double> value)
@@ -178,14 +171,14 @@ namespace Autodesk.Revit.DB.Visual
 
     public partial class AssetPropertyDoubleMatrix44 : AssetPropertyDoubleArray
     {
-        public AssetPropertyDoubleMatrix44(string name, IEnumerable<double> values) : base(name, AssetPropertyType.Double44, values, 16) { }
+        public AssetPropertyDoubleMatrix44(string name, IEnumerable<double> values) : base(name, values, 16) { }
         public DoubleArray Value => ToDoubleArray();
     }
 
     public partial class AssetPropertyFloatArray : AssetProperty
     {
         private readonly List<float> _values;
-        public AssetPropertyFloatArray(string name, IEnumerable<float> values) : base(name, AssetPropertyType.FloatArray) { _values = values.ToList(); }
+        public AssetPropertyFloatArray(string name, IEnumerable<float> values) : base(name) { _values = values.ToList(); }
         public IList<float> GetValue() => _values.ToList();
     }
 
@@ -193,7 +186,7 @@ namespace Autodesk.Revit.DB.Visual
     {
         private List<AssetProperty> _items = new List<AssetProperty>();
 
-        public AssetPropertyList(string name) : base(name, AssetPropertyType.List) { }
+        public AssetPropertyList(string name) : base(name) { }
 
         public IList<AssetProperty> GetValue() => _items.ToList();
         public void SetValue(IList<AssetProperty> value) => _items = value.ToList();
