@@ -5,8 +5,6 @@ using BrineRen.RevitCommon;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using Color = System.Drawing.Color;
-using FillPatternTarget = Autodesk.Revit.DB.FillPatternTarget;
-using FillPatternHostOrientation = Autodesk.Revit.DB.FillPatternHostOrientation;
 
 namespace BrineRen.RevitMaterials.Tests
 {
@@ -15,12 +13,12 @@ namespace BrineRen.RevitMaterials.Tests
     {
         private readonly StandIn _s = new StandIn();
 
-        private IFillPatternElement Add(FillPattern pattern) => (IFillPatternElement)_s.Wrap(FillPatternElement.Create(_s.Doc, pattern));
+        private IFillPatternElement Pattern(string name) => (IFillPatternElement)_s.Wrap(_s.Named<FillPatternElement>(name));
 
         [Fact]
         public void PatternGivesGridDataAndLinePreview()
         {
-            var hatch = Add(new FillPattern("Diagonal", FillPatternTarget.Drafting, FillPatternHostOrientation.ToView, Math.PI / 4, 0.01));
+            var hatch = Pattern("Diagonal");
             var parser = new FillPatternParser(_s.Factory);
 
             var data = JObject.Parse(parser.GetFillPatternData(_s.IDoc, hatch));
@@ -44,7 +42,7 @@ namespace BrineRen.RevitMaterials.Tests
         [Fact]
         public void SolidFillPreviewIsBlack()
         {
-            var solid = Add(new FillPattern("Solid", FillPatternTarget.Drafting, FillPatternHostOrientation.ToView));
+            var solid = Pattern("Solid");
 
             using (var preview = (Bitmap)new FillPatternParser(_s.Factory).GetFillPatternPreviewImage(solid))
             {

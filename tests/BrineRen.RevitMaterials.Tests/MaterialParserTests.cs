@@ -40,7 +40,7 @@ namespace BrineRen.RevitMaterials.Tests
 
         private Material AddMaterial(Asset appearance, StructuralAsset structural)
         {
-            var material = (Material)_s.Doc.GetElement(Material.Create(_s.Doc, "Oak"));
+            var material = _s.Named<Material>("Oak");
             material.AppearanceAssetId = AppearanceAssetElement.Create(_s.Doc, appearance.Name, appearance).Id;
             material.StructuralAssetId = PropertySetElement.Create(_s.Doc, structural).Id;
             return material;

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using BrineRen.Revit;
@@ -9,7 +11,7 @@ using Xunit;
 
 namespace BrineRen.RevitMaterials.Tests
 {
-    /// <summary>A fresh stand-in project document, seen through the BrineRen.Revit wrappers.</summary>
+    /// <summary>A fresh stand-in project document from Materials.rte, seen through the BrineRen.Revit wrappers.</summary>
     public class StandIn
     {
         public readonly RevitFactory Factory = new RevitFactory();
@@ -19,11 +21,13 @@ namespace BrineRen.RevitMaterials.Tests
 
         public StandIn()
         {
-            Doc = App.NewProjectDocument("");
+            Doc = App.NewProjectDocument(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Materials.rte"));
             IDoc = (IDocument)Factory.Wrap(Doc);
         }
 
         public IElement Wrap(Element e) => IDoc.GetElement(e.Id.IntegerValue);
+
+        public T Named<T>(string name) where T : Element => new FilteredElementCollector(Doc).OfClass(typeof(T)).Cast<T>().Single(e => e.Name == name);
 
         public void InTransaction(Action action)
         {

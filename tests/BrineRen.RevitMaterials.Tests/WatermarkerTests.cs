@@ -22,12 +22,12 @@ namespace BrineRen.RevitMaterials.Tests
             _watermarker = new RevitWatermarker(_s.Factory, _log.Add);
         }
 
-        private IElement NewMaterial(string name) => _s.Wrap(_s.Doc.GetElement(Material.Create(_s.Doc, name)));
+        private IElement MaterialNamed(string name) => _s.Wrap(_s.Named<Material>(name));
 
         [Fact]
         public void RevisionTargetHistoryAndCompanyIdsAreStoredAndReadBack()
         {
-            var material = NewMaterial("Brick");
+            var material = MaterialNamed("Brick");
             var revision = Guid.NewGuid();
             var history = new List<Watermark> { new Watermark { RevisionId = revision, Timestamp = new DateTime(2026, 1, 2, 3, 4, 5) } };
             var companies = new List<Guid> { Guid.NewGuid(), Guid.NewGuid() };
@@ -54,7 +54,7 @@ namespace BrineRen.RevitMaterials.Tests
         {
             var familyDoc = _s.App.NewFamilyDocument("");
             var family = (IFamily)_s.Factory.Wrap(familyDoc.OwnerFamily);
-            var material = NewMaterial("Steel");
+            var material = MaterialNamed("Steel");
             var typeRevision = Guid.NewGuid();
             var familyRevision = Guid.NewGuid();
 
@@ -70,7 +70,7 @@ namespace BrineRen.RevitMaterials.Tests
         [Fact]
         public void UnsetValuesReadAsTheirDefaults()
         {
-            var material = NewMaterial("Glass");
+            var material = MaterialNamed("Glass");
 
             Assert.Null(_watermarker.GetRevisionId(material));
             Assert.Empty(_watermarker.GetWatermarks(material));

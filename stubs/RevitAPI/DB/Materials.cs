@@ -15,12 +15,6 @@ namespace Autodesk.Revit.DB
         private Color GetColor(string key) => Data[key] is JArray a ? new Color((byte)a[0], (byte)a[1], (byte)a[2]) : new Color(127, 127, 127);
         private void SetColor(string key, Color c) => Data[key] = c == null ? null : new JArray(c.Red, c.Green, c.Blue);
 
-        public static ElementId Create(Document document, string name)
-        {
-            if (document.AllElements().OfType<Material>().Any(m => m.Name == name)) throw new Exceptions.ArgumentException("The name " + name + " is already in use.");
-            return document.AddElement(new Material(), name, new ElementId(-2000700)).Id;
-        }
-
         public ElementId AppearanceAssetId { get => GetId("appearanceAssetId"); set => SetId("appearanceAssetId", value); }
         public ElementId StructuralAssetId { get => GetId("structuralAssetId"); set => SetId("structuralAssetId", value); }
         public ElementId ThermalAssetId { get => GetId("thermalAssetId"); set => SetId("thermalAssetId", value); }
@@ -49,28 +43,11 @@ namespace Autodesk.Revit.DB
             Data["fillPattern"] = fillPattern.ToJson();
             Name = fillPattern.Name;
         }
-
-        public static FillPatternElement Create(Document document, FillPattern fillPattern)
-        {
-            var element = document.AddElement(new FillPatternElement(), fillPattern.Name, ElementId.InvalidElementId);
-            element.SetFillPattern(fillPattern);
-            return element;
-        }
     }
 
     public partial class FillPattern : IDisposable
     {
         private List<FillGrid> _grids = new List<FillGrid>();
-
-        public FillPattern() { }
-        public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation hostOrientation)
-        {
-            Name = name;
-            Target = target;
-            HostOrientation = hostOrientation;
-        }
-        public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation hostOrientation, double angle, double spacing)
-            : this(name, target, hostOrientation) { _grids.Add(new FillGrid { Angle = angle, Offset = spacing }); }
 
         public string Name { get; set; } = "";
         public FillPatternTarget Target { get; set; }
