@@ -19,6 +19,9 @@ namespace Autodesk.Revit.DB
         internal readonly List<ElementId> AddedIds = new List<ElementId>();
         internal readonly List<ElementId> DeletedIds = new List<ElementId>();
         internal Family SourceFamily;
+        private Units _units;
+        internal readonly List<FailureMessage> Warnings = new List<FailureMessage>();
+        private View _shownView;
 
         internal Document(Application application, bool isFamilyDocument)
         {
@@ -139,6 +142,47 @@ namespace Autodesk.Revit.DB
             Application?.RaiseDocumentSaved(saved);
         }
 
+        /// <summary>Posts a failure; it is handled when the open transaction commits.</summary>
+        public FailureMessageKey PostFailure(FailureMessage message)
+        {
+            FailuresAccessor.Post(this, message);
+            return new FailureMessageKey();
+        }
+
+        /// <summary>The warnings left in the document by committed transactions.</summary>
+        public IList<FailureMessage> GetWarnings() => Warnings.ToList();
+
+        public Units GetUnits() => _units ?? (_units = new Units(UnitSystem.Imperial));
+        public void SetUnits(Units units) => _units = units;
+        public DisplayUnit DisplayUnitSystem => GetUnits().UnitSystem == UnitSystem.Metric ? DisplayUnit.METRIC : DisplayUnit.IMPERIAL;
+
+        /// <summary>Writes "{folder}/{name}.fbx" listing the exported views (the stand-in has no meshes to write).</summary>
+        public bool Export(string folder, string name, ViewSet views, FBXExportOptions options)
+        {
+            if (views == null || views.IsEmpty) return false;
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, name + ".fbx"), new[] { "; FBX stand-in export of " + Title }.Concat(views.Cast<View>().Select(v => "; view " + v.Name)));
+            return true;
+        }
+
+        /// <summary>Writes one PNG per exported view (a plain 1x1 image), named as the host names them.</summary>
+        public void ExportImage(ImageExportOptions options)
+        {
+            var ids = options.ExportRange == ExportRange.SetOfViews ? options.GetViewsAndSheets() : new List<ElementId> { ElementId.InvalidElementId };
+            var basePath = options.FilePath;
+            var dir = Path.GetDirectoryName(Path.GetFullPath(basePath));
+            Directory.CreateDirectory(dir);
+            foreach (var id in ids)
+            {
+                var file = ids.Count == 1 && options.ExportRange != ExportRange.SetOfViews
+                    ? Path.ChangeExtension(basePath, ".png")
+                    : Path.Combine(dir, Path.GetFileNameWithoutExtension(basePath) + " - " + (GetElement(id)?.Name ?? id.ToString()) + ".png");
+                File.WriteAllBytes(file, OnePixelPng);
+            }
+        }
+
+        private static readonly byte[] OnePixelPng = System.Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg==");
+
         public Document EditFamily(Family loadedFamily)
         {
             if (IsFamilyDocument && loadedFamily == OwnerFamily) throw new Exceptions.ArgumentException("The family is the owner family of this document.");
@@ -154,6 +198,24 @@ namespace Autodesk.Revit.DB
             doc.TakeTypeValues(this, loadedFamily);
             return doc;
         }
+
+        /// <summary>
+        /// Editing a loaded family takes the project's values of its types into the family document, with
+        /// the materials and fill patterns they name, as the host does.
+        /// </summary>
+        internal void TakeTypeValues(Document project, Family family)
+        {
+            foreach (var symbol in family.GetFamilySymbolIds().Select(project.GetElement).OfType<FamilySymbol>())
+            {
+                var type = FamilyManager.Types.Cast<FamilyType>().FirstOrDefault(t => t.Name == symbol.Name);
+                foreach (var fp in FamilyManager.GetParameters().Where(p => type != null && !p.IsInstance))
+                {
+                    var value = symbol.ParameterList.FirstOrDefault(p => p.Definition.Name == fp.Definition.Name)?.Value;
+                    if (value != null) type.Values[fp.Id.IntegerValue] = value is ElementId id ? CarryMaterial(project, id) : value;
+                }
+            }
+        }
+
         public bool LoadFamily(string filename, out Family family) => LoadFamily(filename, null, out family);
 
         public bool LoadFamily(string filename, IFamilyLoadOptions familyLoadOptions, out Family family)
@@ -162,6 +224,7 @@ namespace Autodesk.Revit.DB
             source.Title = Path.GetFileNameWithoutExtension(filename);
             return LoadFamilyFrom(source, familyLoadOptions, out family);
         }
+
         public bool LoadFamilySymbol(string filename, string name, out FamilySymbol symbol) => LoadFamilySymbol(filename, name, null, out symbol);
 
         /// <summary>
@@ -272,6 +335,18 @@ namespace Autodesk.Revit.DB
             }
         }
 
+        /// <summary>
+        /// Loading a family brings along the materials and fill patterns its types name, as the host does
+        /// (one of the same name already in the target is used instead).
+        /// </summary>
+        internal ElementId CarryMaterial(Document source, ElementId id)
+        {
+            var material = source.GetElement(id);
+            if (source == this || !(material is Material || material is FillPatternElement)) return id;
+            var existing = AllElements().FirstOrDefault(m => m.GetType() == material.GetType() && m.Name == material.Name);
+            return existing?.Id ?? ElementTransformUtils.CopyElements(source, new List<ElementId> { id }, this, null, new CopyPasteOptions()).First();
+        }
+
         internal void CopyCategory(Document from, ElementId categoryId)
         {
             var c = from.GetCategory(categoryId);
@@ -284,6 +359,18 @@ namespace Autodesk.Revit.DB
         internal IEnumerable<Element> AllElements() => _elements.Values;
         internal bool ContainsElement(Element e) => _elements.TryGetValue(e.Id.IntegerValue, out var x) && x == e;
         internal int NewId() => _nextId++;
+
+        /// <summary>
+        /// The user's selection and the view shown belong to the document, whichever UI document shows it
+        /// (an opened document shows its first view until another is made active).
+        /// </summary>
+        internal UI.Selection.Selection UISelection { get; } = new UI.Selection.Selection();
+
+        internal View ShownView
+        {
+            get => _shownView != null && ContainsElement(_shownView) ? _shownView : AllElements().OfType<View>().FirstOrDefault(v => !v.IsTemplate);
+            set => _shownView = value;
+        }
 
         /// <summary>Adds an element to the document and gives it an id and a unique id.</summary>
         internal T AddElement<T>(T element, string name, ElementId categoryId, int id = 0) where T : Element

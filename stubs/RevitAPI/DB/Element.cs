@@ -42,6 +42,9 @@ namespace Autodesk.Revit.DB
         public virtual ElementId GetTypeId() => TypeId;
         public ElementId ChangeTypeId(ElementId typeId) { TypeId = typeId; return ElementId.InvalidElementId; }
 
+        /// <summary>True for a link type whose file stays outside the document (read from the model file).</summary>
+        public bool IsExternalFileReference() => (bool?)Data["IsExternalFileReference"] ?? false;
+
         public Parameter get_Parameter(BuiltInParameter parameterId) =>
             AllParameters().FirstOrDefault(p => (p.Definition as InternalDefinition)?.BuiltInParameter == parameterId && parameterId != BuiltInParameter.INVALID);
         public Parameter get_Parameter(string name) => LookupParameter(name);

@@ -8,6 +8,8 @@ namespace Autodesk.Revit.DB
     {
         private readonly Document _document;
         private TransactionStatus _status = TransactionStatus.Uninitialized;
+        private FailureHandlingOptions _failureHandlingOptions = new FailureHandlingOptions();
+
         public Transaction(Document document, string name)
         {
             _document = document ?? throw new Exceptions.ArgumentNullException("document");
@@ -16,6 +18,8 @@ namespace Autodesk.Revit.DB
 
         public string Name { get; private set; }
         public bool HasStarted() => _status == TransactionStatus.Started;
+        public FailureHandlingOptions GetFailureHandlingOptions() => _failureHandlingOptions.Copy();
+        public void SetFailureHandlingOptions(FailureHandlingOptions options) => _failureHandlingOptions = options.Copy();
 
         public TransactionStatus Start()
         {

@@ -4,6 +4,7 @@
 // (PressButton, RaiseIdling, RunPostedCommands).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Autodesk.Revit.ApplicationServices;
@@ -70,6 +71,10 @@ namespace Autodesk.Revit.UI
         public List<RevitCommandId> PostedCommandLog { get; } = new List<RevitCommandId>();
 
         public UIDocument OpenAndActivateDocument(string fileName) => ActiveUIDocument = new UIDocument(OpenDocument(fileName) ?? Application.OpenDocumentFile(fileName));
+
+        /// <summary>A document that is open already is made active, as the host does, instead of reading the file again.</summary>
+        private Document OpenDocument(string fileName) => Application.Documents.Cast<Document>()
+            .FirstOrDefault(d => !string.IsNullOrEmpty(d.PathName) && string.Equals(d.PathName, Path.GetFullPath(fileName), StringComparison.OrdinalIgnoreCase));
 
         public UIDocument OpenAndActivateDocument(ModelPath modelPath, OpenOptions openOptions, bool detachAndPrompt)
             => OpenAndActivateDocument(ModelPathUtils.ConvertModelPathToUserVisiblePath(modelPath));

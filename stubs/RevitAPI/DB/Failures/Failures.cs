@@ -49,6 +49,11 @@ namespace Autodesk.Revit.DB
         public void Dispose() { }
     }
 
+    public partial class FailureMessageKey
+    {
+        internal FailureMessageKey() { }
+    }
+
     public partial class FailureMessage : IDisposable
     {
         internal readonly List<ElementId> Failing = new List<ElementId>();

@@ -6,6 +6,7 @@ namespace Autodesk.Revit.DB
     public partial class XYZ
     {
         internal const double Tolerance = 1e-9;
+
         public XYZ(double x, double y, double z) { X = x; Y = y; Z = z; }
 
         public double X { get; }
@@ -60,6 +61,7 @@ namespace Autodesk.Revit.DB
             var angle = Math.Atan2(n.DotProduct(a.CrossProduct(b)), a.DotProduct(b));
             return angle < 0 ? angle + 2 * Math.PI : angle;
         }
+
         public static XYZ operator -(XYZ left, XYZ right) => left.Subtract(right);
 
         public override string ToString() => "(" + X.ToString("0.000000000", System.Globalization.CultureInfo.InvariantCulture) + ", " + Y.ToString("0.000000000", System.Globalization.CultureInfo.InvariantCulture) + ", " + Z.ToString("0.000000000", System.Globalization.CultureInfo.InvariantCulture) + ")";
