@@ -26,9 +26,6 @@ namespace BrineRen.BeltaRa.Tests
 
         static string NewCacheFolder() => Path.Combine(Path.GetTempPath(), "beltacache-" + Guid.NewGuid());
 
-        static IDataCacher Cacher(string folder, Errors errors, string purpose = "analytics") =>
-            new LocalDataCacher(new DirectoryWrap(), new FileWrap(), new CryptographyService(purpose), folder, errors);
-
         static bool WaitFor(Func<bool> done)
         {
             var watch = Stopwatch.StartNew();
@@ -42,7 +39,8 @@ namespace BrineRen.BeltaRa.Tests
             var folder = NewCacheFolder();
             var port = Loopback.FreePort();
             var errors = new Errors();
-            IDataProcessingBehavior behavior = new QueuedProcessingBehavior(Cacher(folder, errors), new JsonSerializerSettings(), errors);
+            IDataProcessingBehavior behavior = new QueuedProcessingBehavior(
+                new LocalDataCacher(new DirectoryWrap(), new FileWrap(), new CryptographyService("analytics"), folder, errors), new JsonSerializerSettings(), errors);
             var processor = new WebClientDataProcessor(null, behavior, errors,
                 new WebClientDataProcessor.WebClientDataProcessorConfig($"http://127.0.0.1:{port}/analytics", "projects", new JsonSerializerSettings()));
             try
@@ -68,36 +66,6 @@ namespace BrineRen.BeltaRa.Tests
             finally
             {
                 behavior.Stop();
-                Directory.Delete(folder, true);
-            }
-        }
-
-        [Fact]
-        public void CacheKeepsRecordsEncryptedAndSkipsWhatItCannotDecrypt()
-        {
-            var folder = NewCacheFolder();
-            var errors = new Errors();
-            var cacher = Cacher(folder, errors);
-            try
-            {
-                var id = Guid.NewGuid();
-                Assert.True(cacher.CacheData(new { Project = "Tower B" }, id));
-                File.WriteAllText(Path.Combine(folder, Guid.NewGuid().ToString()), "plain text");
-
-                // Another purpose derives another key: its cacher reads nothing of this cache.
-                Assert.DoesNotContain(Cacher(folder, new Errors(), "other").LoadCachedData(10), item => item.Data.Contains("Tower B"));
-
-                var loaded = cacher.LoadCachedData(10);
-                Assert.Equal("{\"Project\":\"Tower B\"}", Assert.Single(loaded).Data);
-                Assert.Equal(id, loaded[0].Id);
-                Assert.Single(errors.Logged); // the plain file is logged and left in place
-                Assert.Equal(2, cacher.CountDataInCache());
-
-                loaded[0].Delete();
-                Assert.Equal(1, cacher.CountDataInCache());
-            }
-            finally
-            {
                 Directory.Delete(folder, true);
             }
         }

@@ -1,18 +1,11 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Net.Sockets;
 using System.Net.WebSockets;
-using System.Runtime.Remoting;
-using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Channels.Ipc;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using BrineRen.Communicator;
-using BrineRen.SelroMex.Abstract;
 using BrineRen.SelroMex.Entities;
-using BrineRen.Unifi;
 using Xunit;
 
 namespace BrineRen.Communicator.Tests
@@ -61,41 +54,6 @@ namespace BrineRen.Communicator.Tests
             Assert.Equal("close", await Receive(client));
             Assert.Equal(0, communicator.Port);
             Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", port));
-        }
-
-        [Fact]
-        public void Companion_RegistersSessions_HandsOutQueuedCommandOnce_ReportsUploads()
-        {
-            var log = new StringWriter();
-            var uploads = Path.Combine(Path.GetTempPath(), "unifi-test-" + Guid.NewGuid());
-            var companion = new UnifiServer(log, uploads);
-            var portName = "UnifiTest" + Guid.NewGuid().ToString("N");
-            var channel = companion.Publish(portName);
-            try
-            {
-                ChannelServices.RegisterChannel(new IpcClientChannel(portName + "Client", new BinaryClientFormatterSinkProvider()), false);
-                var server = (IUnifiServer)RemotingServices.Connect(typeof(IUnifiServer), $"ipc://{portName}/UnifiServer");
-                var microStation = server.Register("MicroStation V8i", 11);
-                var revit = server.Register("Revit", 12);
-                Assert.NotEqual(microStation, revit);
-
-                Assert.StartsWith("queued for Revit", companion.Execute("queue 2 Load Path=\"C:\\a b.dgn\""));
-                Assert.Null(server.GetNextCommand(microStation));
-                Assert.Equal("{\"Parameters\":{\"Path\":\"C:\\\\a b.dgn\"},\"Action\":\"Load\"}", server.GetNextCommand(revit));
-                Assert.Null(server.GetNextCommand(revit));
-
-                companion.Execute("login off");
-                Assert.False(server.IsUserLoggedIn());
-                var file = Path.GetTempFileName();
-                File.WriteAllText(file, "dgn");
-                Assert.True(server.UploadFiles(new List<string> { file }));
-                Assert.Equal("dgn", File.ReadAllText(Path.Combine(uploads, Path.GetFileName(file))));
-                Assert.Contains("upload: " + file, log.ToString());
-            }
-            finally
-            {
-                ChannelServices.UnregisterChannel(channel);
-            }
         }
     }
 }

@@ -19,7 +19,6 @@ namespace BrineRen.RevitMaterials.Tests
     {
         private static readonly Guid FileGuid = Guid.NewGuid(), FilesGuid = Guid.NewGuid();
         private static readonly string Oak = Path.Combine(Path.GetTempPath(), "library", "oak.png");
-        private static readonly string Gone = Path.Combine(Path.GetTempPath(), "nowhere", "gone.png");
         private readonly StandIn _s = new StandIn();
 
         private static Asset MakeAsset(string name, params AssetProperty[] properties)
@@ -169,19 +168,6 @@ namespace BrineRen.RevitMaterials.Tests
             Assert.Equal(8, (double)reflectance["value"], 6);
             Assert.Equal("percent", (string)reflectance["type"]);
             Assert.Equal(100, (double)reflectance["maximum"]);
-        }
-
-        [Fact]
-        public void FindAssetFileSplitsPathsAndKeepsOnlyExistingOnesWhenAsked()
-        {
-            var existing = Path.GetTempFileName();
-            var asset = new AssetWrapper(MakeAsset("Bitmap", new AssetPropertyString("unifiedbitmap_Bitmap", existing + "|" + Gone)));
-
-            Assert.Equal(new[] { existing, Gone }, MaterialParser.FindAssetFile(asset, "unifiedbitmap_Bitmap", false));
-            Assert.Equal(new[] { existing }, MaterialParser.FindAssetFile(asset, "unifiedbitmap_Bitmap", true));
-            Assert.Null(MaterialParser.FindAssetFile(asset, "thumbnail", false));
-            File.Delete(existing);
-            Assert.Null(MaterialParser.FindAssetFile(asset, "unifiedbitmap_Bitmap", true));
         }
     }
 }

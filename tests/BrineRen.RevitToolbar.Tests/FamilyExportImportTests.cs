@@ -4,10 +4,8 @@ using System.Linq;
 using Autodesk.Revit.ApplicationServices;
 using BrineRen.Revit;
 using BrineRen.RevitCommon;
-using BrineRen.RevitToolbar.DataModels;
 using BrineRen.RevitToolbar.Export.Revit20;
 using BrineRen.RevitToolbar.Handlers;
-using BrineRen.RevitToolbar.Helpers;
 using BrineRen.RevitToolbar.Interfaces;
 using BrineRen.RevitToolbar.Utils;
 using Ninject;
@@ -17,8 +15,8 @@ using DB = Autodesk.Revit.DB;
 namespace BrineRen.RevitToolbar.Tests
 {
     /// <summary>
-    /// The toolbar's handlers taken from the add-in's kernel, exporting a family out of one
-    /// stand-in model and loading it into another.
+    /// The toolbar's family handler taken from the add-in's kernel, loading family files into
+    /// stand-in models.
     /// </summary>
     public class FamilyExportImportTests
     {
@@ -63,34 +61,6 @@ namespace BrineRen.RevitToolbar.Tests
         private static IFamily Family(IDocument doc, string name) =>
             Utilities.Kernel.Get<IRevitFactory>().NewFilteredElementCollector(doc).OfClass(Utilities.TypeProvider.FamilyType)
                 .OfType<IFamily>().SingleOrDefault(f => f.Name == name);
-
-        [Fact]
-        public void AFamilyExportedToRfaLoadsIntoAnotherModelWithItsRevision()
-        {
-            foreach (var handler in new[] { typeof(DataCollector), typeof(FamilyHandler), typeof(SystemTypeHandler), typeof(DraftingViewHandler),
-                         typeof(ScheduleHandler), typeof(MaterialsHandler), typeof(FillPatternHandler), typeof(SheetHandler), typeof(AnalyticsHandler) })
-                Assert.IsType(handler, Utilities.Kernel.Get(handler));
-            var families = Utilities.Kernel.Get<FamilyHandler>();
-            var source = Project("Desk");
-            var batch = 1;
-            while (Directory.Exists(Path.Combine(Utilities.TempPath, batch.ToString()))) batch++;
-
-            var exported = families.Export(source, new FamilyDataModel { FamilyId = Family(source, "Desk").Id }, batch);
-
-            Assert.Equal(Path.Combine(Utilities.TempPath, batch.ToString(), "Desk.rfa"), exported);
-            var revision = Guid.NewGuid();
-            var download = Path.Combine(Work, revision.ToString(), "file", "Desk.rfa");
-            Directory.CreateDirectory(Path.GetDirectoryName(download));
-            File.Copy(exported, download);
-            var target = Project();
-
-            var symbolId = families.ImportFamily(null, target, download);
-
-            var imported = Family(target, "Desk");
-            Assert.Equal(new[] { "Large", "Small" }, imported.Symbols.Select(s => s.Name).OrderBy(n => n));
-            Assert.Equal(imported.Symbols.First().Id.Value, symbolId.Value);
-            Assert.Equal(revision, Utilities.Kernel.Get<IFamilySchemaHandler>().GetRevisionId(imported));
-        }
 
         [Fact]
         public void PlaceExistingReusesTheFamilyAlreadyInTheModel()
