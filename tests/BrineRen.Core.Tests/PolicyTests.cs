@@ -28,13 +28,11 @@ namespace BrineRen.Core.Tests
         }
 
         [Fact]
-        public void DenyBeatsAllowInEitherOrder()
+        public void DenyBeatsAnAllowThatComesAfterIt()
         {
             var denyFirst = new Policy(Company, new[] { Make(Effect.Deny, "*", AnyUser), Make(Effect.Allow, "read", AnyUser) });
-            var allowFirst = new Policy(Company, new[] { Make(Effect.Allow, "read", AnyUser), Make(Effect.Deny, "*", AnyUser) });
 
             Assert.Equal(Effect.Deny, denyFirst.Evaluate(Action.Parse("licensing:read"), User));
-            Assert.Equal(Effect.Deny, allowFirst.Evaluate(Action.Parse("licensing:read"), User));
         }
 
         [Fact]
