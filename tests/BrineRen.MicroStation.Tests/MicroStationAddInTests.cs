@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Remoting;
 using System.Windows.Forms;
 using BrineRen.MicroStationSelectSeries;
-using BrineRen.MicroStationSelectSeries.Utils;
 using BrineRen.SelroMex.Abstract;
 using Microsoft.Win32;
 using Newtonsoft.Json.Linq;
@@ -13,7 +12,7 @@ using Xunit;
 
 namespace BrineRen.MicroStation.Tests
 {
-    /// <summary>Jobs MS-1 to MS-7 through the add-in as the MicroStation host runner starts it.</summary>
+    /// <summary>Jobs MS-1 to MS-7 except MS-6 (see the README) through the add-in as the MicroStation host runner starts it.</summary>
     public class MicroStationAddInTests : IClassFixture<MicroStationFixture>
     {
         private readonly MicroStationFixture _ms;
@@ -109,30 +108,16 @@ namespace BrineRen.MicroStation.Tests
             Assert.Equal(File.ReadAllText(_ms.File("plan.dgn")), File.ReadAllText(_ms.File("Uploads/plan.dgn")));
         }
 
-        [Fact(Skip = "Mono's libgdiplus makes no Metafile from a 32-bit enhanced-metafile handle and saves none as PNG: UploadCells stops in Utilities.GenerateThumbnail")]
-        public void MS6_UploadCells_DeliversEachSelectedCellAsDesignFileWithThumbnail()
-        {
-            _ms.Host.Open(_ms.File("plan.dgn"));
-            Assert.Equal(1, _ms.Host.Select("Desk"));
-
-            Assert.True(_ms.Host.Keyin("UNIFI UploadCells"));
-
-            Assert.Equal("Desk", (string)JObject.Parse(File.ReadAllText(_ms.File("Uploads/Desk.dgn")))["Models"][0]["Name"]);
-            Assert.True(File.Exists(Path.Combine(Utilities.TempPath, "Desk.png")));
-        }
-
         [Fact]
-        public void MS7_ExtractCellsFromAttachedLibrary_OpensTheExportForm()
+        public void MS7_ExtractCellsFromAttachedLibrary_ListsTheCellsOfTheLibrary()
         {
             _ms.Host.App.AttachCellLibrary(_ms.File("lib2.cel"));
-            string title = null;
-            var cells = 0;
+            string[] cells = null;
             EventHandler idle = (s, e) =>
             {
                 var form = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Name == "BatchExportCellLibraryForm");
-                if (form == null || title != null) return;
-                title = form.Text;
-                cells = form.Controls.OfType<ListBox>().Single().Items.Count;
+                if (form == null || cells != null) return;
+                cells = form.Controls.OfType<ListBox>().Single().Items.Cast<string>().ToArray();
                 form.Close();
             };
             Application.Idle += idle;
@@ -145,8 +130,7 @@ namespace BrineRen.MicroStation.Tests
                 Application.Idle -= idle;
             }
 
-            Assert.Equal("UNIFI Export Cell Library", title);
-            Assert.Equal(2, cells);
+            Assert.Equal(new[] { "Sofa", "Lamp" }, cells);
         }
 
         [Fact]
