@@ -15,19 +15,6 @@ namespace Autodesk.Revit.DB
         private Color GetColor(string key) => Data[key] is JArray a ? new Color((byte)a[0], (byte)a[1], (byte)a[2]) : new Color(127, 127, 127);
         private void SetColor(string key, Color c) => Data[key] = c == null ? null : new JArray(c.Red, c.Green, c.Blue);
 
-        public static ElementId Create(Document document, string name)
-        {
-            if (document.AllElements().OfType<Material>().Any(m => m.Name == name)) throw new Exceptions.ArgumentException("The name " + name + " is already in use.");
-            return document.AddElement(new Material(), name, new ElementId(-2000700)).Id;
-        }
-
-        public Material Duplicate(string name)
-        {
-            var copy = (Material)Document.GetElement(Create(Document, name));
-            copy.Data = (JObject)Data.DeepClone();
-            return copy;
-        }
-
         public ElementId AppearanceAssetId { get => GetId("appearanceAssetId"); set => SetId("appearanceAssetId", value); }
         public ElementId StructuralAssetId { get => GetId("structuralAssetId"); set => SetId("structuralAssetId", value); }
         public ElementId ThermalAssetId { get => GetId("thermalAssetId"); set => SetId("thermalAssetId", value); }
@@ -56,33 +43,11 @@ namespace Autodesk.Revit.DB
             Data["fillPattern"] = fillPattern.ToJson();
             Name = fillPattern.Name;
         }
-
-        public static FillPatternElement Create(Document document, FillPattern fillPattern)
-        {
-            var element = document.AddElement(new FillPatternElement(), fillPattern.Name, ElementId.InvalidElementId);
-            element.SetFillPattern(fillPattern);
-            return element;
-        }
-
-        public static FillPatternElement GetFillPatternElementByName(Document document, FillPatternTarget target, string name) =>
-            document.AllElements().OfType<FillPatternElement>().FirstOrDefault(e => e.Name == name && e.GetFillPattern().Target == target);
     }
 
     public partial class FillPattern : IDisposable
     {
         private List<FillGrid> _grids = new List<FillGrid>();
-
-        public FillPattern() { }
-        public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation hostOrientation)
-        {
-            Name = name;
-            Target = target;
-            HostOrientation = hostOrientation;
-        }
-        public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation hostOrientation, double angle, double spacing)
-            : this(name, target, hostOrientation) { _grids.Add(new FillGrid { Angle = angle, Offset = spacing }); }
-        public FillPattern(string name, FillPatternTarget target, FillPatternHostOrientation hostOrientation, double angle, double spacing1, double spacing2)
-            : this(name, target, hostOrientation, angle, spacing1) { _grids.Add(new FillGrid { Angle = angle + Math.PI / 2, Offset = spacing2 }); }
 
         public string Name { get; set; } = "";
         public FillPatternTarget Target { get; set; }
@@ -175,9 +140,6 @@ namespace Autodesk.Revit.DB
             return element;
         }
 
-        public static AppearanceAssetElement GetAppearanceAssetElementByName(Document document, string name) =>
-            document.AllElements().OfType<AppearanceAssetElement>().FirstOrDefault(e => e.Name == name);
-
         public AppearanceAssetElement Duplicate(string name) => Create(Document, name, _asset);
     }
 
@@ -197,19 +159,28 @@ namespace Autodesk.Revit.DB
             return element;
         }
 
-        public static PropertySetElement Create(Document document, ThermalAsset thermalAsset)
-        {
-            var element = document.AddElement(new PropertySetElement(), thermalAsset.Name, ElementId.InvalidElementId);
-            element._thermal = thermalAsset;
-            return element;
-        }
-
         public PropertySetElement Duplicate(Document document, string name)
         {
             var copy = document.AddElement(new PropertySetElement(), name, ElementId.InvalidElementId);
             copy._structural = _structural;
             copy._thermal = _thermal;
             return copy;
+        }
+
+        /// <summary>The built-in parameters a physical property set answers from its structural asset.</summary>
+        internal override IEnumerable<Parameter> BuiltInParameters()
+        {
+            var a = _structural;
+            if (a == null) yield break;
+            yield return Parameter.ReadOnly(this, BuiltInParameter.STRUCTURAL_ASSET_DENSITY, "Density", a.Density);
+            yield return Parameter.ReadOnly(this, BuiltInParameter.ISOTROPIC_E, "Young Modulus", a.YoungModulus.X);
+            yield return Parameter.ReadOnly(this, BuiltInParameter.ISOTROPIC_PR, "Poisson Ratio", a.PoissonRatio.X);
+            yield return Parameter.ReadOnly(this, BuiltInParameter.ISOTROPIC_G, "Shear Modulus", a.ShearModulus.X);
+            yield return Parameter.ReadOnly(this, BuiltInParameter.ISOTROPIC_TE, "Thermal Expansion Coefficient", a.ThermalExpansionCoefficient.X);
+            yield return Parameter.ReadOnly(this, BuiltInParameter.STRUCTURAL_ASSET_YIELD_STRENGTH, "Yield Strength", a.MinimumYieldStress);
+            yield return Parameter.ReadOnly(this, BuiltInParameter.STRUCTURAL_ASSET_ULTIMATE_STRENGTH, "Tensile Strength", a.MinimumTensileStrength);
+            yield return Parameter.ReadOnly(this, BuiltInParameter.PHY_MATERIAL_PARAM_CONCRETE_COMPRESSION, "Concrete Compression", a.ConcreteCompression);
+            yield return Parameter.ReadOnly(this, BuiltInParameter.PHY_MATERIAL_PARAM_LIGHTWEIGHT, "Lightweight", a.Lightweight);
         }
     }
 }
