@@ -110,7 +110,7 @@ namespace BrineRen.RhinoAddin
                             LoadFile(command);
                             break;
                         default:
-                            log($"unknown command: ${command.Action}");
+                            log($"unknown command: {command.Action}");
                             break;
                     }
                 }

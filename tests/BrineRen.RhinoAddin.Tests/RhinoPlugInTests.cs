@@ -91,7 +91,7 @@ namespace BrineRen.RhinoAddin.Tests
             await Send(client, $"{{'Action':'LoadFile','Parameters':{{'Path':'{part}','FileReadOptions':'{{\\'ImportMode\\':true}}'}}}}");
             await Send(client, "{'Action':'Explode','Parameters':{}}");
 
-            WaitFor("[BRARIRIA] unknown command: $Explode");
+            WaitFor("[BRARIRIA] unknown command: Explode");
             var history = RhinoApp.CommandHistoryWindowText;
             Assert.Contains($"Command: _-Materials Options LoadFromFile \"{_dir}/steel.rmtl\" _Enter _Enter", history);
             Assert.Contains($"imported material from {_dir}/steel.rmtl success:True", history);
