@@ -127,9 +127,16 @@ namespace BrineRen.Communicator
         {
             WebSocket[] clients;
             lock (_clients) clients = _clients.ToArray();
-            foreach (var socket in clients)
+            try
             {
-                await SendTo(socket, response, token);
+                foreach (var socket in clients)
+                {
+                    await SendTo(socket, response, token);
+                }
+            }
+            catch (OperationCanceledException) when (token.IsCancellationRequested)
+            {
+                // Stopped: what is left unsent is dropped.
             }
         }
 

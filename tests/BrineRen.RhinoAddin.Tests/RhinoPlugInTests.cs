@@ -72,11 +72,14 @@ namespace BrineRen.RhinoAddin.Tests
             Assert.Contains("\"message\":\"b.3dm\"", await Receive(client));
 
             var port = AddinCommunicator.Instance.Port;
+            // Closed at once after another open: the name updates still waiting end quietly.
+            host.Type("open " + Model("c.3dm"));
             Exit(host, thread);
+            Assert.DoesNotContain("Unhandled exception", RhinoApp.CommandHistoryWindowText);
             Assert.Equal(0, AddinCommunicator.Instance.Port);
             Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", port));
             // Closing cancels the token of the client's receive loop before Stop, so the connection drops without a close frame.
-            await Assert.ThrowsAsync<WebSocketException>(() => Receive(client));
+            await Assert.ThrowsAsync<WebSocketException>(async () => { while (true) await Receive(client); });
         }
 
         [Fact]
