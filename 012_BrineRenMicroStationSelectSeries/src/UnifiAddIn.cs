@@ -311,6 +311,7 @@ namespace BrineRen.MicroStationSelectSeries
             {
                 app.ShowMessage($"Batch Insert Complete", null, MsdMessageCenterPriority.msdMessageCenterPriorityInfo, false);
                 app.ShowPrompt("");
+                ProcessLocked = false;
             }
         }
 

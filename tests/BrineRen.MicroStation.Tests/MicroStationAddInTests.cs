@@ -65,6 +65,12 @@ namespace BrineRen.MicroStation.Tests
 
             Assert.True(_ms.Shown("Batch Insert Stopped"));
             Assert.False(UnifiAddIn.ProcessLocked);
+
+            // A batch with no library left to attach completes at once and releases the lock.
+            _ms.Queue("Notify Status=\"Starting Batch Insert\"");
+            _ms.Queue("Notify Status=\"Batch Insert Complete\"");
+            MicroStationFixture.WaitFor(() => _ms.Shown("Batch Insert Complete"));
+            Assert.False(UnifiAddIn.ProcessLocked);
         }
 
         [Fact]
