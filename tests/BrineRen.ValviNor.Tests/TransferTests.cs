@@ -1,10 +1,16 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Runtime.Serialization;
+using System.Threading;
 using System.Threading.Tasks;
+using BrineRen.ValviNor.UI.API;
+using BrineRen.ValviNor.UI.DataModels;
 using BrineRen.ValviNor.UI.Enums;
 using BrineRen.ValviNor.UI.Infrastructure;
+using BrineRen.ValviNor.UI.ViewModels;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -15,7 +21,7 @@ namespace BrineRen.ValviNor.Tests
         private const string Api = "/addins/pumps/api";
 
         [Fact]
-        public async Task FetchCatalogue_PostsStandardRequestAndReadsItems()
+        public async Task FetchCatalogue_PostsStandardRequestAndReadsItems_ProductNumberSearchAsksTheSameCatalogue()
         {
             var json = "[{\"Title\":\"Magna3 Master\",\"FileType\":1,\"CurrentRevisionId\":\"r1\",\"Filename\":\"Magna3.rfa\",\"HasTypeCatalog\":true," +
                        "\"Tags\":[{\"TagString\":\"NBS\"}],\"Channels\":[{\"Name\":\"Heating\",\"ChannelId\":\"6f1c0a52-6d0e-4c8e-9a35-1d2b8a6c0f11\"}]," +
@@ -33,6 +39,16 @@ namespace BrineRen.ValviNor.Tests
                 Assert.Equal("Product Line: Magna", items[0].ProductRangeText);
                 Assert.True(items[1].IsPdf);
                 Assert.Equal("", items[1].ProductRangeText);
+
+                // The search box's text with a product number (the window's constructor opens WPF windows: left out).
+                var window = (MainWindowViewModel)FormatterServices.GetUninitializedObject(typeof(MainWindowViewModel));
+                window.Standards = new ObservableCollection<FilterDataModel>(new ApiHelpers().Filters);
+                window.FileTypes = new ObservableCollection<FileTypeDataModel>(new ApiHelpers().FileTypeIds);
+                window.DorbeliaData = new ObservableCollection<DorbeliaDataModel>(items);
+                window.FuzzyFilter = "pump 12345678";
+                for (var i = 0; i < 100 && string.IsNullOrEmpty(window.ResultsText); i++) Thread.Sleep(100);
+                Assert.Equal("1 results", window.ResultsText);
+                Assert.Contains("\"Value\":\"12345678\"", server.Requests.Last());
             }
         }
 

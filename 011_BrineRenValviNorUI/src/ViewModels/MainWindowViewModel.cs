@@ -303,7 +303,7 @@ namespace BrineRen.ValviNor.UI.ViewModels
         new Dictionary<string, string> {{"Name", "Product Model Number"}, {"Value", productNumbers[0]}},
       };          
       
-      const string url = "https://licensing.vendor.example/addins/pumps/api/searchfiles";
+      var url = TransferService.CatalogueAddress + "/searchfiles";
 
       var content = new StringContent(JsonConvert.SerializeObject(new Dictionary<string,object>
       {
