@@ -58,6 +58,14 @@ namespace BrineRen.RevitToolbar
         }
 
         /// <summary>
+        /// Drops the server, so that the next GetServer connects and registers again.
+        /// </summary>
+        public static void ReRegister()
+        {
+            _server = null;
+        }
+
+        /// <summary>
         /// Connects once and registers this add-in; later calls return the same server until a
         /// call fails. Returns null when UNIFI can't be reached.
         /// </summary>

@@ -61,13 +61,18 @@ namespace BrineRen.RevitAddin.Tests
         [Fact]
         public void TB01_StartBuildsTheRibbonSetsTheAddinUpAndTakesCompanionCommands()
         {
-            Assert.Equal(UnifiApplication.Buttons.Select(b => "TalleRex/UNIFI/" + b.Name),
+            Open("Office.rvt");
+            Assert.Equal(new[] { "UNIFI", "Batch Export", "Upload Family", "Run UNIFI When Revit Starts", "Update Shared Parameters" }.Select(b => "TalleRex/UNIFI/" + b),
                 _f.Host.UIApplication.AllPushButtons().Select(b => $"{b.Item1}/{b.Item2.Name}/{b.Item3.Name}"));
-            Assert.IsType<Revit20Shim>(Utilities.Shim);
-            Assert.Equal(Path.Combine(Utilities.AddinsPath, "Resources", "Template.rte"), Utilities.TemplatePath);
+            Assert.True(DockablePane.PaneIsRegistered(new DockablePaneId(DockPanelHelpers.PaneGuid)));
             Assert.NotEqual(0, _f.AutoStarted);
-            Assert.Contains("project Office", _f.Companion("sessions"));
-            Assert.True(AddinCommunicator.Instance.Port > 0);
+
+            // The companion app closed and started again: the add-in registers again and runs its commands on Idling.
+            _f.StopCompanion();
+            _f.StartCompanion();
+            _f.IdleUntil(() => _f.Companion("sessions").Contains("project Office"));
+            _f.Queue("GetProjectContents");
+            _f.IdleUntil(() => _f.Reported($"project contents ({UnifiClient.SessionId}): "));
         }
 
         [Fact]

@@ -194,8 +194,10 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             }
             catch (Exception ex)
             {
-                // The companion app went away; the next call connects again.
+                // The companion app went away; the next call connects again and reports the project.
                 Logger.Log(this, ex.Message);
+                UnifiClient.ReRegister();
+                _reportedProject = null;
             }
 
             if (command == null && !AddinCommunicator.Instance.CommandQueue.TryDequeue(out command)) return;
