@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.WebSockets;
+using System.Text;
+using System.Threading;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using BrineRen.Communicator;
@@ -56,6 +59,14 @@ namespace BrineRen.RevitAddin.Tests
             foreach (var file in Directory.GetFiles(Path.GetDirectoryName(exported), Path.GetFileNameWithoutExtension(exported) + ".*"))
                 File.Copy(file, Path.Combine(Path.GetDirectoryName(path), Path.GetFileName(file)), true);
             return path;
+        }
+
+        /// <summary>What the web pane receives next from the add-in's communicator.</summary>
+        private static string Receive(ClientWebSocket pane)
+        {
+            var buffer = new byte[65536];
+            var result = pane.ReceiveAsync(new ArraySegment<byte>(buffer), new CancellationTokenSource(10000).Token).Result;
+            return Encoding.UTF8.GetString(buffer, 0, result.Count);
         }
 
         [Fact]
@@ -311,14 +322,32 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB14_TheWebPaneIsRegisteredWithTheBrowserCreatorOfTheAddin()
+        public void TB14_TheWebPaneFollowsTheOpenProjectAlsoWithoutTheCompanionAndItsCommandsRunOnIdling()
         {
-            var pane = new DockablePaneId(DockPanelHelpers.PaneGuid);
+            // The pane the start registers loads the page that connects to the communicator (WebView2, WPF: a websocket client here).
+            Assert.True(DockablePane.PaneIsRegistered(new DockablePaneId(DockPanelHelpers.PaneGuid)));
+            Open("Office.rvt");
+            _f.Host.Execute("idle");
+            using (var pane = new ClientWebSocket())
+            {
+                pane.ConnectAsync(new Uri($"ws://127.0.0.1:{AddinCommunicator.Instance.Port}/"), CancellationToken.None).Wait();
+                Assert.Contains("\"message\":\"Office\"", Receive(pane));
 
-            Assert.True(DockablePane.PaneIsRegistered(pane));
-            // Revit sets the pane up when it is first shown: the add-in's browser creator builds
-            // the WebView2 page, which is WPF.
-            Assert.ThrowsAny<Exception>(() => new DockablePane(pane).ProviderData);
+                _f.StopCompanion();
+                try
+                {
+                    Open("Library.rvt");
+                    _f.Host.Execute("idle");
+                    Assert.Contains("\"message\":\"Library\"", Receive(pane));
+                }
+                finally
+                {
+                    _f.StartCompanion();
+                }
+
+                pane.SendAsync(new ArraySegment<byte>(Encoding.UTF8.GetBytes("{\"Action\":\"GetProjectContents\"}")), WebSocketMessageType.Text, true, CancellationToken.None).Wait();
+                _f.IdleUntil(() => _f.Reported($"project contents ({UnifiClient.SessionId}): "));
+            }
         }
 
         [Fact]

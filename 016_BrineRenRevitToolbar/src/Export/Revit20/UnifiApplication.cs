@@ -52,6 +52,7 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         private readonly BrowseProjectHandler _browseProjects = new BrowseProjectHandler();
         private WebClientDataProcessor _analyticsProcessor;
         private string _reportedProject;
+        private string _paneProject;
 
         public Result OnStartup(UIControlledApplication application)
         {
@@ -219,10 +220,11 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         {
             var doc = uiApp.ActiveUIDocument?.Document;
             var name = doc == null ? "No Open Project" : Utilities.GetModelProjectName(doc);
+            if (name != _paneProject) AddinCommunicator.Instance.UpdateProjectName(name, CancellationToken.None);
+            _paneProject = name;
             if (name == _reportedProject || server == null) return;
             server.UpdateSessionProjectName(name, UnifiClient.SessionId, doc?.GetModelProjectPath());
             if (doc != null && !doc.IsFamilyDocument) Utilities.Shim.UpdateProjectInfo(doc);
-            AddinCommunicator.Instance.UpdateProjectName(name, CancellationToken.None);
             _reportedProject = name;
         }
 
