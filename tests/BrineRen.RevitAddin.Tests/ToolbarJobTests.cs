@@ -258,6 +258,12 @@ namespace BrineRen.RevitAddin.Tests
             _f.IdleUntil(() => _f.Reported("preview " + requestId));
 
             Assert.True(File.Exists(Path.Combine(Utilities.TempPath, requestId + ".png")));
+
+            // An element that has no preview (a family) is answered with no image.
+            requestId = Guid.NewGuid();
+            _f.Queue("RequestPreviewImage", $"RequestId={requestId} ProjectPath={_f.Path("Office.rvt")} ElementId=110");
+            _f.IdleUntil(() => _f.Reported("preview " + requestId));
+            Assert.EndsWith("preview " + requestId + ": ", _f.ReportedLine("preview " + requestId));
         }
 
         [Fact]

@@ -291,7 +291,7 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                     var element = source.GetElement(int.Parse(Get("ElementId")));
                     var image = element is IMaterial material
                         ? kernel.Get<MaterialsHandler>().GetPreviewImage(source, material)
-                        : kernel.Get<FillPatternHandler>().GetPreviewImage((IFillPatternElement)element);
+                        : kernel.Get<FillPatternHandler>().GetPreviewImage(element as IFillPatternElement);
                     var previewPath = Path.Combine(Utilities.TempPath, Get("RequestId") + ".png");
                     image?.Save(previewPath, ImageFormat.Png);
                     server.PreviewImageExtracted(Guid.Parse(Get("RequestId")), image == null ? null : previewPath);
