@@ -120,21 +120,27 @@ namespace BrineRen.RevitAddin.Tests
             Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Oak.rfamat")));
         }
 
-        [Fact]
-        public void TB04_BatchExportFromTheWebPaneTakesItsCommandAndOffersTheNamedContent()
+        /// <summary>
+        /// Runs a batch export the web pane sends on Idling (the progress window, shown modal by the
+        /// WPF stand-in) and returns the names of the elements whose files are in its batch folder.
+        /// </summary>
+        private string[] WebPaneExport(Dictionary<string, string> parameters)
         {
-            var doc = Open("Office.rvt");
-            AddinCommunicator.Instance.CommandQueue.Enqueue(new UnifiCommand
-            {
-                Action = "BatchExport", Parameters = new Dictionary<string, string> { ["Families"] = "[110]", ["FillPatterns"] = "[160]" }
-            });
+            var batch = 1;
+            while (Directory.Exists(Path.Combine(Utilities.TempPath, batch.ToString()))) batch++;
+            AddinCommunicator.Instance.CommandQueue.Enqueue(new UnifiCommand { Action = "BatchExport", Parameters = parameters });
+            _f.IdleUntil(() => AddinCommunicator.Instance.CommandQueue.IsEmpty && WorkQueue.Count == 0);
+            return Directory.GetFiles(Path.Combine(Utilities.TempPath, batch.ToString())).Select(Path.GetFileNameWithoutExtension).Distinct().OrderBy(n => n).ToArray();
+        }
 
-            _f.IdleUntil(() => AddinCommunicator.Instance.CommandQueue.IsEmpty);
+        [Fact]
+        public void TB04_BatchExportFromTheWebPaneExportsTheContentItsCommandNames()
+        {
+            Open("Office.rvt");
 
-            // The progress window is WPF; the content it filters by the command's ids:
-            var content = UnifiApplication.GetExportContent(doc);
-            Assert.Equal("Desk", content.Families.SelectMany(c => c.Families).Single(f => f.FamilyId.Value == 110).Name);
-            Assert.Equal("Diagonal", content.FillPatterns.Single(p => p.Id.Value == 160).Name);
+            Assert.Equal(new[] { "Desk", "Diagonal" }, WebPaneExport(new Dictionary<string, string> { ["Families"] = "[110]", ["FillPatterns"] = "[160]" }));
+            // Drafting views whose names differ only in case ("Detail A", "DETAIL A") are refused before anything is written.
+            Assert.Empty(WebPaneExport(new Dictionary<string, string> { ["Views"] = "[131,133]", ["Families"] = "[110]" }));
         }
 
         [Fact]

@@ -266,7 +266,6 @@ namespace BrineRen.RevitToolbar.Views
             // time recorded, and then restarted before the next step.
             var timer = Stopwatch.StartNew();
 
-            var allViews = new List<ViewDataModel>();
             // Each selection parameter is a JSON array of integer ids. A missing or empty
             // parameter skips that category.
             if (_command.Parameters.ContainsKey("Views") && !string.IsNullOrEmpty(_command.Parameters["Views"]))
@@ -290,7 +289,7 @@ namespace BrineRen.RevitToolbar.Views
             // Duplicate view names abort the export before anything is written. The exception's
             // Data holds the offending names, and the failure is reported through the general
             // handler in Run.
-            var dupeViews = Utilities.CheckDuplicateViewNames(allViews);
+            var dupeViews = Utilities.CheckDuplicateViewNames(viewsToExport);
 
             if (dupeViews.Any())
             {
