@@ -1,5 +1,5 @@
 // Stand-in, on Mono only, for WPF's PresentationCore: elements, routed click events, text wrapping,
-// image sources and the bitmap conversion the add-ins use. Nothing is drawn.
+// visibility, image sources and the bitmap conversion the add-ins use. Nothing is drawn.
 using System;
 
 namespace System.Windows
@@ -17,6 +17,8 @@ namespace System.Windows
     public enum SizeToContent { Manual = 0, Width = 1, Height = 2, WidthAndHeight = 3 }
 
     public enum TextWrapping { WrapWithOverflow = 0, NoWrap = 1, Wrap = 2 }
+
+    public enum Visibility { Visible = 0, Collapsed = 2 }
 }
 
 namespace System.Windows.Media

@@ -11,10 +11,12 @@ using BrineRen.Communicator;
 using BrineRen.Revit;
 using BrineRen.RevitCommon;
 using BrineRen.RevitToolbar;
+using BrineRen.RevitToolbar.Controls;
 using BrineRen.RevitToolbar.Export.Revit20;
 using BrineRen.RevitToolbar.Handlers;
 using BrineRen.RevitToolbar.Interfaces;
 using BrineRen.RevitToolbar.Utils;
+using BrineRen.RevitToolbar.ViewModels;
 using BrineRen.SelroMex.Entities;
 using Ninject;
 using Xunit;
@@ -103,6 +105,17 @@ namespace BrineRen.RevitAddin.Tests
             var doc = Open("Office.rvt");
             // The export dialog (XAML) can't be built here: the command stops where it would show it.
             Assert.Contains("ExportView", Assert.ThrowsAny<TypeLoadException>(() => _f.Host.UIApplication.PressButton("Batch Export")).Message);
+            // Its compiled markup binds the search box, the tree and the Export button to what the view models hold.
+            string markup;
+            using (var resources = new System.Resources.ResourceReader(typeof(ExportViewModel).Assembly.GetManifestResourceStream("BrineRen.RevitToolbar.g.resources")))
+            {
+                resources.GetResourceData("src/views/exportview.baml", out _, out var data);
+                markup = Encoding.UTF8.GetString(data);
+            }
+            foreach (var name in new[] { "SearchText", "TreeData", "CanExport" })
+                Assert.True(typeof(ExportViewModel).GetProperty(name) != null && markup.Contains(name), name);
+            foreach (var name in new[] { "Children", "Name", "IsSelected", "CheckboxEnabled", "ToolTipText", "IsExpanded", "Visibility" })
+                Assert.True(typeof(TreeNodeViewModel).GetProperty(name) != null && markup.Contains(name), name);
             var content = UnifiApplication.GetExportContent(doc);
             var batch = Batch();
 
