@@ -2,16 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.WebSockets;
+using System.Text;
+using System.Threading;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using BrineRen.Communicator;
 using BrineRen.Revit;
 using BrineRen.RevitCommon;
 using BrineRen.RevitToolbar;
+using BrineRen.RevitToolbar.Controls;
 using BrineRen.RevitToolbar.Export.Revit20;
 using BrineRen.RevitToolbar.Handlers;
 using BrineRen.RevitToolbar.Interfaces;
 using BrineRen.RevitToolbar.Utils;
+using BrineRen.RevitToolbar.ViewModels;
 using BrineRen.SelroMex.Entities;
 using Ninject;
 using Xunit;
@@ -58,16 +63,29 @@ namespace BrineRen.RevitAddin.Tests
             return path;
         }
 
+        /// <summary>What the web pane receives next from the add-in's communicator.</summary>
+        private static string Receive(ClientWebSocket pane)
+        {
+            var buffer = new byte[65536];
+            var result = pane.ReceiveAsync(new ArraySegment<byte>(buffer), new CancellationTokenSource(10000).Token).Result;
+            return Encoding.UTF8.GetString(buffer, 0, result.Count);
+        }
+
         [Fact]
         public void TB01_StartBuildsTheRibbonSetsTheAddinUpAndTakesCompanionCommands()
         {
-            Assert.Equal(UnifiApplication.Buttons.Select(b => "TalleRex/UNIFI/" + b.Name),
+            Open("Office.rvt");
+            Assert.Equal(new[] { "UNIFI", "Batch Export", "Upload Family", "Run UNIFI When Revit Starts", "Update Shared Parameters" }.Select(b => "TalleRex/UNIFI/" + b),
                 _f.Host.UIApplication.AllPushButtons().Select(b => $"{b.Item1}/{b.Item2.Name}/{b.Item3.Name}"));
-            Assert.IsType<Revit20Shim>(Utilities.Shim);
-            Assert.Equal(Path.Combine(Utilities.AddinsPath, "Resources", "Template.rte"), Utilities.TemplatePath);
+            Assert.True(DockablePane.PaneIsRegistered(new DockablePaneId(DockPanelHelpers.PaneGuid)));
             Assert.NotEqual(0, _f.AutoStarted);
-            Assert.Contains("project Office", _f.Companion("sessions"));
-            Assert.True(AddinCommunicator.Instance.Port > 0);
+
+            // The companion app closed and started again: the add-in registers again and runs its commands on Idling.
+            _f.StopCompanion();
+            _f.StartCompanion();
+            _f.IdleUntil(() => _f.Companion("sessions").Contains("project Office"));
+            _f.Queue("GetProjectContents");
+            _f.IdleUntil(() => _f.Reported($"project contents ({UnifiClient.SessionId}): "));
         }
 
         [Fact]
@@ -87,6 +105,17 @@ namespace BrineRen.RevitAddin.Tests
             var doc = Open("Office.rvt");
             // The export dialog (XAML) can't be built here: the command stops where it would show it.
             Assert.Contains("ExportView", Assert.ThrowsAny<TypeLoadException>(() => _f.Host.UIApplication.PressButton("Batch Export")).Message);
+            // Its compiled markup binds the search box, the tree and the Export button to what the view models hold.
+            string markup;
+            using (var resources = new System.Resources.ResourceReader(typeof(ExportViewModel).Assembly.GetManifestResourceStream("BrineRen.RevitToolbar.g.resources")))
+            {
+                resources.GetResourceData("src/views/exportview.baml", out _, out var data);
+                markup = Encoding.UTF8.GetString(data);
+            }
+            foreach (var name in new[] { "SearchText", "TreeData", "CanExport" })
+                Assert.True(typeof(ExportViewModel).GetProperty(name) != null && markup.Contains(name), name);
+            foreach (var name in new[] { "Children", "Name", "IsSelected", "CheckboxEnabled", "ToolTipText", "IsExpanded", "Visibility" })
+                Assert.True(typeof(TreeNodeViewModel).GetProperty(name) != null && markup.Contains(name), name);
             var content = UnifiApplication.GetExportContent(doc);
             var batch = Batch();
 
@@ -104,21 +133,27 @@ namespace BrineRen.RevitAddin.Tests
             Assert.True(File.Exists(Path.Combine(_f.UnifiDir, "Uploads", "Oak.rfamat")));
         }
 
-        [Fact]
-        public void TB04_BatchExportFromTheWebPaneTakesItsCommandAndOffersTheNamedContent()
+        /// <summary>
+        /// Runs a batch export the web pane sends on Idling (the progress window, shown modal by the
+        /// WPF stand-in) and returns the names of the elements whose files are in its batch folder.
+        /// </summary>
+        private string[] WebPaneExport(Dictionary<string, string> parameters)
         {
-            var doc = Open("Office.rvt");
-            AddinCommunicator.Instance.CommandQueue.Enqueue(new UnifiCommand
-            {
-                Action = "BatchExport", Parameters = new Dictionary<string, string> { ["Families"] = "[110]", ["FillPatterns"] = "[160]" }
-            });
+            var batch = 1;
+            while (Directory.Exists(Path.Combine(Utilities.TempPath, batch.ToString()))) batch++;
+            AddinCommunicator.Instance.CommandQueue.Enqueue(new UnifiCommand { Action = "BatchExport", Parameters = parameters });
+            _f.IdleUntil(() => AddinCommunicator.Instance.CommandQueue.IsEmpty && WorkQueue.Count == 0);
+            return Directory.GetFiles(Path.Combine(Utilities.TempPath, batch.ToString())).Select(Path.GetFileNameWithoutExtension).Distinct().OrderBy(n => n).ToArray();
+        }
 
-            _f.IdleUntil(() => AddinCommunicator.Instance.CommandQueue.IsEmpty);
+        [Fact]
+        public void TB04_BatchExportFromTheWebPaneExportsTheContentItsCommandNames()
+        {
+            Open("Office.rvt");
 
-            // The progress window is WPF; the content it filters by the command's ids:
-            var content = UnifiApplication.GetExportContent(doc);
-            Assert.Equal("Desk", content.Families.SelectMany(c => c.Families).Single(f => f.FamilyId.Value == 110).Name);
-            Assert.Equal("Diagonal", content.FillPatterns.Single(p => p.Id.Value == 160).Name);
+            Assert.Equal(new[] { "Desk", "Diagonal" }, WebPaneExport(new Dictionary<string, string> { ["Families"] = "[110]", ["FillPatterns"] = "[160]" }));
+            // Drafting views whose names differ only in case ("Detail A", "DETAIL A") are refused before anything is written.
+            Assert.Empty(WebPaneExport(new Dictionary<string, string> { ["Views"] = "[131,133]", ["Families"] = "[110]" }));
         }
 
         [Fact]
@@ -242,6 +277,12 @@ namespace BrineRen.RevitAddin.Tests
             _f.IdleUntil(() => _f.Reported("preview " + requestId));
 
             Assert.True(File.Exists(Path.Combine(Utilities.TempPath, requestId + ".png")));
+
+            // An element that has no preview (a family) is answered with no image.
+            requestId = Guid.NewGuid();
+            _f.Queue("RequestPreviewImage", $"RequestId={requestId} ProjectPath={_f.Path("Office.rvt")} ElementId=110");
+            _f.IdleUntil(() => _f.Reported("preview " + requestId));
+            Assert.EndsWith("preview " + requestId + ": ", _f.ReportedLine("preview " + requestId));
         }
 
         [Fact]
@@ -306,14 +347,32 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB14_TheWebPaneIsRegisteredWithTheBrowserCreatorOfTheAddin()
+        public void TB14_TheWebPaneFollowsTheOpenProjectAlsoWithoutTheCompanionAndItsCommandsRunOnIdling()
         {
-            var pane = new DockablePaneId(DockPanelHelpers.PaneGuid);
+            // The pane the start registers loads the page that connects to the communicator (WebView2, WPF: a websocket client here).
+            Assert.True(DockablePane.PaneIsRegistered(new DockablePaneId(DockPanelHelpers.PaneGuid)));
+            Open("Office.rvt");
+            _f.Host.Execute("idle");
+            using (var pane = new ClientWebSocket())
+            {
+                pane.ConnectAsync(new Uri($"ws://127.0.0.1:{AddinCommunicator.Instance.Port}/"), CancellationToken.None).Wait();
+                Assert.Contains("\"message\":\"Office\"", Receive(pane));
 
-            Assert.True(DockablePane.PaneIsRegistered(pane));
-            // Revit sets the pane up when it is first shown: the add-in's browser creator builds
-            // the WebView2 page, which is WPF.
-            Assert.ThrowsAny<Exception>(() => new DockablePane(pane).ProviderData);
+                _f.StopCompanion();
+                try
+                {
+                    Open("Library.rvt");
+                    _f.Host.Execute("idle");
+                    Assert.Contains("\"message\":\"Library\"", Receive(pane));
+                }
+                finally
+                {
+                    _f.StartCompanion();
+                }
+
+                pane.SendAsync(new ArraySegment<byte>(Encoding.UTF8.GetBytes("{\"Action\":\"GetProjectContents\"}")), WebSocketMessageType.Text, true, CancellationToken.None).Wait();
+                _f.IdleUntil(() => _f.Reported($"project contents ({UnifiClient.SessionId}): "));
+            }
         }
 
         [Fact]

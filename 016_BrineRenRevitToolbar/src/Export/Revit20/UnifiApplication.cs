@@ -52,6 +52,7 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         private readonly BrowseProjectHandler _browseProjects = new BrowseProjectHandler();
         private WebClientDataProcessor _analyticsProcessor;
         private string _reportedProject;
+        private string _paneProject;
 
         public Result OnStartup(UIControlledApplication application)
         {
@@ -194,8 +195,10 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             }
             catch (Exception ex)
             {
-                // The companion app went away; the next call connects again.
+                // The companion app went away; the next call connects again and reports the project.
                 Logger.Log(this, ex.Message);
+                UnifiClient.ReRegister();
+                _reportedProject = null;
             }
 
             if (command == null && !AddinCommunicator.Instance.CommandQueue.TryDequeue(out command)) return;
@@ -217,10 +220,11 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         {
             var doc = uiApp.ActiveUIDocument?.Document;
             var name = doc == null ? "No Open Project" : Utilities.GetModelProjectName(doc);
+            if (name != _paneProject) AddinCommunicator.Instance.UpdateProjectName(name, CancellationToken.None);
+            _paneProject = name;
             if (name == _reportedProject || server == null) return;
             server.UpdateSessionProjectName(name, UnifiClient.SessionId, doc?.GetModelProjectPath());
             if (doc != null && !doc.IsFamilyDocument) Utilities.Shim.UpdateProjectInfo(doc);
-            AddinCommunicator.Instance.UpdateProjectName(name, CancellationToken.None);
             _reportedProject = name;
         }
 
@@ -287,7 +291,7 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                     var element = source.GetElement(int.Parse(Get("ElementId")));
                     var image = element is IMaterial material
                         ? kernel.Get<MaterialsHandler>().GetPreviewImage(source, material)
-                        : kernel.Get<FillPatternHandler>().GetPreviewImage((IFillPatternElement)element);
+                        : kernel.Get<FillPatternHandler>().GetPreviewImage(element as IFillPatternElement);
                     var previewPath = Path.Combine(Utilities.TempPath, Get("RequestId") + ".png");
                     image?.Save(previewPath, ImageFormat.Png);
                     server.PreviewImageExtracted(Guid.Parse(Get("RequestId")), image == null ? null : previewPath);
