@@ -246,7 +246,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB10_ADraftingViewAndAScheduleExportedAndCopiedInByQueuedStepsWithPostedCopyAndPaste()
+        public void ADraftingViewAndAScheduleAreCopiedInByQueuedStepsWithPostedCopyAndPaste()
         {
             var office = Open("Office.rvt");
             var content = UnifiApplication.GetExportContent(office);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
@@ -37,18 +38,6 @@ namespace BrineRen.RevitToolbar.Export.Revit20
     /// </summary>
     public class UnifiApplication : IExternalApplication
     {
-        /// <summary>
-        /// Button name, text and command class of each ribbon button.
-        /// </summary>
-        public static readonly (string Name, string Text, Type Command)[] Buttons =
-        {
-            ("UNIFI", "UNIFI", typeof(LaunchUnifiCommand)),
-            ("Batch Export", "Batch Export", typeof(BatchExportCommand)),
-            ("Upload Family", "Upload Family", typeof(RfaUploadCommand)),
-            ("Run UNIFI When Revit Starts", "Autostart", typeof(ToggleAutostartCommand)),
-            ("Update Shared Parameters", "Update Shared Parameters", typeof(UpdateSharedParameterCommand))
-        };
-
         private readonly BrowseProjectHandler _browseProjects = new BrowseProjectHandler();
         private WebClientDataProcessor _analyticsProcessor;
         private string _reportedProject;
@@ -76,13 +65,11 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             var ribbon = (UIControlledApplicationWrapper)Utilities.UIControlledApplication;
             ribbon.CreateRibbonTab(tab);
             var panel = (PanelWrapper)ribbon.CreateRibbonPanel("UNIFI", tab);
-            var revit = new RevitFactory();
-            foreach (var button in Buttons)
-            {
-                var data = (PushButtonDataWrapper)revit.NewPushButtonData(button.Name, button.Text, typeof(UnifiApplication).Assembly.Location, button.Command.FullName);
-                data.AvailabilityClassName = button.Command.FullName;
-                panel.AddItem(data);
-            }
+            AddButton(panel, "UNIFI", "UNIFI", typeof(LaunchUnifiCommand));
+            AddButton(panel, "Batch Export", "Batch Export", typeof(BatchExportCommand));
+            AddButton(panel, "Upload Family", "Upload Family", typeof(RfaUploadCommand));
+            AddButton(panel, "Run UNIFI When Revit Starts", "Autostart", typeof(ToggleAutostartCommand));
+            AddButton(panel, "Update Shared Parameters", "Update Shared Parameters", typeof(UpdateSharedParameterCommand));
 
             // The web pane is registered once the communicator has its port, which the pane's
             // address carries.
@@ -114,7 +101,11 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         public Result OnShutdown(UIControlledApplication application)
         {
             application.Idling -= OnIdling;
-            foreach (var id in _browseProjects.SessionIds) _browseProjects.EndSession(id);
+            foreach (var id in _browseProjects.SessionIds)
+            {
+                _browseProjects.EndSession(id);
+            }
+
             AddinCommunicator.Instance.Stop(CancellationToken.None).Wait();
             try
             {
@@ -130,6 +121,16 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         }
 
         /// <summary>
+        /// Adds a ribbon button that runs the command class, and is available as that class says.
+        /// </summary>
+        private static void AddButton(PanelWrapper panel, string name, string text, Type command)
+        {
+            var data = (PushButtonDataWrapper)new RevitFactory().NewPushButtonData(name, text, typeof(UnifiApplication).Assembly.Location, command.FullName);
+            data.AvailabilityClassName = command.FullName;
+            panel.AddItem(data);
+        }
+
+        /// <summary>
         /// Upkeep on each opened project: old schema moved to the current one, the foreign schema
         /// erased, the company of the signed-in user added to the project's companies, and the
         /// textures stored with library materials written back to disk.
@@ -137,7 +138,11 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         private void OnDocumentOpened(object sender, DocumentOpenedEventArgs e)
         {
             var doc = new DocumentWrapper(e.Document);
-            if (doc.IsFamilyDocument) return;
+            if (doc.IsFamilyDocument)
+            {
+                return;
+            }
+
             var schemaHandler = Utilities.Kernel.Get<ISchemaHandler>();
             schemaHandler.ReplaceSchemaIfNecessary(doc);
             EnigmaCleanHandler.CleanProject(doc, Utilities.Kernel.Get<IRevitFactory>());
@@ -165,15 +170,26 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         private void OnDocumentSaved(object sender, DocumentSavedEventArgs e)
         {
             var doc = new DocumentWrapper(e.Document);
-            if (doc.IsFamilyDocument || _analyticsProcessor == null) return;
+            if (doc.IsFamilyDocument || _analyticsProcessor == null)
+            {
+                return;
+            }
+
             var projectId = Utilities.Kernel.Get<ISchemaHandler>().GetProjectId(doc);
             var companyId = Utilities.Kernel.Get<ISchemaHandler>().GetCompanyIds(doc).FirstOrDefault();
             // The service calls run off Revit's thread, so their awaits can't wait on it.
             var config = Task.Run(() => ProjectAnalyticsUtilities.GetProjectConfig(projectId, companyId)).Result;
-            if (config == null) return;
+            if (config == null)
+            {
+                return;
+            }
+
             AnalyticsHandler.SharedParametersFilename = e.Document.Application.SharedParametersFilename;
             var times = Utilities.Kernel.Get<AnalyticsHandler>().GatherAndSendAnalyticsWithConfig(doc, config, new List<Guid> { projectId }, "DocumentSaved");
-            foreach (var time in times) Task.Run(() => ProjectAnalyticsUtilities.ReportCollectionTimeData(companyId, projectId, time)).Wait();
+            foreach (var time in times)
+            {
+                Task.Run(() => ProjectAnalyticsUtilities.ReportCollectionTimeData(companyId, projectId, time)).Wait();
+            }
         }
 
         private void OnIdling(object sender, IdlingEventArgs e)
@@ -191,7 +207,10 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                 var server = UnifiClient.GetServer();
                 ReportProject(uiApp, server);
                 var json = server?.GetNextCommand(UnifiClient.SessionId);
-                if (json != null) command = JsonConvert.DeserializeObject<UnifiCommand>(json);
+                if (json != null)
+                {
+                    command = JsonConvert.DeserializeObject<UnifiCommand>(json);
+                }
             }
             catch (Exception ex)
             {
@@ -201,7 +220,11 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                 _reportedProject = null;
             }
 
-            if (command == null && !AddinCommunicator.Instance.CommandQueue.TryDequeue(out command)) return;
+            if (command == null && !AddinCommunicator.Instance.CommandQueue.TryDequeue(out command))
+            {
+                return;
+            }
+
             try
             {
                 Run(uiApp, command);
@@ -220,11 +243,23 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         {
             var doc = uiApp.ActiveUIDocument?.Document;
             var name = doc == null ? "No Open Project" : Utilities.GetModelProjectName(doc);
-            if (name != _paneProject) AddinCommunicator.Instance.UpdateProjectName(name, CancellationToken.None);
+            if (name != _paneProject)
+            {
+                AddinCommunicator.Instance.UpdateProjectName(name, CancellationToken.None);
+            }
+
             _paneProject = name;
-            if (name == _reportedProject || server == null) return;
+            if (name == _reportedProject || server == null)
+            {
+                return;
+            }
+
             server.UpdateSessionProjectName(name, UnifiClient.SessionId, doc?.GetModelProjectPath());
-            if (doc != null && !doc.IsFamilyDocument) Utilities.Shim.UpdateProjectInfo(doc);
+            if (doc != null && !doc.IsFamilyDocument)
+            {
+                Utilities.Shim.UpdateProjectInfo(doc);
+            }
+
             _reportedProject = name;
         }
 
@@ -234,27 +269,26 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         internal void Run(IUIApplication uiApp, UnifiCommand command)
         {
             var parameters = command.Parameters ?? new Dictionary<string, string>();
-            string Get(string key) => parameters.TryGetValue(key, out var value) ? value : null;
             var kernel = Utilities.Kernel;
             var server = UnifiClient.GetServer();
             var doc = uiApp.ActiveUIDocument?.Document;
-            var place = string.Equals(Get("Place"), "true", StringComparison.OrdinalIgnoreCase);
+            var place = string.Equals(GetParameter(parameters, "Place"), "true", StringComparison.OrdinalIgnoreCase);
 
             switch (command.Action)
             {
                 case "LoadFamily":
-                    Load(uiApp, doc, Get("Path"), Get("Action"), Get("OriginalElementName"), Get("NewElementName"), place);
+                    Load(uiApp, doc, GetParameter(parameters, "Path"), GetParameter(parameters, "Action"), GetParameter(parameters, "OriginalElementName"), GetParameter(parameters, "NewElementName"), place);
                     break;
                 case "LoadTypeCatalog":
-                    var typeNames = JsonConvert.DeserializeObject<List<string>>(Get("TypeNames") ?? "[]");
-                    Place(uiApp, doc, kernel.Get<FamilyHandler>().ImportTypeCatalog(uiApp.Application, doc, Path.ChangeExtension(Get("Path"), ".rfa"), typeNames, Get("NewElementName")), place);
+                    var typeNames = JsonConvert.DeserializeObject<List<string>>(GetParameter(parameters, "TypeNames") ?? "[]");
+                    Place(uiApp, doc, kernel.Get<FamilyHandler>().ImportTypeCatalog(uiApp.Application, doc, Path.ChangeExtension(GetParameter(parameters, "Path"), ".rfa"), typeNames, GetParameter(parameters, "NewElementName")), place);
                     break;
                 case "LoadFamilySymbol":
                     IFamilySymbol symbol;
                     using (var transaction = kernel.Get<IRevitFactory>().NewTransaction(doc, "Load Family Symbol"))
                     {
                         transaction.Start();
-                        symbol = doc.LoadFamilySymbol(Get("Path"), Get("TypeName"), kernel.Get<IRevitFactory>().NewFamilyLoadOptions());
+                        symbol = doc.LoadFamilySymbol(GetParameter(parameters, "Path"), GetParameter(parameters, "TypeName"), kernel.Get<IRevitFactory>().NewFamilyLoadOptions());
                         transaction.Commit();
                     }
                     Place(uiApp, doc, symbol?.Id, place);
@@ -262,15 +296,15 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                 case "BrowseProject":
                     try
                     {
-                        var browsed = uiApp.Application.OpenDocumentFile(Get("Path"));
+                        var browsed = uiApp.Application.OpenDocumentFile(GetParameter(parameters, "Path"));
                         var sessionId = _browseProjects.StartSession(browsed);
-                        server.BrowseProjectSessionStarted(sessionId, Get("Path"));
+                        server.BrowseProjectSessionStarted(sessionId, GetParameter(parameters, "Path"));
                         server.ReportProjectContents(sessionId, GetProjectContents(uiApp, browsed));
                     }
                     catch (Exception ex)
                     {
                         Utilities.RaygunExceptionHandler.LogException(ex);
-                        server.BrowseProjectSessionFailed(Get("Path"));
+                        server.BrowseProjectSessionFailed(GetParameter(parameters, "Path"));
                     }
                     break;
                 case "EndBrowseProjectSessions":
@@ -281,32 +315,40 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                     }
                     break;
                 case "GetProjectContents":
-                    server.ReportProjectContents(UnifiClient.SessionId, GetProjectContents(uiApp, FindDocument(uiApp, Get("Filename")) ?? doc));
+                    server.ReportProjectContents(UnifiClient.SessionId, GetProjectContents(uiApp, FindDocument(uiApp, GetParameter(parameters, "Filename")) ?? doc));
                     break;
                 case "CopyProjectContentsIntoActiveProject":
-                    CopyProjectContents(uiApp, doc, JsonConvert.DeserializeObject<ProjectContents>(Get("Contents")), server);
+                    CopyProjectContents(uiApp, doc, JsonConvert.DeserializeObject<ProjectContents>(GetParameter(parameters, "Contents")), server);
                     break;
                 case "RequestPreviewImage":
-                    var source = FindDocument(uiApp, Get("ProjectPath")) ?? doc;
-                    var element = source.GetElement(int.Parse(Get("ElementId")));
+                    var source = FindDocument(uiApp, GetParameter(parameters, "ProjectPath")) ?? doc;
+                    var element = source.GetElement(int.Parse(GetParameter(parameters, "ElementId")));
                     var image = element is IMaterial material
                         ? kernel.Get<MaterialsHandler>().GetPreviewImage(source, material)
                         : kernel.Get<FillPatternHandler>().GetPreviewImage(element as IFillPatternElement);
-                    var previewPath = Path.Combine(Utilities.TempPath, Get("RequestId") + ".png");
+                    var previewPath = Path.Combine(Utilities.TempPath, GetParameter(parameters, "RequestId") + ".png");
                     image?.Save(previewPath, ImageFormat.Png);
-                    server.PreviewImageExtracted(Guid.Parse(Get("RequestId")), image == null ? null : previewPath);
+                    server.PreviewImageExtracted(Guid.Parse(GetParameter(parameters, "RequestId")), image == null ? null : previewPath);
                     break;
                 case "GetSystemTypeInfo":
-                    var familyName = kernel.Get<SystemTypeHandler>().GetFamilyName(uiApp.Application, doc, Get("Filename"));
-                    server.ReportSystemTypeInfo(UnifiClient.SessionId, Guid.Parse(Get("FileId")), familyName);
+                    var familyName = kernel.Get<SystemTypeHandler>().GetFamilyName(uiApp.Application, doc, GetParameter(parameters, "Filename"));
+                    server.ReportSystemTypeInfo(UnifiClient.SessionId, Guid.Parse(GetParameter(parameters, "FileId")), familyName);
                     break;
                 case "UpdateSharedParameterFile":
-                    SharedParameterUtilities.UpdateSharedParameterFile(uiApp, Get("Filename"));
+                    SharedParameterUtilities.UpdateSharedParameterFile(uiApp, GetParameter(parameters, "Filename"));
                     break;
                 case "BatchExport":
                     RunBatchExport(uiApp, doc, command);
                     break;
             }
+        }
+
+        /// <summary>
+        /// The command's value of the key, or null when the command has none.
+        /// </summary>
+        private static string GetParameter(Dictionary<string, string> parameters, string key)
+        {
+            return parameters.TryGetValue(key, out var value) ? value : null;
         }
 
         /// <summary>
@@ -355,7 +397,11 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         /// </summary>
         private static void Place(IUIApplication uiApp, IDocument doc, IElementId typeId, bool place)
         {
-            if (!place || typeId == null) return;
+            if (!place || typeId == null)
+            {
+                return;
+            }
+
             var uiDoc = (UIDocumentWrapper)uiApp.ActiveUIDocument;
             switch (doc.GetElement(typeId))
             {
@@ -381,21 +427,53 @@ namespace BrineRen.RevitToolbar.Export.Revit20
         private static ProjectContents GetProjectContents(IUIApplication uiApp, IDocument doc)
         {
             var data = Utilities.Kernel.Get<DataCollector>().GetProjectData(doc, true);
-            T Item<T>(IElement e) where T : RevitElement, new() => new T { Id = e.Id.Value.NarrowId(), Name = e.Name, Exportable = true };
             var contents = new ProjectContents
             {
                 ProjectId = Utilities.Kernel.Get<ISchemaHandler>().GetProjectId(doc),
                 PathName = doc.PathName,
                 SharedParameterFile = uiApp.Application.SharedParametersFilename
             };
-            contents.Families.AddRange(data.Families.Select(f => { var r = Item<RevitFamily>(f); r.Category = f.FamilyCategory?.Name; return r; }));
-            contents.SystemTypes.AddRange(data.SystemTypes.Select(t => { var r = Item<RevitSystemType>(t); r.Category = t.Category?.Name; r.SystemFamilyName = t.FamilyName; return r; }));
-            contents.DraftingViews.AddRange(data.DraftingViews.Select(Item<RevitDraftingView>));
-            contents.Schedules.AddRange(data.Schedules.Select(Item<RevitSchedule>));
-            contents.Materials.AddRange(data.Materials.Select(m => { var r = Item<RevitMaterial>(m); r.Class = m.MaterialClass; return r; }));
-            contents.FillPatterns.AddRange(data.FillPatternElements.Select(Item<RevitFillPattern>));
-            contents.Sheets.AddRange(data.Sheets.Select(s => { var r = Item<RevitSheet>(s); r.SheetNumber = s.SheetNumber; return r; }));
+            foreach (var family in data.Families)
+            {
+                var item = NewItem<RevitFamily>(family);
+                item.Category = family.FamilyCategory?.Name;
+                contents.Families.Add(item);
+            }
+
+            foreach (var type in data.SystemTypes)
+            {
+                var item = NewItem<RevitSystemType>(type);
+                item.Category = type.Category?.Name;
+                item.SystemFamilyName = type.FamilyName;
+                contents.SystemTypes.Add(item);
+            }
+
+            contents.DraftingViews.AddRange(data.DraftingViews.Select(NewItem<RevitDraftingView>));
+            contents.Schedules.AddRange(data.Schedules.Select(NewItem<RevitSchedule>));
+            foreach (var material in data.Materials)
+            {
+                var item = NewItem<RevitMaterial>(material);
+                item.Class = material.MaterialClass;
+                contents.Materials.Add(item);
+            }
+
+            contents.FillPatterns.AddRange(data.FillPatternElements.Select(NewItem<RevitFillPattern>));
+            foreach (var sheet in data.Sheets)
+            {
+                var item = NewItem<RevitSheet>(sheet);
+                item.SheetNumber = sheet.SheetNumber;
+                contents.Sheets.Add(item);
+            }
+
             return contents;
+        }
+
+        /// <summary>
+        /// The listed item of an element: its id and name, exportable.
+        /// </summary>
+        private static T NewItem<T>(IElement element) where T : RevitElement, new()
+        {
+            return new T { Id = element.Id.Value.NarrowId(), Name = element.Name, Exportable = true };
         }
 
         /// <summary>
@@ -410,7 +488,14 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             var failed = new List<RevitElement>();
             foreach (var sheet in contents.Sheets)
             {
-                (ExportUtils.CopySheet(revit, source, sheet.Id, target) ? succeeded : failed).Add(sheet);
+                if (ExportUtils.CopySheet(revit, source, sheet.Id, target))
+                {
+                    succeeded.Add(sheet);
+                }
+                else
+                {
+                    failed.Add(sheet);
+                }
             }
 
             var elements = contents.Families.Concat<RevitElement>(contents.SystemTypes).Concat(contents.Materials)
@@ -422,7 +507,14 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                     transaction.Start();
                     var copied = ExportUtils.CopyElementToProject(revit, source, elements.Select(x => (long)x.Id).ToList(), target);
                     transaction.Commit();
-                    (copied?.Count == elements.Count ? succeeded : failed).AddRange(elements);
+                    if (copied?.Count == elements.Count)
+                    {
+                        succeeded.AddRange(elements);
+                    }
+                    else
+                    {
+                        failed.AddRange(elements);
+                    }
                 }
             }
 
@@ -437,14 +529,12 @@ namespace BrineRen.RevitToolbar.Export.Revit20
             var kernel = Utilities.Kernel;
             var data = kernel.Get<DataCollector>().GetProjectData(doc, true);
             var families = kernel.Get<FamilyHandler>().GetAllFamilies(data.Families);
-            List<CategoryDataModel> Group(IEnumerable<FamilyDataModel> list) => list.GroupBy(f => f.CategoryName).OrderBy(g => g.Key)
-                .Select(g => new CategoryDataModel { Name = g.Key, Families = new System.Collections.ObjectModel.ObservableCollection<FamilyDataModel>(g.OrderBy(f => f.Name)) }).ToList();
             var tags = families.Where(f => f.Name.ToLower().Contains("tag")).ToList();
             var sheets = kernel.Get<SheetHandler>().GetAllSheets(data.Sheets);
             return new ExportViewModel
             {
-                Tags = Group(tags),
-                Families = Group(families.Except(tags)),
+                Tags = GroupByCategory(tags),
+                Families = GroupByCategory(families.Except(tags)),
                 SystemTypes = kernel.Get<SystemTypeHandler>().GetAllSystemTypes(data.SystemTypes),
                 Views = kernel.Get<DraftingViewHandler>().GetAllDraftingViews(data.DraftingViews),
                 Schedules = kernel.Get<ScheduleHandler>().GetAllScheduleViews(data.Schedules),
@@ -453,6 +543,16 @@ namespace BrineRen.RevitToolbar.Export.Revit20
                 Sheets = sheets.Where(x => !x.IsPlaceholder).ToList(),
                 PlaceHolderSheets = sheets.Where(x => x.IsPlaceholder).ToList()
             };
+        }
+
+        /// <summary>
+        /// The families by category, categories and families each in name order.
+        /// </summary>
+        private static List<CategoryDataModel> GroupByCategory(IEnumerable<FamilyDataModel> families)
+        {
+            return families.GroupBy(f => f.CategoryName).OrderBy(g => g.Key)
+                .Select(g => new CategoryDataModel { Name = g.Key, Families = new ObservableCollection<FamilyDataModel>(g.OrderBy(f => f.Name)) })
+                .ToList();
         }
     }
 }
