@@ -114,9 +114,9 @@ namespace BrineRen.BeltaRa.ExceptionHandling
                     var tasks = new List<Task>();
                     foreach (var inner in aggregateEx.InnerExceptions)
                     {
-                        // Exception.Data.Add throws if the key is already there, as when the same
-                        // inner exception is logged twice.
-                        inner.Data.Add("ExceptionInstanceId", instanceId);
+                        // The indexer replaces the key when the same inner exception is logged
+                        // twice.
+                        inner.Data["ExceptionInstanceId"] = instanceId;
 
                         // Raygun still can't send AggregateExceptions the way this needs to be sent.
                         // Raygun tries to save to context but that doesn't work well at all, since
