@@ -161,7 +161,7 @@ namespace BrineRen.BeltaRa.Util
                     ["Source"] = "DataCacheWorker",
                     ["CacheLocation"] = CacheLocation,
                     ["Context"] = "CacheData: Could not cache data",
-                    ["JsonData"] = jsonData ?? ""
+                    ["Filename"] = dataFileLocation ?? ""
                 };
 
                 _exceptionHandler.LogException(ex, new[] { "BeltaRa", "LocalDataCache" }, data2);
