@@ -205,9 +205,8 @@ namespace BrineRen.Revit
         {
             FamilySymbol fam = null;
             _document.LoadFamilySymbol(path, typename, ((FamilyLoadOptionsWrapper)options).WrappedValue, out fam);
-            // Unlike the two-argument overload, this wraps the symbol even when the load returned
-            // none.
-            return new FamilySymbolWrapper(fam);
+            // Like the two-argument overload, this returns null when the load returned none.
+            return fam == null ? null : new FamilySymbolWrapper(fam);
         }
 
         public IFamilySymbol LoadFamilySymbol(string filename, string typename)
