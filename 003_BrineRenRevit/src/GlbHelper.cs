@@ -28,6 +28,7 @@ namespace BrineRen.Revit
 
             // Exporter exceptions are ignored at every step; success is judged only by whether a
             // file exists at exportPath afterwards.
+            if (File.Exists(exportPath)) File.Delete(exportPath);
             try
             {
                 var settings = new GltfExportSettings(exportPath) { ExportLights = true, ApplyDracoCompression = true, LevelOfDetail = lod };

@@ -47,6 +47,8 @@ namespace BrineRen.Revit.Tests
             var view = (IView)_factory.Wrap(DB.View3D.CreateIsometric(_native, DB.ElementId.InvalidElementId));
             transaction.Commit();
             var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".glb");
+            // A file an earlier export left at the path is not taken for this export's result.
+            File.WriteAllText(path, "earlier export");
 
             var refusal = Assert.Throws<Exception>(() => _factory.ExportGlb(Doc, view, path, 2));
             Assert.Equal("Unable to produce a GLB file with any combination of options.", refusal.Message);
