@@ -95,8 +95,8 @@ namespace BrineRen.Revit
         ///
         /// <value> The identifier of the cut foreground pattern. </value>
         public IElementId CutForegroundPatternId {
-            get { return new ElementIdWrapper(_material.CutBackgroundPatternId); }
-            set { _material.CutBackgroundPatternId = (value as ElementIdWrapper)?.WrappedValue; }
+            get { return new ElementIdWrapper(_material.CutForegroundPatternId); }
+            set { _material.CutForegroundPatternId = (value as ElementIdWrapper)?.WrappedValue; }
         }
 
         /// <summary>   Gets or sets the material category. </summary>
