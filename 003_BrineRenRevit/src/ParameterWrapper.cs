@@ -61,7 +61,7 @@ namespace BrineRen.Revit {
 
         public bool CanAssignFormula => false;
 
-        public bool IsNull => _parameter != null;
+        public bool IsNull => _parameter == null;
 
         [Obsolete("Use GetUnitTypeId")]
         public BrineRen.RevitCommon.DisplayUnitType DisplayUnitType => (BrineRen.RevitCommon.DisplayUnitType)_parameter.DisplayUnitType;
