@@ -30,12 +30,11 @@ namespace BrineRen.Revit {
 		#endregion
 
 		/// <summary>
-		/// These auto-properties are not linked to the wrapped Rectangle. Reading or setting them
-		/// never touches it.
+		/// These properties read and write the edges of the wrapped Rectangle.
 		/// </summary>
-		public int Bottom { get; set; }
-		public int Left { get; set; }
-		public int Right { get; set; }
-		public int Top { get; set; }
+		public int Bottom { get => _rectangle.Bottom; set => _rectangle.Bottom = value; }
+		public int Left { get => _rectangle.Left; set => _rectangle.Left = value; }
+		public int Right { get => _rectangle.Right; set => _rectangle.Right = value; }
+		public int Top { get => _rectangle.Top; set => _rectangle.Top = value; }
 	}
 }
