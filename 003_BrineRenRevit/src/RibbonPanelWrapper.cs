@@ -121,20 +121,20 @@ namespace BrineRen.Revit
                     // cleared through this method.
                     if (!string.IsNullOrWhiteSpace(text))
                     {
-                        ((btn as RibbonItemWrapper).WrappedValue as Autodesk.Revit.UI.PushButton).ItemText = text;
+                        (btn as RibbonItemWrapper).WrappedValue.ItemText = text;
                     }
                     if (!string.IsNullOrWhiteSpace(toolTip))
                     {
-                        ((btn as RibbonItemWrapper).WrappedValue as Autodesk.Revit.UI.PushButton).ToolTip = toolTip;
+                        (btn as RibbonItemWrapper).WrappedValue.ToolTip = toolTip;
                     }
                     // Null images mean leave unchanged rather than remove.
-                    if (largeImage != null)
+                    if (largeImage != null && (btn as RibbonItemWrapper).WrappedValue is Autodesk.Revit.UI.RibbonButton largeButton)
                     {
-                        ((btn as RibbonItemWrapper).WrappedValue as Autodesk.Revit.UI.PushButton).LargeImage = largeImage;
+                        largeButton.LargeImage = largeImage;
                     }
-                    if (smallImage != null)
+                    if (smallImage != null && (btn as RibbonItemWrapper).WrappedValue is Autodesk.Revit.UI.RibbonButton smallButton)
                     {
-                        ((btn as RibbonItemWrapper).WrappedValue as Autodesk.Revit.UI.PushButton).Image = smallImage;
+                        smallButton.Image = smallImage;
                     }
                     // Stops at the first match, so later items with the same name are never
                     // touched.
