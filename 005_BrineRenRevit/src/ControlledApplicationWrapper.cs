@@ -119,8 +119,8 @@ namespace BrineRen.Revit
                 }
 
                 // If any kept "Can't make type" warning is present, the result is
-                // ProceedWithCommit; otherwise it is ProceedWithRollBack.
-                e.SetProcessingResult(HasException ? Autodesk.Revit.DB.FailureProcessingResult.ProceedWithCommit : Autodesk.Revit.DB.FailureProcessingResult.ProceedWithRollBack);
+                // ProceedWithRollBack; otherwise it is ProceedWithCommit.
+                e.SetProcessingResult(HasException ? Autodesk.Revit.DB.FailureProcessingResult.ProceedWithRollBack : Autodesk.Revit.DB.FailureProcessingResult.ProceedWithCommit);
             }
             else
             {
