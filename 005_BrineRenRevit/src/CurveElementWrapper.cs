@@ -31,7 +31,7 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _curveElement.CurveElementType;
+                return (BrineRen.RevitCommon.Enums.CurveElementType)_curveElement.CurveElementType;
             }
         }
 
