@@ -198,9 +198,9 @@ namespace BrineRen.BeltaRa.DataProcessing.ConcreteBehaviors
 
         public void Dispose()
         {
-            _processingTask.Dispose();
-            if (_processingTokenSource.Token.CanBeCanceled) _processingTokenSource.Cancel();
-            _processingTokenSource.Dispose();
+            if (_processingTokenSource != null && _processingTokenSource.Token.CanBeCanceled) _processingTokenSource.Cancel();
+            if (_processingTask != null && _processingTask.IsCompleted) _processingTask.Dispose();
+            _processingTokenSource?.Dispose();
         }
     }
 }
