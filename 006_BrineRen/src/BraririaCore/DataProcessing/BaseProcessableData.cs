@@ -62,9 +62,14 @@ namespace BrineRen.BraririaCore.DataProcessing
 
         public override int GetHashCode()
         {
-            // The hash comes from the base object rather than from the fields that Equals
-            // compares.
-            return base.GetHashCode();
+            // The hash comes from the same fields that Equals compares.
+            unchecked
+            {
+                var hash = DataId.GetHashCode();
+                hash = (hash * 397) ^ (DataType?.GetHashCode() ?? 0);
+                hash = (hash * 397) ^ CollectionTime.GetHashCode();
+                return hash;
+            }
         }
 
         public abstract bool Equals(BaseProcessableData other);
