@@ -37,7 +37,7 @@ namespace BrineRen.Revit
         {
             get
             {
-                return _assetPropertyDistance.DisplayUnitType;
+                return (RevitCommon.DisplayUnitType)_assetPropertyDistance.DisplayUnitType;
             }
         }
 
