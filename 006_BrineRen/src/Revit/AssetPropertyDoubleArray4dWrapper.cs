@@ -33,10 +33,10 @@ namespace BrineRen.Revit
 
         public RevitCommon.IColor GetValueAsColor()
         {
-            // The fourth entry is dropped; each of the first three is truncated by the byte cast,
-            // so 0.8 becomes 0 and 200.6 becomes 200, and values outside 0 to 255 do not clamp.
+            // The fourth entry is dropped; each of the first three is scaled from 0 to 1 up to 0 to 255
+            // and truncated by the byte cast, and values outside 0 to 1 do not clamp.
             Autodesk.Revit.DB.DoubleArray rgbaArray = _assetPropertyDoubleArray4d.Value;
-            return new ColorWrapper(new Autodesk.Revit.DB.Color((byte)rgbaArray[0], (byte)rgbaArray[1], (byte)rgbaArray[2]));
+            return new ColorWrapper(new Autodesk.Revit.DB.Color((byte)(rgbaArray[0] * 255), (byte)(rgbaArray[1] * 255), (byte)(rgbaArray[2] * 255)));
         }
 
         /// <summary>
