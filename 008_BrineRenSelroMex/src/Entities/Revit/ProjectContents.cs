@@ -128,16 +128,20 @@ namespace BrineRen.SelroMex.Entities.Revit
                 projectContents.Sheets.SequenceEqual(Sheets) &&
                 projectContents.Families.SequenceEqual(Families) &&
                 projectContents.SystemTypes.SequenceEqual(SystemTypes) &&
+                projectContents.Materials.SequenceEqual(Materials) &&
+                projectContents.FillPatterns.SequenceEqual(FillPatterns) &&
                 projectContents.ImageViews.SequenceEqual(ImageViews) &&
+                projectContents.Legends.SequenceEqual(Legends) &&
                 projectContents.Levels.SequenceEqual(Levels) &&
                 projectContents.CadLinks.SequenceEqual(CadLinks) &&
                 projectContents.Rooms.SequenceEqual(Rooms) &&
                 projectContents.Spaces.SequenceEqual(Spaces) &&
                 projectContents.Worksets.SequenceEqual(Worksets) &&
+                projectContents.Walls.SequenceEqual(Walls) &&
                 projectContents.SharedParameterFile == SharedParameterFile;
         }
 
-        public override int GetHashCode() => base.GetHashCode();
+        public override int GetHashCode() => ProjectId.GetHashCode() ^ (PathName?.GetHashCode() ?? 0);
 
         #endregion
     }
