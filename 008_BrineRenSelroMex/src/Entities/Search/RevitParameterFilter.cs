@@ -31,7 +31,24 @@ namespace BrineRen.SelroMex.Entities.Search
 
 		public int GetHashCode(RevitParameterFilter obj)
 		{
-			return base.GetHashCode();
+			return obj == null ? 0 : obj.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			return Equals(obj as RevitParameterFilter);
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + (Name == null ? 0 : Name.GetHashCode());
+				hash = hash * 31 + (Value == null ? 0 : Value.GetHashCode());
+				hash = hash * 31 + (Operator == null ? 0 : Operator.GetHashCode());
+				return hash;
+			}
 		}
 	}
 }
