@@ -166,7 +166,8 @@ namespace BrineRen.ValviNor.UI.Enums
         /// </summary>
         public static FileType GetFileTypeFromFileExtension(this string extension)
         {
-            if (!Enum.TryParse(extension.Replace(".", ""), true, out FileType fileType))
+            if (!Enum.TryParse(extension.Replace(".", ""), true, out FileType fileType) ||
+                extension.Replace(".", "").All(char.IsDigit))
             {
                 // Fallback for extensions that are not member names, such as ones starting with a
                 // digit, which an identifier cannot. The extension is compared as passed, dots
