@@ -8,6 +8,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using MahApps.Metro.Controls;
@@ -399,18 +400,23 @@ namespace BrineRen.ValviNor.UI.ViewModels
       RaisePropertyChanged("RevitCommandActive");
       InsertCommand.RaiseCanExecuteChanged();
       
-      if(SelectedItem.FileType == FileType.SCHEDULE)
-        DownloadAndQueueCommand("InsertSchedule");
-      else if(SelectedItem.FileType == FileType.PDF)
-        DownloadAndOpenPdf();
-      else
-        DownloadAndQueueCommand("InsertFamily");
-
-      RevitCommandActive = false;
-      RaisePropertyChanged("RevitCommandActive");
-      // Assigning the same value re-raises the selection notifications and CanExecuteChanged now
-      // that the flag is clear.
-      SelectedItem = SelectedItem;
+      try
+      {
+        if(SelectedItem.FileType == FileType.SCHEDULE)
+          DownloadAndQueueCommand("InsertSchedule");
+        else if(SelectedItem.FileType == FileType.PDF)
+          DownloadAndOpenPdf();
+        else
+          DownloadAndQueueCommand("InsertFamily");
+      }
+      finally
+      {
+        RevitCommandActive = false;
+        RaisePropertyChanged("RevitCommandActive");
+        // Assigning the same value re-raises the selection notifications and CanExecuteChanged now
+        // that the flag is clear.
+        SelectedItem = SelectedItem;
+      }
     }
     
     private void DownloadAndOpenPdf()
@@ -418,11 +424,16 @@ namespace BrineRen.ValviNor.UI.ViewModels
       var loadPage = new ProgressWindow();
       loadPage.Show();
 
-      // Blocks the UI thread on the download. First() throws if no file comes back.
-      var pdfFiles = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Title, false, (int)SelectedItem.FileType).Result;
-      Process.Start(pdfFiles.First());
-
-      loadPage.Close();
+      try
+      {
+        // Blocks the UI thread on the download. First() throws if no file comes back.
+        var pdfFiles = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Title, false, (int)SelectedItem.FileType).Result;
+        Process.Start(pdfFiles.First());
+      }
+      finally
+      {
+        loadPage.Close();
+      }
     }
 
     private void DownloadAndQueueCommand(string commandName)
@@ -430,41 +441,46 @@ namespace BrineRen.ValviNor.UI.ViewModels
       var loadPage = new ProgressWindow();
       loadPage.Show();
 
-      var types = new List<string>();
-      var commandDataDict = new Dictionary<string,Dictionary<string,object>>();
-      var commandData = new Dictionary<string,object>
+      try
       {
-        {"commandName", commandName},
-        {"fileType", (int)SelectedItem.FileType},
-        {"types", types}
-      };
-      switch (commandName)
-      {
-        case "InsertFamily":
-          var assetPath = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Filename, SelectedItem.HasTypeCatalog, 1);
-          // The type catalog is taken as the last downloaded path, and the family is taken as the
-          // first.
-          var catalogPath = assetPath.Result.LastOrDefault();
-          types = SelectedItem.HasTypeCatalog ? GetTypesToInsert(catalogPath) : types;
-          // Reassigned because GetTypesToInsert returns a new list, and commandData still holds
-          // the empty one it was built with.
-          commandData["types"] = types;
-          commandDataDict.Add(assetPath.Result.First(), commandData);
-          break;
-        case "InsertSchedule":
-          var schedulePath = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Filename, SelectedItem.HasTypeCatalog, 11);
-          commandDataDict.Add(schedulePath.Result.First(), commandData);
-          break;
-        // Insert never passes "OpenPDF". This branch returns before loadPage.Close, so its own
-        // progress window stays open.
-        case "OpenPDF":
-          DownloadAndOpenPdf();
-          return;
+        var types = new List<string>();
+        var commandDataDict = new Dictionary<string,Dictionary<string,object>>();
+        var commandData = new Dictionary<string,object>
+        {
+          {"commandName", commandName},
+          {"fileType", (int)SelectedItem.FileType},
+          {"types", types}
+        };
+        switch (commandName)
+        {
+          case "InsertFamily":
+            var assetPath = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Filename, SelectedItem.HasTypeCatalog, 1);
+            // The type catalog is taken as the last downloaded path, and the family is taken as the
+            // first.
+            var catalogPath = assetPath.Result.LastOrDefault();
+            types = SelectedItem.HasTypeCatalog ? GetTypesToInsert(catalogPath) : types;
+            // Reassigned because GetTypesToInsert returns a new list, and commandData still holds
+            // the empty one it was built with.
+            commandData["types"] = types;
+            commandDataDict.Add(assetPath.Result.First(), commandData);
+            break;
+          case "InsertSchedule":
+            var schedulePath = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Filename, SelectedItem.HasTypeCatalog, 11);
+            commandDataDict.Add(schedulePath.Result.First(), commandData);
+            break;
+          // Insert never passes "OpenPDF". This branch returns early; its own progress window is
+          // closed in the finally below.
+          case "OpenPDF":
+            DownloadAndOpenPdf();
+            return;
+        }
+
+        CommandQueue.Add(commandDataDict);
       }
-      
-      CommandQueue.Add(commandDataDict);
-      
-      loadPage.Close();
+      finally
+      {
+        loadPage.Close();
+      }
     }
 
     private List<string> GetTypesToInsert(string tcPath)
@@ -499,15 +515,25 @@ namespace BrineRen.ValviNor.UI.ViewModels
           
           if (productNumbers.Count>0)
           {
-            // The continuation runs on a thread-pool thread, not the dispatcher, so
-            // UpdateUiFromSearch runs off the UI thread. It also runs after this method has
-            // already raised its change notifications. t.Result rethrows any fault from the
-            // request.
+            // The continuation runs on the caller's synchronization context when there is one.
+            // It runs after this method has already raised its change notifications, and is
+            // ignored if the filter changed meanwhile. A failed request hides the results.
+            var filter = FuzzyFilter;
             SearchWithProductNumbers(productNumbers)
               .ContinueWith((t =>
               {
+                var error = t.Exception;
+                if (filter != FuzzyFilter)
+                  return;
+                if (error != null || t.IsCanceled)
+                {
+                  IsSearchVisible = false;
+                  RaisePropertyChanged("IsSearchVisible");
+                  RaisePropertyChanged("IsBackButtonVisible");
+                  return;
+                }
                 UpdateUiFromSearch(t.Result);
-              }));
+              }), SynchronizationContext.Current != null ? TaskScheduler.FromCurrentSynchronizationContext() : TaskScheduler.Current);
           }
           else
           {
