@@ -30,6 +30,7 @@ namespace BrineRen.MicroStationSelectSeries
 
         public void Cleanup()
         {
+            _originSelected = false;
             command = null;
         }
 
