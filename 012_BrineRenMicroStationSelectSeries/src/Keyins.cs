@@ -188,6 +188,9 @@ namespace BrineRen.MicroStationSelectSeries
             {
                 payloads.Add(new TempContainer() { Description = _model.Description, Is3D = _model.Is3D, Name = _model.Name});
             }
+            // Creating the temporary drawings replaces the active design file, so its path is kept
+            // to reopen it at the end.
+            string designPath = app.ActiveDesignFile.FullName;
             foreach (TempContainer _model in payloads)
             {
                 try
@@ -196,7 +199,7 @@ namespace BrineRen.MicroStationSelectSeries
                     string _tempFile = System.IO.Path.Combine(Utilities.TempPath, (_model.Name + ".dgn"));
                     string _thumbnail = System.IO.Path.Combine(Utilities.TempPath, (_model.Name + ".png"));
                     // If creation returns null, an existing file at that path is opened instead.
-                    designFile = app.CreateDesignFile(_model.Is3D ? Utilities.Seed3D : Utilities.Seed2D, _tempFile, false);
+                    designFile = app.CreateDesignFile(_model.Is3D ? Utilities.Seed3D : Utilities.Seed2D, _tempFile, true);
                     if (designFile == null) { designFile = app.OpenDesignFile(_tempFile, false); }
                     if (designFile.DefaultModelReference.Name != _model.Name) { designFile.DefaultModelReference.Name = _model.Name; }
                     if (designFile.DefaultModelReference.Description != _model.Description) { designFile.DefaultModelReference.Description = _model.Description; }
@@ -229,6 +232,7 @@ namespace BrineRen.MicroStationSelectSeries
                     app.ShowMessage("Error extracting cell '" + _model.Name + "': " + Exc.Message + Environment.NewLine + Exc.StackTrace, null, Bentley.Interop.MicroStationDGN.MsdMessageCenterPriority.msdMessageCenterPriorityError, false);
                 }
             }
+            app.OpenDesignFile(designPath, false);
             return temps;
         }
 
