@@ -21,6 +21,7 @@ namespace BrineRen.MicroStationSelectSeries
         public void Cleanup()
         {
             command = null;
+            _originSelected = false;
         }
 
         public void DataPoint(ref Bentley.Interop.MicroStationDGN.Point3d point, Bentley.Interop.MicroStationDGN.View view)
