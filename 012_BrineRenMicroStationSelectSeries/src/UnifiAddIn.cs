@@ -318,6 +318,7 @@ namespace BrineRen.MicroStationSelectSeries
         public static void InsertDocument(string path)
         {
             Application app = Utilities.ComApp;
+            DesignFile design = null;
             try
             {
                 if (!string.IsNullOrEmpty(path) && File.Exists(path))
@@ -329,7 +330,7 @@ namespace BrineRen.MicroStationSelectSeries
                         return;
                     }
 
-                    DesignFile design = app.OpenDesignFileForProgram(path, false);
+                    design = app.OpenDesignFileForProgram(path, false);
                     if (ext.ToLower() == ".dgn" || ext.ToLower() == ".cel")
                     {
                         if (design != null)
@@ -382,6 +383,10 @@ namespace BrineRen.MicroStationSelectSeries
             {
                 app.ShowMessage("Error: " + ex.Message + Environment.NewLine + ex.StackTrace, null, MsdMessageCenterPriority.msdMessageCenterPriorityError, true);
                 ProcessLocked = false;
+            }
+            finally
+            {
+                design?.Close();
             }
         }
 

@@ -219,6 +219,9 @@ namespace Bentley.Interop.MicroStationDGN
         public ModelReference DefaultModelReference => Models.First();
 
         public void Save() => File.WriteAllText(FullName, JsonConvert.SerializeObject(Data, Formatting.Indented));
+
+        /// <summary>Holds no file open: the file was read whole when it was opened.</summary>
+        public void Close() { }
     }
 
     public class ModelReferences : IEnumerable<ModelReference>
