@@ -61,7 +61,7 @@ namespace BrineRen.MicroStationSelectSeries
                             string ivlPath = Path.Combine(location, "UnifiVersion.ivl");
                             if (File.Exists(ivlPath))
                             {
-                                result = File.ReadAllText(ivlPath);
+                                result = File.ReadAllText(ivlPath).Trim();
                             }
                         }
                     }
