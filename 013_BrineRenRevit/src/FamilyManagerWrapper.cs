@@ -80,7 +80,7 @@ namespace BrineRen.Revit
         public void Set(IFamilyParameter parameter, IElementId value)
         {
             var param = _familyManager.get_Parameter(parameter.Definition.Name);
-            _familyManager.Set(param, (Autodesk.Revit.DB.ElementId)value);
+            _familyManager.Set(param, ((ElementIdWrapper)value).WrappedValue);
         }
 
         public void DeleteCurrentType() { _familyManager.DeleteCurrentType(); }
