@@ -45,17 +45,17 @@ namespace BrineRen.Revit
         /// The interface members below forward straight to the wrapped options, so values are read
         /// and written live rather than cached.
         /// </summary>
-        public ExportRange ExportRange { get => WrappedValue.ExportRange; set => WrappedValue.ExportRange = value; }
+        public ExportRange ExportRange { get => (ExportRange)WrappedValue.ExportRange; set => WrappedValue.ExportRange = (global::Autodesk.Revit.DB.ExportRange)value; }
         string IImageExportOptions.FilePath { get => WrappedValue.FilePath; set => WrappedValue.FilePath = value; }
-        FitDirectionType IImageExportOptions.FitDirection { get => WrappedValue.FitDirection; set => WrappedValue.FitDirection = value; }
-        ImageFileType IImageExportOptions.HLRandWFViewsFileType { get => WrappedValue.HLRandWFViewsFileType; set => WrappedValue.HLRandWFViewsFileType = value; }
-        ImageResolution IImageExportOptions.ImageResolution { get => WrappedValue.ImageResolution; set => WrappedValue.ImageResolution = value; }
+        FitDirectionType IImageExportOptions.FitDirection { get => (FitDirectionType)WrappedValue.FitDirection; set => WrappedValue.FitDirection = (global::Autodesk.Revit.DB.FitDirectionType)value; }
+        ImageFileType IImageExportOptions.HLRandWFViewsFileType { get => (ImageFileType)WrappedValue.HLRandWFViewsFileType; set => WrappedValue.HLRandWFViewsFileType = (global::Autodesk.Revit.DB.ImageFileType)value; }
+        ImageResolution IImageExportOptions.ImageResolution { get => (ImageResolution)WrappedValue.ImageResolution; set => WrappedValue.ImageResolution = (global::Autodesk.Revit.DB.ImageResolution)value; }
         int IImageExportOptions.PixelSize { get => WrappedValue.PixelSize; set => WrappedValue.PixelSize = value; }
-        ImageFileType IImageExportOptions.ShadowViewsFileType { get => WrappedValue.ShadowViewsFileType; set => WrappedValue.ShadowViewsFileType = value; }
+        ImageFileType IImageExportOptions.ShadowViewsFileType { get => (ImageFileType)WrappedValue.ShadowViewsFileType; set => WrappedValue.ShadowViewsFileType = (global::Autodesk.Revit.DB.ImageFileType)value; }
         bool IImageExportOptions.ShouldCreateWebSite { get => WrappedValue.ShouldCreateWebSite; set => WrappedValue.ShouldCreateWebSite = value; }
         string IImageExportOptions.ViewName { get => WrappedValue.ViewName; set => WrappedValue.ViewName = value; }
         int IImageExportOptions.Zoom { get => WrappedValue.Zoom; set => WrappedValue.Zoom = value; }
-        ZoomFitType IImageExportOptions.ZoomType { get => WrappedValue.ZoomType; set => WrappedValue.ZoomType = value; }
+        ZoomFitType IImageExportOptions.ZoomType { get => (ZoomFitType)WrappedValue.ZoomType; set => WrappedValue.ZoomType = (global::Autodesk.Revit.DB.ZoomFitType)value; }
 
         #endregion
     }
