@@ -54,13 +54,13 @@ namespace BrineRen.Revit
 
 		public ICollection<IElementId> ArrayElementsWithoutAssociation(IDocument aDoc, IView dBView, ICollection<IElementId> ids, int count, IXYZ translationToAnchorMember, ArrayAnchorMember anchorMember)
 		{
-			return global::Autodesk.Revit.DB.LinearArray.ArrayElementsWithoutAssociation(((DocumentWrapper)aDoc).WrappedValue, ((ViewWrapper)dBView).WrappedValue, ids.Select(x => ((ElementIdWrapper)x).WrappedValue).ToList(), count, ((XYZWrapper)translationToAnchorMember).WrappedValue, anchorMember)
+			return global::Autodesk.Revit.DB.LinearArray.ArrayElementsWithoutAssociation(((DocumentWrapper)aDoc).WrappedValue, ((ViewWrapper)dBView).WrappedValue, ids.Select(x => ((ElementIdWrapper)x).WrappedValue).ToList(), count, ((XYZWrapper)translationToAnchorMember).WrappedValue, (global::Autodesk.Revit.DB.ArrayAnchorMember)anchorMember)
 				.Select(x => new ElementIdWrapper(x)).Cast<IElementId>().ToList();
 		}
 
 		public ICollection<IElementId> ArrayElementWithoutAssociation(IDocument aDoc, IView dBView, IElementId id, int count, IXYZ translationToAnchorMember, ArrayAnchorMember anchorMember)
 		{
-			return global::Autodesk.Revit.DB.LinearArray.ArrayElementWithoutAssociation(((DocumentWrapper)aDoc).WrappedValue, ((ViewWrapper)dBView).WrappedValue, ((ElementIdWrapper)id).WrappedValue, count, ((XYZWrapper)translationToAnchorMember).WrappedValue, anchorMember)
+			return global::Autodesk.Revit.DB.LinearArray.ArrayElementWithoutAssociation(((DocumentWrapper)aDoc).WrappedValue, ((ViewWrapper)dBView).WrappedValue, ((ElementIdWrapper)id).WrappedValue, count, ((XYZWrapper)translationToAnchorMember).WrappedValue, (global::Autodesk.Revit.DB.ArrayAnchorMember)anchorMember)
 				.Select(x => new ElementIdWrapper(x)).Cast<IElementId>().ToList();
 		}
 
@@ -70,12 +70,12 @@ namespace BrineRen.Revit
 		/// </summary>
 		public ILinearArray Create(IDocument aDoc, IView dBView, IElementId id, int count, IXYZ translationToAnchorMember, ArrayAnchorMember anchorMember)
 		{
-			return new LinearArrayWrapper(global::Autodesk.Revit.DB.LinearArray.Create(((DocumentWrapper)aDoc).WrappedValue, ((ViewWrapper)dBView).WrappedValue, ((ElementIdWrapper)id).WrappedValue, count, ((XYZWrapper)translationToAnchorMember).WrappedValue, anchorMember));
+			return new LinearArrayWrapper(global::Autodesk.Revit.DB.LinearArray.Create(((DocumentWrapper)aDoc).WrappedValue, ((ViewWrapper)dBView).WrappedValue, ((ElementIdWrapper)id).WrappedValue, count, ((XYZWrapper)translationToAnchorMember).WrappedValue, (global::Autodesk.Revit.DB.ArrayAnchorMember)anchorMember));
 		}
 
 		public ILinearArray Create(IDocument aDoc, IView dBView, ICollection<IElementId> ids, int count, IXYZ translationToAnchorMember, ArrayAnchorMember anchorMember)
 		{
-			return new LinearArrayWrapper(global::Autodesk.Revit.DB.LinearArray.Create(((DocumentWrapper)aDoc).WrappedValue, ((ViewWrapper)dBView).WrappedValue, ids.Select(x => ((ElementIdWrapper)x).WrappedValue).ToList(), count, ((XYZWrapper)translationToAnchorMember).WrappedValue, anchorMember));
+			return new LinearArrayWrapper(global::Autodesk.Revit.DB.LinearArray.Create(((DocumentWrapper)aDoc).WrappedValue, ((ViewWrapper)dBView).WrappedValue, ids.Select(x => ((ElementIdWrapper)x).WrappedValue).ToList(), count, ((XYZWrapper)translationToAnchorMember).WrappedValue, (global::Autodesk.Revit.DB.ArrayAnchorMember)anchorMember));
 		}
 
 		public bool IsElementArrayable(IDocument aDoc, IElementId id)
