@@ -25,9 +25,9 @@ namespace BrineRen.Revit
 
         public BrineRen.RevitCommon.AllowedValues AllowedValues
         {
-            get => _valueParsingOptions.AllowedValues;
-            // Gives the toolkit's AllowedValues enum type to Revit directly.
-            set => _valueParsingOptions.AllowedValues = value;
+            get => (BrineRen.RevitCommon.AllowedValues) _valueParsingOptions.AllowedValues;
+            // Casts the toolkit's AllowedValues enum value to Revit's AllowedValues.
+            set => _valueParsingOptions.AllowedValues = (Autodesk.Revit.DB.AllowedValues) value;
         }
 
 
