@@ -26,8 +26,8 @@ namespace BrineRen.Revit
 
         public ShowHiddenLinesValues ShowHiddenLines
         {
-            get => _viewDisplayModel.ShowHiddenLines;
-            set => _viewDisplayModel.ShowHiddenLines = value;
+            get => (ShowHiddenLinesValues) _viewDisplayModel.ShowHiddenLines;
+            set => _viewDisplayModel.ShowHiddenLines = (Autodesk.Revit.DB.ShowHiddenLinesValues) value;
         }
 
         public IElementId SilhouetteEdgesGStyleId
