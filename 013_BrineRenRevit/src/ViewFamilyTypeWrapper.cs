@@ -38,7 +38,7 @@ namespace BrineRen.Revit
             get
             {
                 // The Revit ViewFamily is returned as the toolkit's own ViewFamily enum type.
-                return _viewFamilyType.ViewFamily;
+                return (BrineRen.RevitCommon.Enums.ViewFamily)_viewFamilyType.ViewFamily;
             }
         }
     }
