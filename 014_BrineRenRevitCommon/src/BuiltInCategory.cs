@@ -240,7 +240,7 @@ namespace BrineRen.RevitCommon
 		OST_ConnectorElemZAxis = -2007003,
 		OST_Constraints = -2000262,
 		OST_ContourLabels = -2000350,
-		OST_ControlAxisX = -2000721,
+		OST_ControlAxisX = -2000771,
 		OST_ControlAxisY = -2000772,
 		OST_ControlAxisZ = -2000773,
 		OST_ControlLocal = -2000774,
