@@ -25,6 +25,8 @@ namespace BrineRen.RevitCommon.Helpers
 
                 // Revit API stores the lengths in feet in its internal DB
                 double feet = double.Parse(input);
+                bool isNegative = feet < 0;
+                feet = Math.Abs(feet);
 
                 // Remove the ft
                 double totalFeet = Math.Floor(feet);
@@ -93,6 +95,7 @@ namespace BrineRen.RevitCommon.Helpers
                 if (totalInches > 0 || totalFractions > 0)
                     sb.Append("\"");
 
+                if (isNegative && sb.Length > 0) sb.Insert(0, "-");
 
                 return sb.ToString();
             }
@@ -111,6 +114,7 @@ namespace BrineRen.RevitCommon.Helpers
             if (input == null) return "";
 
             input = ValueHelper.ReturnLengthStringValue(input);
+            if (input.Length == 0) return "";
             // Returns double string value from revit units
             bool containsFeetValue;
             string feetValue = "";
@@ -355,8 +359,9 @@ namespace BrineRen.RevitCommon.Helpers
                 // Format the output string
                 StringBuilder sb = new StringBuilder();
 
-                // Whole feet appear only when totalInches > 0. This means exactly 1.0 ft formats
-                // as an empty string, not 12".
+                // Whole feet are folded into the inches, so exactly 1.0 ft formats as 12".
+                totalInches += totalFeet * 12;
+                totalFeet = 0;
                 if (totalInches > 0)
                 {
                     if (sb.Length > 0) sb.Append(" ");
