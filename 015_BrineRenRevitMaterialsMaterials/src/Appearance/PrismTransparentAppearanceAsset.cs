@@ -135,7 +135,7 @@ namespace BrineRen.RevitMaterials.Materials.Appearance
         }
 
         /// <summary>
-        /// Checks run in order and return at the first value within 0.01, so 1.305 gives "Water"
+        /// Checks run in order and return at the first value within 0.01, so 1.335 gives "Water"
         /// and 1.7 gives "Quartz".
         /// </summary>
         string IorChoice(double ior)
@@ -143,7 +143,7 @@ namespace BrineRen.RevitMaterials.Materials.Appearance
             MaterialParser.Log($"IORChoice {ior}");
 
             if (Near(ior, 1.0)) return "Air";
-            if (Near(ior, 1.3)) return "Water";
+            if (Near(ior, 1.33)) return "Water";
             if (Near(ior, 1.36)) return "Alcohol";
             if (Near(ior, 1.7)) return "Quartz";
             if (Near(ior, 1.5)) return "Glass";
