@@ -16,7 +16,7 @@ namespace BrineRen.RevitToolbar.BrowseProject
         /// Returns a copy of the keys, so the caller can end sessions while iterating without
         /// changing the list it holds.
         /// </summary>
-        public List<Guid> SessionIds { get { return Sessions.Keys.ToList(); } }
+        public List<Guid> SessionIds { get { lock (Sessions) { return Sessions.Keys.ToList(); } } }
 
         /// <summary>
         /// Registers the document under a new GUID; the caller must pass that id to EndSession to
