@@ -42,7 +42,7 @@ namespace BrineRen.RevitToolbar.Commands
             try
             {
 
-                if (!CheckServerConnection(UnifiClient.GetServer()) && !UnifiClient.IsUserLoggedIn)
+                if (!CheckServerConnection(UnifiClient.GetServer()) || !UnifiClient.IsUserLoggedIn)
                 {
                     new BrineRen.RevitToolbar.Views.ErrorMessageBox("UNIFI must be running and logged in to export.", "Cannot contact UNIFI").Show();
                     return true;
@@ -132,7 +132,7 @@ namespace BrineRen.RevitToolbar.Commands
 
                 BrineRen.SelroMex.Abstract.IUnifiServer server = UnifiClient.GetServer();
 
-                if (!CheckServerConnection(server) && !UnifiClient.IsUserLoggedIn)
+                if (!CheckServerConnection(server) || !UnifiClient.IsUserLoggedIn)
                 {
                     new BrineRen.RevitToolbar.Views.ErrorMessageBox("UNIFI must be running and logged in to export.", "Cannot contact UNIFI").Show();
                     return true;
