@@ -152,7 +152,7 @@ namespace BrineRen.RevitToolbar.Exporters
             {
                 transaction.Start();
 
-                IList<IViewport> viewportCol = revit.NewFilteredElementCollector(sourceDoc).OfClass(revit.TypeProvider.Viewport).Cast<IViewport>().Where(q => q.SheetId == activeViewSheet.Id).ToList();
+                IList<IViewport> viewportCol = revit.NewFilteredElementCollector(sourceDoc).OfClass(revit.TypeProvider.Viewport).Cast<IViewport>().Where(q => q.SheetId.Value == activeViewSheet.Id.Value).ToList();
                 
                 foreach (IViewport eachViewport in viewportCol)
                     sourceDoc.Delete(eachViewport.Id);
