@@ -101,6 +101,9 @@ namespace BrineRen.RevitToolbar.Exporters
             targetTransaction.SetFailureHandlingOptions(options);
             targetTransaction.Start();
 
+            var targetCommitted = false;
+            var documentsClosed = false;
+
             try
             {
                 // Resolve renaming issues
@@ -188,10 +191,12 @@ namespace BrineRen.RevitToolbar.Exporters
                 // sourceDocument.
                 ids = ExportUtils.CopyElementToProject(RevitFactory, sourceDocument, ids.Select(e => e.Value).ToList(), targetDocument);
                 targetTransaction.Commit();
+                targetCommitted = true;
 
                 targetDocument.SaveAs(tempFileWithPath);
                 targetDocument.Close(false);
                 sourceDocument.Close(false);
+                documentsClosed = true;
 
                 if (ids == null)
                 {
@@ -236,9 +241,17 @@ namespace BrineRen.RevitToolbar.Exporters
             }
             catch (Exception)
             {
-                targetTransaction.RollBack();
-                targetDocument.Close(false);
-                sourceDocument.Close(false);
+                if (!targetCommitted)
+                {
+                    targetTransaction.RollBack();
+                }
+
+                if (!documentsClosed)
+                {
+                    targetDocument.Close(false);
+                    sourceDocument.Close(false);
+                }
+
                 return null;
             }
         }
