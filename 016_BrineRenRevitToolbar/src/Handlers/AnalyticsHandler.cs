@@ -158,6 +158,11 @@ namespace BrineRen.RevitToolbar.Handlers
       }
 
       var data = new List<DataCollectionTimeInfo>();
+      if (dataWithSessionInfo == null)
+      {
+        return data;
+      }
+
       foreach (var id in projectIds)
       {
         data.Add(new DataCollectionTimeInfo
