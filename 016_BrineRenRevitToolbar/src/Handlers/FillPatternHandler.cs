@@ -189,9 +189,10 @@ namespace BrineRen.RevitToolbar.Handlers
             if (action == "PlaceExisting")
                 return existingFillPattern?.Id;
 
+            IDocument familyDoc = null;
             try
             {
-                IDocument familyDoc = doc.Application.OpenDocumentFile(filename);
+                familyDoc = doc.Application.OpenDocumentFile(filename);
 
                 var patternName = originalElementName;
 
@@ -239,6 +240,10 @@ namespace BrineRen.RevitToolbar.Handlers
             catch (Exception ex)
             {
                 _exceptionHandler.LogException(ex);
+            }
+            finally
+            {
+                familyDoc?.Close(false);
             }
 
             return null;
