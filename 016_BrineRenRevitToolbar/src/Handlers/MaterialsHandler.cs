@@ -188,7 +188,14 @@ namespace BrineRen.RevitToolbar.Handlers
                 try
                 {
                     var tempDoc = doc.Application.OpenDocumentFile(Utilities.MaterialTemplatePath);
-                    tempFamily = Utilities.Shim.LoadFamily(tempDoc, doc, familyLoadOptions);
+                    try
+                    {
+                        tempFamily = Utilities.Shim.LoadFamily(tempDoc, doc, familyLoadOptions);
+                    }
+                    finally
+                    {
+                        tempDoc.Close(false);
+                    }
 
                     var symbol = tempFamily.Symbols.FirstOrDefault();
                     var parameter = symbol.Parameters.FirstOrDefault(p => p.Definition.Name == "Material");
@@ -463,9 +470,10 @@ namespace BrineRen.RevitToolbar.Handlers
                 return existingMaterial?.Id;
             }
 
+            IDocument familyDoc = null;
             try
             {
-                var familyDoc = doc.Application.OpenDocumentFile(filename);
+                familyDoc = doc.Application.OpenDocumentFile(filename);
 
                 var materialName = originalElementName;
                 var newMaterial = _revitFactory.NewFilteredElementCollector(familyDoc).OfClass(_typeProvider.Material)
@@ -546,6 +554,17 @@ namespace BrineRen.RevitToolbar.Handlers
             catch (Exception e)
             {
                 _exceptionHandler.LogException(e);
+            }
+            finally
+            {
+                try
+                {
+                    familyDoc?.Close(false);
+                }
+                catch (Exception e)
+                {
+                    _exceptionHandler.LogException(e);
+                }
             }
 
             return null;
