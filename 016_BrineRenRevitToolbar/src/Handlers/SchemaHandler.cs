@@ -117,7 +117,12 @@ namespace BrineRen.RevitToolbar.Handlers
             ISchema schema = GetSchema();
 
             IEntity entry = element.GetEntity(schema);
-            return entry?.Get<Guid>(schema.GetField("RevisionId"));
+            if (entry == null || !entry.IsValid())
+            {
+                return null;
+            }
+
+            return entry.Get<Guid>(schema.GetField("RevisionId"));
         }
 
         public bool SetRevisionId(IElement element, Guid revisionId)
