@@ -42,8 +42,7 @@ namespace BrineRen.RevitToolbar.Handlers
 
             foreach (IElementType type in projectTypes)
             {
-                // Every accepting exporter is tried here, so a type accepted by two exporters is
-                // added twice.
+                // The first accepting exporter whose model is listed wins, so a type is added once.
                 foreach (SystemTypeExporter exporter in _systemTypeExporters)
                 {
                     if (!exporter.CanExport(type))
@@ -108,6 +107,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     // The family's revision id ends up as that of the last type added to it.
                     familyDataModel.RevisionId = revisionId;
                     familyDataModel.Types.Add(model);
+                    break;
                 }
             }
 
