@@ -114,9 +114,9 @@ namespace BrineRen.RevitToolbar.Utils
                 _username = username;
 
                 var port = AddinCommunicator.Instance.Port;
-                // Reload only when the id, the username and a positive port are all present;
-                // otherwise the values are just stored for CreateFrameworkElement.
-                if (string.IsNullOrEmpty(_id) || string.IsNullOrEmpty(_username) || port <= 0) return;
+                // Reload only when the page exists and the id, the username and a positive port are
+                // all present; otherwise the values are just stored for CreateFrameworkElement.
+                if (Win == null || string.IsNullOrEmpty(_id) || string.IsNullOrEmpty(_username) || port <= 0) return;
 
                 Win.webView.Source = new Uri(String.Format("{0}?embedded=true&port={1}&id={2}&username={3}", Utilities.BetaUrl, port, id, username));
                 Win.webView.ZoomFactor = 0.8;
