@@ -149,6 +149,10 @@ namespace BrineRen.RevitToolbar.Utils
     [DllImport("user32.dll")]
     internal static extern IntPtr SetForegroundWindow(IntPtr hWnd);
 
+    [DllImport("gdi32.dll")]
+    [return: MarshalAs(UnmanagedType.Bool)]
+    private static extern bool DeleteObject(IntPtr hObject);
+
     public static string AddinsPath
     {
       get
@@ -503,11 +507,19 @@ namespace BrineRen.RevitToolbar.Utils
     internal static ImageSource Convert(this System.Drawing.Bitmap source)
     {
       // Creates a new GDI bitmap handle on each call; the caller owns the source bitmap.
-      return Imaging.CreateBitmapSourceFromHBitmap(
-        source.GetHbitmap(),
-        System.IntPtr.Zero,
-        System.Windows.Int32Rect.Empty,
-        System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+      var hBitmap = source.GetHbitmap();
+      try
+      {
+        return Imaging.CreateBitmapSourceFromHBitmap(
+          hBitmap,
+          System.IntPtr.Zero,
+          System.Windows.Int32Rect.Empty,
+          System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+      }
+      finally
+      {
+        DeleteObject(hBitmap);
+      }
     }
 
     public static void SetForegroundWindowForCurrentProcess()
