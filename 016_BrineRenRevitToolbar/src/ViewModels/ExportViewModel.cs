@@ -309,8 +309,8 @@ namespace BrineRen.RevitToolbar.ViewModels
                     SystemTypes.SelectMany(f => f.Types).Count(t => t.IsSelected) +
                     Views.Count(v => v.IsSelected) +
                     Schedules.Count(s => s.IsSelected) +
-                    Materials.Count(m => m.IsSelected) +
-                    FillPatterns.Count(f => f.IsSelected) + 
+                    (Materials?.Count(m => m.IsSelected) ?? 0) +
+                    (FillPatterns?.Count(f => f.IsSelected) ?? 0) + 
                     Sheets.Count(s => s.IsSelected) +
                     PlaceHolderSheets.Count(s => s.IsSelected);
                 return SelectedItems > 0;
