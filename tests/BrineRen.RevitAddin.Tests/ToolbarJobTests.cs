@@ -140,7 +140,8 @@ namespace BrineRen.RevitAddin.Tests
         private string[] WebPaneExport(Dictionary<string, string> parameters)
         {
             var batch = 1;
-            while (Directory.Exists(Path.Combine(Utilities.TempPath, batch.ToString()))) batch++;
+            // The export first deletes batch folders older than 8 hours, then takes the first free number.
+            while (Directory.Exists(Path.Combine(Utilities.TempPath, batch.ToString())) && Directory.GetLastWriteTimeUtc(Path.Combine(Utilities.TempPath, batch.ToString())) >= DateTime.UtcNow.AddHours(-8)) batch++;
             AddinCommunicator.Instance.CommandQueue.Enqueue(new UnifiCommand { Action = "BatchExport", Parameters = parameters });
             _f.IdleUntil(() => AddinCommunicator.Instance.CommandQueue.IsEmpty && WorkQueue.Count == 0);
             return Directory.GetFiles(Path.Combine(Utilities.TempPath, batch.ToString())).Select(Path.GetFileNameWithoutExtension).Distinct().OrderBy(n => n).ToArray();

@@ -224,7 +224,7 @@ namespace BrineRen.RevitToolbar.Views
                 // So, let's delete any directories that are older than 8 hours.
                 foreach (var dir in Directory
                     .GetDirectories(Utilities.TempPath)
-                    .Where(d => Guid.TryParse(d, out var _)))
+                    .Where(d => int.TryParse(Path.GetFileName(d), out var _) || Guid.TryParse(Path.GetFileName(d), out var _)))
                 {
                     var info = new DirectoryInfo(dir);
                     if (info.LastWriteTimeUtc >= DateTime.UtcNow.AddHours(-8))
