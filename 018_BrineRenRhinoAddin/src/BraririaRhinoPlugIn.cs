@@ -124,7 +124,7 @@ namespace BrineRen.RhinoAddin
                         },
                         _cancelTokenSource.Token
                     );
-                    throw;
+                    log($"error processing command {command.Action}: {ex.Message}");
                 }
             }
         }

@@ -107,7 +107,7 @@ namespace BrineRen.RhinoAddin.Tests
         }
 
         [Fact]
-        public async Task Rh2_FailingCommand_AnsweredWithErrorThenRethrownToHost()
+        public async Task Rh2_FailingCommand_AnsweredWithErrorAndLoggedNotRethrownToHost()
         {
             var (host, thread, client) = await Start(Model("a.3dm"));
             await Receive(client);
@@ -116,7 +116,8 @@ namespace BrineRen.RhinoAddin.Tests
             var error = await Receive(client);
             Assert.Contains("\"success\":false", error);
             Assert.Contains("Error processing command \\\"RunScript\\\"", error);
-            WaitFor("Unhandled exception: System.NullReferenceException");
+            WaitFor("error processing command RunScript: ");
+            Assert.DoesNotContain("Unhandled exception", RhinoApp.CommandHistoryWindowText);
             Exit(host, thread);
         }
     }
