@@ -263,8 +263,8 @@ namespace BrineRen.SelroMex.DataProcessing.ConcreteBehaviors
 
         public void Dispose()
         {
-            // The task is disposed before the token is cancelled.
-            _processingTask?.Dispose();
+            // Only a finished task can be disposed; a running one ends on the cancelled token.
+            if (_processingTask?.IsCompleted == true) _processingTask.Dispose();
 
             if (_processingTokenSource?.Token.CanBeCanceled == true)
             {
