@@ -78,7 +78,7 @@ namespace BrineRen.Revit
         public void Set(IFamilyParameter parameter, IElementId value)
         {
             var p = _familyManager.get_Parameter(parameter.Definition.Name);
-            _familyManager.Set(p, (Ds.ElementId)value);
+            _familyManager.Set(p, ((ElementIdWrapper)value).WrappedValue);
         }
 
         public void DeleteCurrentType()
