@@ -29,8 +29,8 @@ namespace BrineRen.BeltaRa.Util
                         var pathToVersionFile = Path.Combine(executingAssemblyPath, "UnifiVersion.ivl");
                         if (File.Exists(pathToVersionFile))
                         {
-                            // The file text is returned as is, without trimming.
-                            versionName = File.ReadAllText(pathToVersionFile);
+                            // The file text is trimmed, so a trailing line break is not part of the name.
+                            versionName = File.ReadAllText(pathToVersionFile).Trim();
                         }
                     }
                 }
