@@ -273,7 +273,7 @@ namespace BrineRen.SelroMex.Entities
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (int)ApprovalStatus ^ (int)SortMode ^ MinimumStarRating;
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace BrineRen.SelroMex.Entities
         /// <returns></returns>
         public int GetHashCode(SearchFilterSettings obj)
         {
-            return base.GetHashCode();
+            return obj == null ? 0 : obj.GetHashCode();
         }
 
         /// <summary>
