@@ -163,7 +163,7 @@ namespace BrineRen.RevitToolbar.Commands
                             // Don't even care if it fails...Windows may be locking the file.
                         }
                     }
-                    IEnumerable<string> dirs = System.IO.Directory.GetDirectories(Utils.Utilities.TempPath).Where(d => Guid.TryParse(d, out Guid id));
+                    IEnumerable<string> dirs = System.IO.Directory.GetDirectories(Utils.Utilities.TempPath).Where(d => int.TryParse(System.IO.Path.GetFileName(d), out _) || Guid.TryParse(System.IO.Path.GetFileName(d), out Guid id));
                     foreach (var dir in dirs)
                     {
                         var di = new System.IO.DirectoryInfo(dir);
