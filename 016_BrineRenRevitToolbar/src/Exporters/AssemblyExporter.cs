@@ -101,6 +101,9 @@ namespace BrineRen.RevitToolbar.Exporters
             transaction.SetFailureHandlingOptions(options);
             transaction.Start();
 
+            var committed = false;
+            var closed = false;
+
             try
             {
                 // Copy to new project
@@ -108,11 +111,13 @@ namespace BrineRen.RevitToolbar.Exporters
                 var ids = ExportUtils.CopyElementToProject(RevitFactory, doc, pointer, targetDocument);
 
                 transaction.Commit();
+                committed = true;
 
                 // The document is saved and closed before the file is moved, because File.Move
                 // needs the file written and released.
                 targetDocument.SaveAs(tempFileWithPath);
                 targetDocument.Close(false);
+                closed = true;
 
                 if (ids == null)
                 {
@@ -144,8 +149,16 @@ namespace BrineRen.RevitToolbar.Exporters
             }
             catch (Exception)
             {
-                transaction.RollBack();
-                targetDocument.Close(false);
+                if (!committed)
+                {
+                    transaction.RollBack();
+                }
+
+                if (!closed)
+                {
+                    targetDocument.Close(false);
+                }
+
                 return null;
             }
         }

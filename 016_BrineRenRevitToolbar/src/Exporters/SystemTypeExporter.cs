@@ -79,14 +79,19 @@ namespace BrineRen.RevitToolbar.Exporters
             transaction.SetFailureHandlingOptions(options);
             transaction.Start();
 
+            var committed = false;
+            var closed = false;
+
             try
             {
                 var ids = ExportUtils.CopyElementToProject(RevitFactory, doc,
                     (elementsToCopy ?? new List<IElementId> { model.SystemTypeId }).Select(e => e.Value).ToList(), targetDocument);
                 transaction.Commit();
+                committed = true;
 
                 targetDocument.SaveAs(tempFileWithPath);
                 targetDocument.Close(false);
+                closed = true;
 
                 if (ids == null)
                 {
@@ -112,8 +117,16 @@ namespace BrineRen.RevitToolbar.Exporters
             }
             catch (Exception)
             {
-                transaction.RollBack();
-                targetDocument.Close(false);
+                if (!committed)
+                {
+                    transaction.RollBack();
+                }
+
+                if (!closed)
+                {
+                    targetDocument.Close(false);
+                }
+
                 return null;
             }
         }
