@@ -13,9 +13,12 @@ namespace BrineRen.RevitMaterials.Materials
         [JsonProperty("properties")]
         public List<MaterialAssetProperty> Properties { get; } = new List<MaterialAssetProperty>();
 
+        /// <summary>
+        /// A null property, as MakeFromConnected gives for a property with no texture, adds nothing.
+        /// </summary>
         public void Add(MaterialAssetProperty property)
         {
-            Properties.Add(property);
+            if (property != null) Properties.Add(property);
         }
 
         public void AddRange(IEnumerable<MaterialAssetProperty> properties)

@@ -64,8 +64,7 @@ namespace BrineRen.RevitMaterials.Materials.Appearance {
                 section.Add(new MaterialAssetBoolProperty("Enabled", type > 0 == true));
                 if (type > 0) {
                     section.Add(new MaterialAssetStringProperty("Type", GetNameForBumpType(type)));
-                    // Only the custom bump type, 2, has a map. A null map from MakeFromConnected
-                    // would still be added here, unlike the relief pattern below.
+                    // Only the custom bump type, 2, has a map.
                     if (type == 2) {
                         section.Add(MaterialAssetProperty.MakeFromConnected(Properties["ceramic_bump_map"], null));
                     }
