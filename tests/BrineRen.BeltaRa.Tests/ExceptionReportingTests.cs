@@ -11,7 +11,7 @@ namespace BrineRen.BeltaRa.Tests
 {
     public class ExceptionReportingTests
     {
-        [Fact] // BELTA-1
+        [Fact]
         public void HandledExceptionReachesTheEndpointWithTagsAndData()
         {
             using (var endpoint = new Loopback())

@@ -9,7 +9,7 @@ namespace BrineRen.BeltaRa.Tests
         static MessageEncoder Encoder() =>
             new HttpsBinaryBinding().CreateBindingElements().Find<GZipMessageEncodingBindingElement>().CreateMessageEncoderFactory().Encoder;
 
-        [Fact] // BELTA-4
+        [Fact]
         public void BindingEncoderRoundTripsAMessageThroughGZip()
         {
             var encoder = Encoder();

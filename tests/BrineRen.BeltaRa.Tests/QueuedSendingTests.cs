@@ -33,7 +33,7 @@ namespace BrineRen.BeltaRa.Tests
             return done();
         }
 
-        [Fact] // CORE-5
+        [Fact]
         public void RecordsCachedWhileTheEndpointIsDownAreSentAndRemovedOnceItAnswers()
         {
             var folder = NewCacheFolder();

@@ -30,7 +30,7 @@ namespace BrineRen.BeltaRa.Tests
             }
         }
 
-        [Fact] // BELTA-3
+        [Fact]
         public void VersionNameComesFromSettingThenFileThenDefault()
         {
             try

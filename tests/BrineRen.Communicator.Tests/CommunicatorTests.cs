@@ -25,7 +25,7 @@ namespace BrineRen.Communicator.Tests
         }
 
         [Fact]
-        public async Task Com1_CommandsQueueInOrder_ResponsesReachClient_MalformedAnswered_StopClosesPort()
+        public async Task CommandsQueueInOrder_ResponsesReachClient_MalformedAnswered_StopClosesPort()
         {
             var communicator = AddinCommunicator.Instance;
             Assert.True(communicator.Start("Rhino", "a.3dm", false, CancellationToken.None));

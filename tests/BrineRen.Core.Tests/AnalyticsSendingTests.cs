@@ -69,7 +69,7 @@ namespace BrineRen.Core.Tests
             }
         }
 
-        [Fact] // CORE-4
+        [Fact]
         public async Task RecordIsPostedAsGzipJsonToAddressAndSource()
         {
             var (path, body, errors) = await Send(200);

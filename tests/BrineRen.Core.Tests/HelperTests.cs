@@ -10,7 +10,7 @@ namespace BrineRen.Core.Tests
 {
     public class HelperTests
     {
-        [Fact] // CORE-6
+        [Fact]
         public void HelpersDescribeEnumsAndCleanNames()
         {
             Assert.Equal("CAD Imports", DataCollectionCategory.CADImports.GetDescription());

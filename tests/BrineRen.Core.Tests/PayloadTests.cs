@@ -21,7 +21,7 @@ namespace BrineRen.Core.Tests
             VersionString = "5.5-beta"
         };
 
-        [Fact] // CORE-2
+        [Fact]
         public void PayloadFromLoginBuildsRolesAndExpiresAtLicenseDue()
         {
             var due = DateTime.UtcNow.AddMinutes(20);

@@ -14,7 +14,7 @@ namespace BrineRen.Core.Tests
         static Statement Make(Effect effect, string action, BraririaResourceName resource) =>
             new Statement { Effect = effect, Actions = { Action.Parse(action) }, Resources = { resource } };
 
-        [Fact] // CORE-1
+        [Fact]
         public void PolicyAllowsWildcardActionsAndDenyWins()
         {
             var policy = new Policy(Company, "users", new List<Statement> { Make(Effect.Allow, "licensing:*", AnyUser) })

@@ -28,7 +28,7 @@ namespace BrineRen.Core.Tests
             Score = new Hit.Scoring { Score = 2.5, HitExplanation = "name" },
         };
 
-        [Fact] // CORE-3
+        [Fact]
         public void SearchHitsBecomeRepositoryFiles()
         {
             var revision = new Hit.Revision { FileRevisionId = Guid.NewGuid(), ApprovalStatus = (int)ApprovalStatus.Approved, RevisionNumber = 3 };

@@ -30,7 +30,7 @@ namespace BrineRen.DiagnosticsClient.Tests
         static ITestHandler Handler(ISystemInfoInterface systemInfo = null) =>
             new TestHandler(systemInfo ?? new SystemInfo(), new ContentRepositoryFactory(), new LicensingFactory());
 
-        [Fact] // DIAG-1
+        [Fact]
         public async Task ChecksShowStatusResultAndMessageAgainstTheReplacements()
         {
             var repository = Replacements.StartRepository(RepositoryAddress);

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BrineRen.MicroStation.Tests
 {
-    /// <summary>Jobs MS-1 to MS-7 except MS-6 (see the README) through the add-in as the MicroStation host runner starts it.</summary>
+    /// <summary>The add-in's jobs, except UploadCells (see the README), through the add-in as the MicroStation host runner starts it.</summary>
     public class MicroStationAddInTests : IClassFixture<MicroStationFixture>
     {
         private readonly MicroStationFixture _ms;
@@ -23,14 +23,14 @@ namespace BrineRen.MicroStation.Tests
         }
 
         [Fact]
-        public void MS1_Start_WritesToolbarWhereTheVariablePointsAndRegisters()
+        public void Start_WritesToolbarWhereTheVariablePointsAndRegisters()
         {
             Assert.Single(_ms.Host.App.OpenDesignFileForProgram(_ms.File("dgnlib/UNIFIToolbar.dgnlib"), true).Models);
             MicroStationFixture.WaitFor(() => _ms.LogText.Contains("registered MicroStation V8i"));
         }
 
         [Fact]
-        public void MS2_LoadOpensTheFile_InsertPlacesTheCellAtTwoPoints()
+        public void LoadOpensTheFile_InsertPlacesTheCellAtTwoPoints()
         {
             _ms.Queue($"Load Path={_ms.File("room.dgn")}");
             MicroStationFixture.WaitFor(() => _ms.Host.App.ActiveDesignFile.Name == "room.dgn");
@@ -49,7 +49,7 @@ namespace BrineRen.MicroStation.Tests
         }
 
         [Fact]
-        public void MS3_BatchInsert_StepsWithNextAndStopsWithQuit()
+        public void BatchInsert_StepsWithNextAndStopsWithQuit()
         {
             _ms.Queue("Notify Status=\"Starting Batch Insert\"");
             _ms.Queue($"Insert Path={_ms.File("lib2.cel")}");
@@ -73,7 +73,7 @@ namespace BrineRen.MicroStation.Tests
         }
 
         [Fact]
-        public void MS4_ActivateUnifi_StartsTheCompanionApp()
+        public void ActivateUnifi_StartsTheCompanionApp()
         {
             var folder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
             var key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\BrineRen\Unifi\");
@@ -104,7 +104,7 @@ namespace BrineRen.MicroStation.Tests
         }
 
         [Fact]
-        public void MS5_UploadDocument_DeliversTheActiveDesignFile()
+        public void UploadDocument_DeliversTheActiveDesignFile()
         {
             _ms.Host.Open(_ms.File("plan.dgn"));
             MicroStationFixture.WaitFor(() => _ms.Companion.Execute("sessions") != "no sessions");
@@ -115,7 +115,7 @@ namespace BrineRen.MicroStation.Tests
         }
 
         [Fact]
-        public void MS7_ExtractCellsFromAttachedLibrary_ListsTheCellsOfTheLibrary()
+        public void ExtractCellsFromAttachedLibrary_ListsTheCellsOfTheLibrary()
         {
             _ms.Host.App.AttachCellLibrary(_ms.File("lib2.cel"));
             string[] cells = null;

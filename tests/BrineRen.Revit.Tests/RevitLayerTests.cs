@@ -21,9 +21,9 @@ namespace BrineRen.Revit.Tests
         private IElement[] Schedules() => _factory.NewFilteredElementCollector(Doc).OfClass(typeof(DB.ViewSchedule)).ToArray();
 
         [Fact]
-        public void Rvt1_WrapsFiltersCommitsAndKeepsAnEntity()
+        public void WrapsFiltersCommitsAndKeepsAnEntity()
         {
-            var transaction = _factory.NewTransaction(Doc, "RVT-1");
+            var transaction = _factory.NewTransaction(Doc, "wrap");
             transaction.Start();
             var schedule = _factory.CreateViewSchedule(Doc, "Doors");
             var builder = _factory.NewSchemaBuilder(Guid.NewGuid()).SetSchemaName("RevitLayerTest");
@@ -40,9 +40,9 @@ namespace BrineRen.Revit.Tests
         }
 
         [Fact]
-        public void Rvt2_GlbExportEndsInTheLicenceRefusal()
+        public void GlbExportEndsInTheLicenceRefusal()
         {
-            var transaction = _factory.NewTransaction(Doc, "RVT-2");
+            var transaction = _factory.NewTransaction(Doc, "view");
             transaction.Start();
             var view = (IView)_factory.Wrap(DB.View3D.CreateIsometric(_native, DB.ElementId.InvalidElementId));
             transaction.Commit();
@@ -56,9 +56,9 @@ namespace BrineRen.Revit.Tests
         }
 
         [Fact]
-        public void Rvt3_AScheduleOfTheSameNameIsReplaced()
+        public void AScheduleOfTheSameNameIsReplaced()
         {
-            var transaction = _factory.NewTransaction(Doc, "RVT-3");
+            var transaction = _factory.NewTransaction(Doc, "schedules");
             transaction.Start();
             var first = _factory.CreateViewSchedule(Doc, "Doors");
             var second = _factory.CreateViewSchedule(Doc, "Doors");

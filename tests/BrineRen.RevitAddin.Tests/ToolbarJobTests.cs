@@ -24,7 +24,7 @@ using Xunit;
 namespace BrineRen.RevitAddin.Tests
 {
     /// <summary>
-    /// The toolbar jobs TB-1..TB-14, each through the add-in as the host runner started it (see
+    /// The toolbar jobs, each through the add-in as the host runner started it (see
     /// <see cref="AddinFixture"/>). WPF windows can't open here: those jobs run their handlers
     /// with the selection the window would give.
     /// </summary>
@@ -72,7 +72,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB01_StartBuildsTheRibbonSetsTheAddinUpAndTakesCompanionCommands()
+        public void StartBuildsTheRibbonSetsTheAddinUpAndTakesCompanionCommands()
         {
             Open("Office.rvt");
             Assert.Equal(new[] { "UNIFI", "Batch Export", "Upload Family", "Run UNIFI When Revit Starts", "Update Shared Parameters" }.Select(b => "TalleRex/UNIFI/" + b),
@@ -89,7 +89,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB02_TheUnifiButtonStartsTheCompanionAndLaterBringsItForward()
+        public void TheUnifiButtonStartsTheCompanionAndLaterBringsItForward()
         {
             Assert.NotEqual(0, _f.LaunchedByButton);
             var running = System.Diagnostics.Process.GetProcessesByName("Unifi").Length;
@@ -100,7 +100,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB03_BatchExportWritesTheFilesOfTheSelectionAndUploadsThem()
+        public void BatchExportWritesTheFilesOfTheSelectionAndUploadsThem()
         {
             var doc = Open("Office.rvt");
             // The export dialog (XAML) can't be built here: the command stops where it would show it.
@@ -148,7 +148,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB04_BatchExportFromTheWebPaneExportsTheContentItsCommandNames()
+        public void BatchExportFromTheWebPaneExportsTheContentItsCommandNames()
         {
             Open("Office.rvt");
 
@@ -158,7 +158,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB05_UploadFamilySendsTheOpenFamilyAndItsTypeCatalog()
+        public void UploadFamilySendsTheOpenFamilyAndItsTypeCatalog()
         {
             Open("Chair.rfa");
 
@@ -172,7 +172,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB06_TheAutostartButtonFlipsTheFlagFile()
+        public void TheAutostartButtonFlipsTheFlagFile()
         {
             File.WriteAllText(Utilities.PathToAutoStartFile, "0");
 
@@ -182,7 +182,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB07_UpdateSharedParametersConnectsTheFileTheCompanionHandsOver()
+        public void UpdateSharedParametersConnectsTheFileTheCompanionHandsOver()
         {
             Open("Office.rvt");
 
@@ -193,7 +193,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB08_SavingAProjectAsksForItsCollectionSettingsAndSendsNothingWhenTheLoginIsRefused()
+        public void SavingAProjectAsksForItsCollectionSettingsAndSendsNothingWhenTheLoginIsRefused()
         {
             Open("Office.rvt");
             int before;
@@ -206,7 +206,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB09_BrowsingAProjectReportsItsContentsAndEndsTheSession()
+        public void BrowsingAProjectReportsItsContentsAndEndsTheSession()
         {
             _f.Queue("BrowseProject", "Path=" + _f.Path("Library.rvt"));
             _f.IdleUntil(() => _f.Reported("project contents"));
@@ -218,7 +218,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB10_CompanionCommandsLoadFamiliesCatalogTypesSystemTypesMaterialsAndFillPatterns()
+        public void CompanionCommandsLoadFamiliesCatalogTypesSystemTypesMaterialsAndFillPatterns()
         {
             var office = Open("Office.rvt");
             var content = UnifiApplication.GetExportContent(office);
@@ -269,7 +269,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB11_APreviewRequestReturnsTheImageOfAFillPattern()
+        public void APreviewRequestReturnsTheImageOfAFillPattern()
         {
             var requestId = Guid.NewGuid();
             Open("Office.rvt");
@@ -287,7 +287,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB12_TheTexturesStoredWithALibraryMaterialComeBackToDisk()
+        public void TheTexturesStoredWithALibraryMaterialComeBackToDisk()
         {
             var doc = Open("Office.rvt");
             var texture = _f.Path("oak-grain.png");
@@ -336,7 +336,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB13_OpeningAProjectMigratesItsSchemaCleansTheForeignOneAndRecordsTheCompany()
+        public void OpeningAProjectMigratesItsSchemaCleansTheForeignOneAndRecordsTheCompany()
         {
             var doc = Open("Legacy.rvt");
             var schemas = Utilities.Kernel.Get<ISchemaHandler>();
@@ -348,7 +348,7 @@ namespace BrineRen.RevitAddin.Tests
         }
 
         [Fact]
-        public void TB14_TheWebPaneFollowsTheOpenProjectAlsoWithoutTheCompanionAndItsCommandsRunOnIdling()
+        public void TheWebPaneFollowsTheOpenProjectAlsoWithoutTheCompanionAndItsCommandsRunOnIdling()
         {
             // The pane the start registers loads the page that connects to the communicator (WebView2, WPF: a websocket client here).
             Assert.True(DockablePane.PaneIsRegistered(new DockablePaneId(DockPanelHelpers.PaneGuid)));

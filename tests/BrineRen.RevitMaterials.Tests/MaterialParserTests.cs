@@ -14,7 +14,7 @@ using Xunit;
 
 namespace BrineRen.RevitMaterials.Tests
 {
-    /// <summary>RVT-4: material description through MaterialParser on the Revit stand-in.</summary>
+    /// <summary>Material description through MaterialParser on the Revit stand-in.</summary>
     public class MaterialParserTests
     {
         private static readonly Guid FileGuid = Guid.NewGuid(), FilesGuid = Guid.NewGuid();

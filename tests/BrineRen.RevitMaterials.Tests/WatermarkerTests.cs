@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BrineRen.RevitMaterials.Tests
 {
-    /// <summary>RVT-5: watermarks written to stand-in elements and read back.</summary>
+    /// <summary>Watermarks written to stand-in elements and read back.</summary>
     public class WatermarkerTests
     {
         private static readonly Guid ElementTypeSchema = new Guid("0c1e0fcf-9f74-44c7-bdb9-fce5a7e973a0");

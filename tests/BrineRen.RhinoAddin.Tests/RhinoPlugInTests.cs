@@ -60,7 +60,7 @@ namespace BrineRen.RhinoAddin.Tests
         }
 
         [Fact]
-        public async Task Rh1_StartsWithOpenDocument_NameFollowsOpenedDocument_StopsOnClose()
+        public async Task StartsWithOpenDocument_NameFollowsOpenedDocument_StopsOnClose()
         {
             var (host, thread, client) = await Start(Model("a.3dm"));
             Assert.Contains("[BRARIRIA] websocket server started: True", RhinoApp.CommandHistoryWindowText);
@@ -83,7 +83,7 @@ namespace BrineRen.RhinoAddin.Tests
         }
 
         [Fact]
-        public async Task Rh2_FourCommandsRunOnIdle_UnknownLogged()
+        public async Task FourCommandsRunOnIdle_UnknownLogged()
         {
             var (host, thread, client) = await Start(Model("a.3dm"));
             var part = Model("part.3dm").Replace("\\", "\\\\");
@@ -107,7 +107,7 @@ namespace BrineRen.RhinoAddin.Tests
         }
 
         [Fact]
-        public async Task Rh2_FailingCommand_AnsweredWithErrorAndLoggedNotRethrownToHost()
+        public async Task FailingCommand_AnsweredWithErrorAndLoggedNotRethrownToHost()
         {
             var (host, thread, client) = await Start(Model("a.3dm"));
             await Receive(client);
