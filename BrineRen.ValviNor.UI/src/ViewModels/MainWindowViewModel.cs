@@ -454,7 +454,7 @@ namespace BrineRen.ValviNor.UI.ViewModels
         switch (commandName)
         {
           case "InsertFamily":
-            var assetPath = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Filename, SelectedItem.HasTypeCatalog, 1);
+            var assetPath = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Filename, SelectedItem.HasTypeCatalog, (int)FileType.RFA);
             // The type catalog is taken as the last downloaded path, and the family is taken as the
             // first.
             var catalogPath = assetPath.Result.LastOrDefault();
@@ -465,7 +465,7 @@ namespace BrineRen.ValviNor.UI.ViewModels
             commandDataDict.Add(assetPath.Result.First(), commandData);
             break;
           case "InsertSchedule":
-            var schedulePath = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Filename, SelectedItem.HasTypeCatalog, 11);
+            var schedulePath = TransferService.DownloadAssets(SelectedItem.CurrentRevisionId, DesignProgram, SelectedItem.Filename, SelectedItem.HasTypeCatalog, (int)FileType.SCHEDULE);
             commandDataDict.Add(schedulePath.Result.First(), commandData);
             break;
           // Insert never passes "OpenPDF". This branch returns early; its own progress window is
