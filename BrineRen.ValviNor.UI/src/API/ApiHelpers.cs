@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using BrineRen.ValviNor.UI.DataModels;
+using BrineRen.ValviNor.UI.Enums;
 using BrineRen.ValviNor.UI.ViewModels;
 
 namespace BrineRen.ValviNor.UI.API
@@ -46,13 +47,12 @@ namespace BrineRen.ValviNor.UI.API
         {
             get
             {
-                // Ids follow the FileType enum values: 1 is RFA, 11 is SCHEDULE, 4 is PDF, even
-                // though the displayed names differ.
+                // Ids are FileType enum values, even though the displayed names differ.
                 return new List<FileTypeDataModel>
                 {
-                    new FileTypeDataModel() { Name = "Revit Family", Id = 1},
-                    new FileTypeDataModel() { Name = "Schedule", Id = 11 },
-                    new FileTypeDataModel() { Name = "Content Guide", Id = 4 }
+                    new FileTypeDataModel() { Name = "Revit Family", Id = (int)FileType.RFA},
+                    new FileTypeDataModel() { Name = "Schedule", Id = (int)FileType.SCHEDULE },
+                    new FileTypeDataModel() { Name = "Content Guide", Id = (int)FileType.PDF }
                 };
             }
         }

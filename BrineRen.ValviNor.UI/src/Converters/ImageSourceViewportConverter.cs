@@ -23,12 +23,12 @@ namespace BrineRen.ValviNor.UI.Converters
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            ImageSource ii = value as ImageSource;
+            ImageSource imageSource = value as ImageSource;
             // Anything that is not an image gives an empty zero-size rectangle.
-            if (ii == null)
+            if (imageSource == null)
                 return new Rect(0, 0, 0, 0);
             else
-                return new Rect(0, 0, ii.Width, ii.Height);
+                return new Rect(0, 0, imageSource.Width, imageSource.Height);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -124,7 +124,7 @@ namespace BrineRen.ValviNor.UI.ViewModels
       {
         return FileTypes.Any(x => x.IsSelected)
           ? new ObservableCollection<int>(FileTypes.Where(x => x.IsSelected).Select(x => x.Id).ToList())
-          : new ObservableCollection<int>(new List<int> {1, 11, 4});
+          : new ObservableCollection<int>(new List<int> {(int)FileType.RFA, (int)FileType.SCHEDULE, (int)FileType.PDF});
       }
     }
     

@@ -21,22 +21,22 @@ namespace BrineRen.ValviNor.UI.Views
         {
             // Any data context that is not a SearchResultViewModel, including null, leaves the
             // previous model in place, so the view keeps its last model.
-            if (!(e.NewValue is SearchResultViewModel _model))
+            if (!(e.NewValue is SearchResultViewModel model))
             {
                 return;
             }
-            this._model = _model;
+            this._model = model;
         }
 
         private void SearchResultsScroll_OnMouseDown(object sender, MouseButtonEventArgs e)
         {
             // Resolved from the service locator on every press rather than injected, since the
             // view is created from XAML with no constructor arguments.
-            IEventAggregator _eventAggregator = ServiceLocator.Current.GetInstance<IEventAggregator>();
+            IEventAggregator eventAggregator = ServiceLocator.Current.GetInstance<IEventAggregator>();
             // Publishes nothing until a SearchResultViewModel has arrived as data context.
             if (this._model != null)
             {
-                _eventAggregator.GetEvent<SelectedItemEvent>().Publish(this._model.SelectedItem);
+                eventAggregator.GetEvent<SelectedItemEvent>().Publish(this._model.SelectedItem);
             }
         }
     }
