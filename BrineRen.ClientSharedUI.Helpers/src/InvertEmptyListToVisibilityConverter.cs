@@ -50,7 +50,7 @@ namespace BrineRen.ClientSharedUI.Helpers
             return visibility;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo cultureE)
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // One-way only; a two-way binding that writes back will throw.
             throw new NotSupportedException();
