@@ -19,13 +19,13 @@ namespace Autodesk.TalleRex.AutocadAddin
         public void Execute(Object param)
         {
             // Parameters other than ribbon buttons do nothing.
-            RibbonButton? itmParam = param as RibbonButton;
-            if (itmParam != null)
+            RibbonButton? button = param as RibbonButton;
+            if (button != null)
             {
-                var parameters = ((RibbonCommandItem)itmParam).CommandParameter;
+                var commandParameter = button.CommandParameter;
                 // Queued command text runs once this handler returns, activating the document and
                 // echoing the command.
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute((string)parameters, true, false, true);
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute((string)commandParameter, true, false, true);
             }
         }
 
