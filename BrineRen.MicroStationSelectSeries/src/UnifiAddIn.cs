@@ -21,7 +21,7 @@ namespace BrineRen.MicroStationSelectSeries
     {
         private const string _toolbarFileName = "UNIFIToolbar.dgnlib";
         private const string _dgnLibList = "MS_DGNLIBLIST";
-        private static readonly int _elapsedTime = 1000;
+        private static readonly int _timerInterval = 1000;
         private static System.Threading.Timer _timer;
         private static DateTime _lastPingedUnifi;
         private static int _pingUnifiTime = 1200;
@@ -53,7 +53,7 @@ namespace BrineRen.MicroStationSelectSeries
             InitToolbar();
 
             _lastPingedUnifi = DateTime.Now;
-            _timer = new System.Threading.Timer(timer_Elapsed, null, _elapsedTime, _elapsedTime);
+            _timer = new System.Threading.Timer(timer_Elapsed, null, _timerInterval, _timerInterval);
 
             return 0; //Success
         }
@@ -99,10 +99,10 @@ namespace BrineRen.MicroStationSelectSeries
 
                 foreach (string directory in configParts)
                 {
-                    string combo = Path.Combine(directory, _toolbarFileName);
-                    if (File.Exists(combo))
+                    string candidatePath = Path.Combine(directory, _toolbarFileName);
+                    if (File.Exists(candidatePath))
                     {
-                        toolbarFilePath = combo;
+                        toolbarFilePath = candidatePath;
                         break;
                     }
                 }
@@ -165,8 +165,8 @@ namespace BrineRen.MicroStationSelectSeries
 
                 try
                 {
-                    DesignFile ad = Context.ActiveDesignFile;
-                    UnifiClient.UpdateServerProjectName(ad != null ? ad.Name : "No Open Project");
+                    DesignFile activeDesignFile = Context.ActiveDesignFile;
+                    UnifiClient.UpdateServerProjectName(activeDesignFile != null ? activeDesignFile.Name : "No Open Project");
 
                     if (unifiCommand != null)
                     {
@@ -219,7 +219,7 @@ namespace BrineRen.MicroStationSelectSeries
             }
             finally
             {
-                _timer.Change(_elapsedTime, _elapsedTime);
+                _timer.Change(_timerInterval, _timerInterval);
             }
         }
 
@@ -335,8 +335,8 @@ namespace BrineRen.MicroStationSelectSeries
                     {
                         if (design != null)
                         {
-                            var dgnOrCellModel = design.Models;
-                            if (dgnOrCellModel.Count == 1)
+                            var models = design.Models;
+                            if (models.Count == 1)
                             {
                                 // Place the one and only model as a cell in the current design
                                 var modelName = design.DefaultModelReference.Name;

@@ -122,10 +122,10 @@ namespace BrineRen.MicroStationSelectSeries
                 // hack. We don't allow multiple connections to UNIFI, so we can just check
                 // if any process is running
                 var sessionId = Process.GetCurrentProcess().SessionId;
-                var procList = Process.GetProcessesByName("Unifi").Count(p => p.SessionId == sessionId);
+                var processCount = Process.GetProcessesByName("Unifi").Count(p => p.SessionId == sessionId);
                 int debugCount = 0;
                 debugCount = Process.GetProcessesByName("Unifi.vshost").Count();
-                return (procList + debugCount) > 0;
+                return (processCount + debugCount) > 0;
             }
         }
 
