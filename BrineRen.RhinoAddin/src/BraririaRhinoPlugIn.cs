@@ -138,11 +138,11 @@ namespace BrineRen.RhinoAddin
             if (path.Contains("\"")) return;
 
             var success = RhinoApp.RunScript($"_-Materials Options LoadFromFile \"{path}\" _Enter _Enter", false);
-            var req = $"imported material from {path} success:{success}";
-            log(req);
+            var message = $"imported material from {path} success:{success}";
+            log(message);
             if (Debugger.IsAttached)
             {
-                Debug.WriteLine(req);
+                Debug.WriteLine(message);
             }
         }
 
@@ -210,12 +210,12 @@ namespace BrineRen.RhinoAddin
                 : string.Empty;
             if (string.IsNullOrEmpty(script)) return; // invalid json
 
-            var exec = string.IsNullOrEmpty(displayString)
+            var success = string.IsNullOrEmpty(displayString)
                 ? RhinoApp.RunScript(script, false)
                 : RhinoApp.RunScript(script, displayString, false);
             if (Debugger.IsAttached)
             {
-                Debug.WriteLine($"[BRARIRIA] RunScript success:{exec}");
+                Debug.WriteLine($"[BRARIRIA] RunScript success:{success}");
             }
         }
 
@@ -230,8 +230,8 @@ namespace BrineRen.RhinoAddin
             var cmd = command.Parameters.ContainsKey("Command") ? command.Parameters["Command"].Trim() : string.Empty;
             if (string.IsNullOrEmpty(cmd)) return; // invalid json
 
-            var exec = RhinoApp.ExecuteCommand(activeDoc, cmd);
-            var msg = exec switch
+            var result = RhinoApp.ExecuteCommand(activeDoc, cmd);
+            var msg = result switch
             {
                 Result.Cancel => "Cancel",
                 Result.Success => "Success",
@@ -243,7 +243,7 @@ namespace BrineRen.RhinoAddin
             };
             if (Debugger.IsAttached)
             {
-                Debug.WriteLine($"[BRARIRIA] Execute Command Result: {msg} ({exec})");
+                Debug.WriteLine($"[BRARIRIA] Execute Command Result: {msg} ({result})");
             }
         }
 
