@@ -68,13 +68,11 @@ namespace BrineRen.SelroMex.Entities
         {
             get
             {
-                string name = Name;
-                string withComapnyName = Name + " (" + CompanyName + ")";
+                string withCompanyName = Name + " (" + CompanyName + ")";
                 // Company and Public libraries get the company name appended, for example "Doors
                 // (Acme)". Any other type shows only Name. A null CompanyName gives "Doors ()".
-                string displayName = LibraryType == LibraryType.Company ||
-                    LibraryType == LibraryType.Public ? withComapnyName : name;
-                return displayName;
+                return LibraryType == LibraryType.Company ||
+                    LibraryType == LibraryType.Public ? withCompanyName : Name;
             }
         }
 

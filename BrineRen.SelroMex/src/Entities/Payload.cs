@@ -54,7 +54,7 @@ namespace BrineRen.SelroMex.Entities
         [JsonProperty("un")]
         public string Username { get; set; }
         /// <summary>
-        /// This is no longer populated, as there were too many usergroups in some companies. Re: 2741
+        /// This is no longer populated, as there were too many usergroups in some companies.
         /// </summary>
         [Obsolete("This is no longer populated, as there were too many usergroups in some companies.", true)]
         [JsonProperty("ug")]
@@ -98,7 +98,7 @@ namespace BrineRen.SelroMex.Entities
         {
             // True only when expiry is less than 30 minutes away and has not yet passed. For
             // example, 10 minutes left gives true and 45 minutes gives false.
-            return !IsExpired() && Expires.Subtract(DateTime.UtcNow) < new TimeSpan(0, Convert.ToInt32(30), 0);
+            return !IsExpired() && Expires.Subtract(DateTime.UtcNow) < new TimeSpan(0, 30, 0);
         }
 
         public void RefreshExpiration()

@@ -242,13 +242,13 @@ namespace BrineRen.SelroMex.Entities
             if (obj is SearchFilterSettings)
             {
                 var other = (SearchFilterSettings)obj;
-                var bSearchFields = false;
+                var searchFieldsEqual = false;
                 // Null SearchFields counts as the default list. An object with null and one
                 // holding the five default names in the same order therefore compare equal.
                 if (other.SearchFields == null && SearchFields == null)
-                    bSearchFields = true;
+                    searchFieldsEqual = true;
                 else if ((other?.SearchFields ?? DefaultSearchFields).SequenceEqual((SearchFields ?? DefaultSearchFields)))
-                    bSearchFields = true;
+                    searchFieldsEqual = true;
                 // Lists are compared element by element in order, so the same authors or file
                 // types in a different order make the settings unequal. Strings are compared
                 // ordinally with ==, so null and empty differ.
@@ -262,7 +262,7 @@ namespace BrineRen.SelroMex.Entities
                     other.MinimumStarRating == MinimumStarRating && other.NameFilter == NameFilter &&
                     other.OtherDesignProgramsToCountOnly.SequenceEqual(OtherDesignProgramsToCountOnly) &&
                     other.RevitParameterFilters.SequenceEqual(RevitParameterFilters) && other.SortMode == SortMode
-                    && other.TargetDesignProgram == TargetDesignProgram && bSearchFields;
+                    && other.TargetDesignProgram == TargetDesignProgram && searchFieldsEqual;
             }
             return false;
         }

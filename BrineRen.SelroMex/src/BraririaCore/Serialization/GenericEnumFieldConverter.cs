@@ -27,7 +27,7 @@ namespace BrineRen.BraririaCore.Serialization
             writer.WriteValue(enumValue.ToString());
         }
 
-        public override object ReadJson(JsonReader reader, System.Type objecType, object existingValue, JsonSerializer seralizer)
+        public override object ReadJson(JsonReader reader, System.Type objectType, object existingValue, JsonSerializer serializer)
         {
             T enumResult;
             var token = JToken.Load(reader);

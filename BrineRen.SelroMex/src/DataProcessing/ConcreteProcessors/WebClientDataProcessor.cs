@@ -124,8 +124,7 @@ namespace BrineRen.SelroMex.DataProcessing.ConcreteProcessors
                     }
                     catch (Exception e)
                     {
-                        var ex = e;
-                        var agex = new AggregateException(ex)
+                        var agex = new AggregateException(e)
                         {
                             Source = "WebClientDataProcessor.CustomUrlPart"
                         };
@@ -166,8 +165,7 @@ namespace BrineRen.SelroMex.DataProcessing.ConcreteProcessors
                 }
                 catch (Exception e)
                 {
-                    Exception ex = e;
-                    _exceptionHandler.LogException(ex);
+                    _exceptionHandler.LogException(e);
                     return false;
                 }
             }

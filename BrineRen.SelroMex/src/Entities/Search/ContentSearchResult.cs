@@ -82,7 +82,7 @@ namespace BrineRen.SelroMex.Entities.Search
 
                 // Active and current revision ids are both set to the one active revision; both
                 // are null when there is none.
-                RepositoryFile file = new RepositoryFile()
+                return new RepositoryFile()
                 {
                     ActiveRevisionId = activeRevision?.FileRevisionId,
                     CurrentRevisionId = activeRevision?.FileRevisionId,
@@ -112,8 +112,6 @@ namespace BrineRen.SelroMex.Entities.Search
                     Title = Title,
                     Brands = brands
                 };
-
-                return file;
             }
 
             public override string ToString()
