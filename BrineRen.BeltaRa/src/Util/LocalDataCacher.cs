@@ -135,14 +135,14 @@ namespace BrineRen.BeltaRa.Util
             }
             catch (Exception ex)
             {
-                var data2 = new Dictionary<string, string>
+                var logData = new Dictionary<string, string>
                 {
                     ["Source"] = "DataCacheWorker",
                     ["CacheLocation"] = CacheLocation,
                     ["Context"] = $"CacheData: Could not serialize the dataItem, {dataItem}"
                 };
 
-                _exceptionHandler.LogException(ex, new[] { "BeltaRa", "LocalDataCache" }, data2);
+                _exceptionHandler.LogException(ex, new[] { "BeltaRa", "LocalDataCache" }, logData);
 
                 return false;
             }
@@ -156,7 +156,7 @@ namespace BrineRen.BeltaRa.Util
             }
             catch (Exception ex)
             {
-                var data2 = new Dictionary<string, string>
+                var logData = new Dictionary<string, string>
                 {
                     ["Source"] = "DataCacheWorker",
                     ["CacheLocation"] = CacheLocation,
@@ -164,7 +164,7 @@ namespace BrineRen.BeltaRa.Util
                     ["Filename"] = dataFileLocation ?? ""
                 };
 
-                _exceptionHandler.LogException(ex, new[] { "BeltaRa", "LocalDataCache" }, data2);
+                _exceptionHandler.LogException(ex, new[] { "BeltaRa", "LocalDataCache" }, logData);
 
                 return false;
             }
