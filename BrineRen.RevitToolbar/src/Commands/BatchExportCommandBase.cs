@@ -225,11 +225,11 @@ namespace BrineRen.RevitToolbar.Commands
                                 hasBeenAdded = true;
                                 break;
                             case DataModels.MaterialDataModel model:
-                                selectedMaterials.Add(child.Source as DataModels.MaterialDataModel);
+                                selectedMaterials.Add(model);
                                 hasBeenAdded = true;
                                 break;
                             case DataModels.FillPatternDataModel model:
-                                selectedFillPatterns.Add(child.Source as DataModels.FillPatternDataModel);
+                                selectedFillPatterns.Add(model);
                                 hasBeenAdded = true;
                                 break;
                         }

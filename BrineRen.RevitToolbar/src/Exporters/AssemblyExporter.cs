@@ -56,12 +56,12 @@ namespace BrineRen.RevitToolbar.Exporters
         {
             // The instance is copied rather than the type, so a type with no placed
             // AssemblyInstance in the document returns null and writes nothing.
-            var linkedDoc = RevitFactory
+            var assemblyInstance = RevitFactory
                 .NewFilteredElementCollector(doc)
                 .OfClass(Utilities.TypeProvider.AssemblyInstance)
                 .FirstOrDefault(el => el.GetTypeId().Value == model.SystemTypeId.Value);
 
-            if (linkedDoc == null)
+            if (assemblyInstance == null)
             {
                 return null;
             }
@@ -107,7 +107,7 @@ namespace BrineRen.RevitToolbar.Exporters
             try
             {
                 // Copy to new project
-                var pointer = new List<long> { linkedDoc.Id.Value };
+                var pointer = new List<long> { assemblyInstance.Id.Value };
                 var ids = ExportUtils.CopyElementToProject(RevitFactory, doc, pointer, targetDocument);
 
                 transaction.Commit();
@@ -232,9 +232,9 @@ namespace BrineRen.RevitToolbar.Exporters
 
                     if (id != null)
                     {
-                        var iet = doc.GetElement(id) as IElementType;
+                        var importedType = doc.GetElement(id) as IElementType;
 
-                        SchemaHandler.SetRevisionId(iet, revisionId);
+                        SchemaHandler.SetRevisionId(importedType, revisionId);
                     }
 
                     transaction.Commit();

@@ -170,19 +170,19 @@ namespace BrineRen.RevitToolbar.Exporters
 
                 // Group types whose family-name parameter equals the model name are copied along
                 // with the listed ids.
-                var anidadas = RevitFactory.NewFilteredElementCollector(doc)
+                var groupTypes = RevitFactory.NewFilteredElementCollector(doc)
                     .OfClass(_typeProvider.SystemTypeType)
                     .ToElements()
                     .OfType<IGroupType>();
 
-                var groupTypeNames = anidadas.Where(e =>
+                var nestedGroupTypes = groupTypes.Where(e =>
                 {
                     if (e.IsNull) return false;
                     var p = e.GetFamilyNameBuiltInParameter();
                     return !p.IsNull && p.AsString() == model.Name;
                 }).ToList();
 
-                pointer.AddRange(groupTypeNames.Select(e => e.Id.Value));
+                pointer.AddRange(nestedGroupTypes.Select(e => e.Id.Value));
 
                 // Each copy is committed before the next step reads from its destination.
                 var ids = ExportUtils.CopyElementToProject(RevitFactory, doc, pointer, sourceDocument);

@@ -397,8 +397,8 @@ namespace BrineRen.RevitToolbar.Handlers
 
         // These two categories identify plan regions and raster images by category id in the
         // default branch of the element pass.
-        var rectFloorCategory = doc.Settings.GetCategory(BuiltInCategory.OST_PlanRegion);
-        var annotationSymbolsCategory =
+        var planRegionCategory = doc.Settings.GetCategory(BuiltInCategory.OST_PlanRegion);
+        var rasterImagesCategory =
           doc.Settings.GetCategory(BuiltInCategory.OST_RasterImages);
 
         var typeProvider = _revitFactory.TypeProvider;
@@ -822,7 +822,7 @@ namespace BrineRen.RevitToolbar.Handlers
                   break;
                 default:
                   // Category is null-checked, but the category from doc.Settings is not.
-                  if (element.Category?.Id == rectFloorCategory.Id)
+                  if (element.Category?.Id == planRegionCategory.Id)
                   {
                     if (CollectCategory(DataCollectionCategory.PlanRegions, config))
                     {
@@ -833,7 +833,7 @@ namespace BrineRen.RevitToolbar.Handlers
                       planRegionCollectionTime = planRegionCollectionTime.Add(planRegionCollectionStopwatch.Elapsed);
                     }
                   }
-                  else if (element.Category?.Id == annotationSymbolsCategory.Id)
+                  else if (element.Category?.Id == rasterImagesCategory.Id)
                   {
                     if (CollectCategory(DataCollectionCategory.Images, config))
                     {

@@ -141,9 +141,9 @@ namespace BrineRen.RevitToolbar.Handlers
                 if (!HasShowableElements(doc, sourceDraftingView) || docActiveView.ViewType == ViewType.ProjectBrowser)
                 {
                     var tempviewTransaction = _revitFactory.NewTransaction(doc, "Create temporary view");
-                    var tempHandlingVoidedWithines = _revitFactory.NewFailuresProcessor();
+                    var failureHandler = _revitFactory.NewFailuresProcessor();
                     var tempViewFailureOption = tempviewTransaction.GetFailureHandlingOptions();
-                    tempViewFailureOption.SetFailuresPreprocessor(tempHandlingVoidedWithines);
+                    tempViewFailureOption.SetFailuresPreprocessor(failureHandler);
                     tempviewTransaction.SetFailureHandlingOptions(tempViewFailureOption);
                     try
                     {

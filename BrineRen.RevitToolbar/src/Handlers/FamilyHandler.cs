@@ -299,8 +299,8 @@ namespace BrineRen.RevitToolbar.Handlers
             // family, which is renamed to the target name afterwards.
             if (!string.IsNullOrEmpty(elementName) && familyName != elementName)
             {
-                var colllector = _revitFactory.NewFilteredElementCollector(doc).OfClass(Utilities.TypeProvider.FamilyType);
-                var existingFamilyInProject = colllector.FirstOrDefault(f => string.Equals(f.Name, elementName,
+                var collector = _revitFactory.NewFilteredElementCollector(doc).OfClass(Utilities.TypeProvider.FamilyType);
+                var existingFamilyInProject = collector.FirstOrDefault(f => string.Equals(f.Name, elementName,
                 StringComparison.OrdinalIgnoreCase)) as IFamily;
 
                 if (existingFamilyInProject != null)

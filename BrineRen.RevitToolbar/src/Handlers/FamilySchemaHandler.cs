@@ -38,20 +38,20 @@ namespace BrineRen.RevitToolbar.Handlers
                 builder.SetVendorId("INVL");
 
                 // Revision Id field
-                IFieldBuilder fb = builder.AddSimpleField("RevisionId", typeof(Guid));
-                fb.SetDocumentation("The GUID assigned to this version of the FamilyType or ElementType by Brariria.");
+                IFieldBuilder revisionIdField = builder.AddSimpleField("RevisionId", typeof(Guid));
+                revisionIdField.SetDocumentation("The GUID assigned to this version of the FamilyType or ElementType by Brariria.");
 
                 // Is Modified in Project Field
-                IFieldBuilder fb2 = builder.AddSimpleField("ModifiedInProject" , typeof(bool));
-                fb2.SetDocumentation("The bool assigned to this version of the FamilyType or ElementType as to know if element was modified in Project as compared to Brariria.");
+                IFieldBuilder modifiedInProjectField = builder.AddSimpleField("ModifiedInProject" , typeof(bool));
+                modifiedInProjectField.SetDocumentation("The bool assigned to this version of the FamilyType or ElementType as to know if element was modified in Project as compared to Brariria.");
 
                 // Project Overwrite choice
-                IFieldBuilder fb3 = builder.AddSimpleField("OverwriteExisting", typeof(bool));
-                fb3.SetDocumentation("The bool assigned to this version of the FamilyType or ElementType as to overwrite with what is in Brariria.");
+                IFieldBuilder overwriteExistingField = builder.AddSimpleField("OverwriteExisting", typeof(bool));
+                overwriteExistingField.SetDocumentation("The bool assigned to this version of the FamilyType or ElementType as to overwrite with what is in Brariria.");
 
                 // Remember Overwrite Choice
-                IFieldBuilder fb4 = builder.AddSimpleField("RememberOverwrite", typeof(bool));
-                fb4.SetDocumentation("The bool assigned to this verison of the FamilyType or ElementType as to remember the overwrite choice.");
+                IFieldBuilder rememberOverwriteField = builder.AddSimpleField("RememberOverwrite", typeof(bool));
+                rememberOverwriteField.SetDocumentation("The bool assigned to this verison of the FamilyType or ElementType as to remember the overwrite choice.");
 
                 // Done defining Schema
                 builder.SetSchemaName("BraririaFamilyRevisionInfo");

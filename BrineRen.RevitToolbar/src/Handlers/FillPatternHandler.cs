@@ -80,10 +80,10 @@ namespace BrineRen.RevitToolbar.Handlers
                 // Opens the loaded family for editing. With the parameter set, the pattern is
                 // carried into the family document.
                 var matchedDoc = doc.EditFamily(dummyModel);
-                var materials = _revitFactory.NewFilteredElementCollector(matchedDoc)
+                var fillPatterns = _revitFactory.NewFilteredElementCollector(matchedDoc)
                     .OfClass(_typeProvider.FillPatternElement);
 
-                foreach (var m in materials.ToList())
+                foreach (var m in fillPatterns.ToList())
                 {
                     // Keeps only the exported pattern by name. Delete failures on individual
                     // patterns are ignored so the rest can still be removed.

@@ -112,8 +112,8 @@ namespace BrineRen.RevitToolbar.Handlers
             {
                 System.Diagnostics.Debug.WriteLine("Starting 1");
                 Utilities.SetForegroundWindowForCurrentProcess();
-                IDockablePane revitExportWindow = _revitFactory.NewDockablePane(BuiltInDockablePanes.ProjectBrowser);
-                revitExportWindow.Show();
+                IDockablePane projectBrowser = _revitFactory.NewDockablePane(BuiltInDockablePanes.ProjectBrowser);
+                projectBrowser.Show();
                 Utilities.Shim.SelectProjectBrowser(doc);
 
                 System.Diagnostics.Debug.WriteLine("Ending 1");
@@ -377,10 +377,10 @@ namespace BrineRen.RevitToolbar.Handlers
 
             WorkQueue.Add(uiapp =>
             {
-                var reviewSchedules = _revitFactory.NewFilteredElementCollector(sourceDoc)
+                var sourceSchedules = _revitFactory.NewFilteredElementCollector(sourceDoc)
                     .OfClass(Utilities.TypeProvider.ViewSchedule);
 
-                IElement element = reviewSchedules.ToElements().FirstOrDefault(x => x.Name == originalElementName);
+                IElement element = sourceSchedules.ToElements().FirstOrDefault(x => x.Name == originalElementName);
                 if (element != null)
                 {
                     IElementId id = element.Id;
@@ -425,8 +425,8 @@ namespace BrineRen.RevitToolbar.Handlers
             WorkQueue.Add(uiapp =>
             {
                 UnifiClient.LockRevit();
-                IDockablePane revitExportWindow = _revitFactory.NewDockablePane(BuiltInDockablePanes.ProjectBrowser);
-                revitExportWindow.Show();
+                IDockablePane projectBrowser = _revitFactory.NewDockablePane(BuiltInDockablePanes.ProjectBrowser);
+                projectBrowser.Show();
                 Utilities.Shim.SelectProjectBrowser(target);
             });
 
@@ -442,7 +442,7 @@ namespace BrineRen.RevitToolbar.Handlers
                 }
 
 
-                // copy the reviewSchedules
+                // copy the sourceSchedules
                 if (string.IsNullOrWhiteSpace(target.PathName))
                 {
                     // embedded mode; active doc is the source doc

@@ -74,8 +74,8 @@ namespace BrineRen.RevitToolbar.Handlers
 
             // This is an array field, so it is read back as IList<Guid> in GetCompanyIds and
             // written as IList<Guid> in SetCompanyIds.
-            IFieldBuilder revisionIdField = builder.AddArrayField("CompanyIds", typeof(Guid));
-            revisionIdField.SetDocumentation("GUIDs that are the ");
+            IFieldBuilder companyIdsField = builder.AddArrayField("CompanyIds", typeof(Guid));
+            companyIdsField.SetDocumentation("GUIDs that are the ");
 
             builder.SetSchemaName("ProjectSpaceInfo");
 

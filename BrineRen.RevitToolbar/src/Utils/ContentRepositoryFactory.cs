@@ -28,86 +28,86 @@ namespace BrineRen.RevitToolbar.Utils
             // An "https" address uses transport security; anything else sends Basic credentials
             // without transport encryption. Timeouts are twelve hours and the message size limit
             // is int.MaxValue.
-            var connectual = new WebChannelFactory<IContentRepository>(new WebHttpBinding(Address.StartsWith("https") ? WebHttpSecurityMode.Transport : WebHttpSecurityMode.TransportCredentialOnly)
+            var channelFactory = new WebChannelFactory<IContentRepository>(new WebHttpBinding(Address.StartsWith("https") ? WebHttpSecurityMode.Transport : WebHttpSecurityMode.TransportCredentialOnly)
             {
                 ReceiveTimeout = new TimeSpan(12, 0, 0),
                 SendTimeout = new TimeSpan(12, 0, 0),
                 Security = { Transport = { ClientCredentialType = HttpClientCredentialType.Basic } },
-                MaxReceivedMessageSize = 2147483647
+                MaxReceivedMessageSize = int.MaxValue
             }, new Uri(Address));
             // Credentials must be set on the factory before CreateChannel, because each channel
             // takes them at creation.
-            connectual.Credentials.UserName.UserName = Username;
-            connectual.Credentials.UserName.Password = Password;
-            if (connectual == null)
+            channelFactory.Credentials.UserName.UserName = Username;
+            channelFactory.Credentials.UserName.Password = Password;
+            if (channelFactory == null)
             {
                 throw new Exception("Could not create ContentRepositoryFactory.");
             }
                 
-            return connectual.CreateChannel();
+            return channelFactory.CreateChannel();
         }
 
         public IFileSearchService GetFileSearchService()
         {
             // Same binding as ContentRepository, with "ContentRepository" in the address replaced
             // by "FileSearchService".
-            var connectual = new WebChannelFactory<IFileSearchService>(new WebHttpBinding(Address.StartsWith("https") ? WebHttpSecurityMode.Transport : WebHttpSecurityMode.TransportCredentialOnly)
+            var channelFactory = new WebChannelFactory<IFileSearchService>(new WebHttpBinding(Address.StartsWith("https") ? WebHttpSecurityMode.Transport : WebHttpSecurityMode.TransportCredentialOnly)
             {
                 ReceiveTimeout = new TimeSpan(12, 0, 0),
                 SendTimeout = new TimeSpan(12, 0, 0),
                 Security = { Transport = { ClientCredentialType = HttpClientCredentialType.Basic } },
-                MaxReceivedMessageSize = 2147483647
+                MaxReceivedMessageSize = int.MaxValue
             }, new Uri(Address.Replace("ContentRepository", "FileSearchService")));
-            connectual.Credentials.UserName.UserName = Username;
-            connectual.Credentials.UserName.Password = Password;
-            if (connectual == null)
+            channelFactory.Credentials.UserName.UserName = Username;
+            channelFactory.Credentials.UserName.Password = Password;
+            if (channelFactory == null)
             {
                 throw new Exception("Could not create IFileSearchService.");
             }
                 
-            return connectual.CreateChannel();
+            return channelFactory.CreateChannel();
         }
 
         IContentRequestProcessor IContentRepositoryFactory.GetContentRequestService()
         {
             // Same binding, with the service name in the address replaced by
             // "ContentRequestProcessor".
-            var connectual = new WebChannelFactory<IContentRequestProcessor>(new WebHttpBinding(Address.StartsWith("https") ? WebHttpSecurityMode.Transport : WebHttpSecurityMode.TransportCredentialOnly)
+            var channelFactory = new WebChannelFactory<IContentRequestProcessor>(new WebHttpBinding(Address.StartsWith("https") ? WebHttpSecurityMode.Transport : WebHttpSecurityMode.TransportCredentialOnly)
             {
                 ReceiveTimeout = new TimeSpan(12, 0, 0),
                 SendTimeout = new TimeSpan(12, 0, 0),
                 Security = { Transport = { ClientCredentialType = HttpClientCredentialType.Basic } },
-                MaxReceivedMessageSize = 2147483647
+                MaxReceivedMessageSize = int.MaxValue
             }, new Uri(Address.Replace("ContentRepository", "ContentRequestProcessor")));
-            connectual.Credentials.UserName.UserName = Username;
-            connectual.Credentials.UserName.Password = Password;
-            if (connectual == null)
+            channelFactory.Credentials.UserName.UserName = Username;
+            channelFactory.Credentials.UserName.Password = Password;
+            if (channelFactory == null)
             {
                 throw new Exception("Could not create IContentRequestProcessor.");
             }
                 
-            return connectual.CreateChannel();
+            return channelFactory.CreateChannel();
         }
 
         IProjectSpaceService IContentRepositoryFactory.GetProjectSpaceService()
         {
             // Same binding, with the service name in the address replaced by
             // "ProjectSpaceService".
-            var connectual = new WebChannelFactory<IProjectSpaceService>(new WebHttpBinding(Address.StartsWith("https") ? WebHttpSecurityMode.Transport : WebHttpSecurityMode.TransportCredentialOnly)
+            var channelFactory = new WebChannelFactory<IProjectSpaceService>(new WebHttpBinding(Address.StartsWith("https") ? WebHttpSecurityMode.Transport : WebHttpSecurityMode.TransportCredentialOnly)
             {
                 ReceiveTimeout = new TimeSpan(12, 0, 0),
                 SendTimeout = new TimeSpan(12, 0, 0),
                 Security = { Transport = { ClientCredentialType = HttpClientCredentialType.Basic } },
-                MaxReceivedMessageSize = 2147483647
+                MaxReceivedMessageSize = int.MaxValue
             }, new Uri(Address.Replace("ContentRepository", "ProjectSpaceService")));
-            connectual.Credentials.UserName.UserName = Username;
-            connectual.Credentials.UserName.Password = Password;
-            if (connectual == null)
+            channelFactory.Credentials.UserName.UserName = Username;
+            channelFactory.Credentials.UserName.Password = Password;
+            if (channelFactory == null)
             {
                 throw new Exception("Could not create IProjectSpaceService.");
             }
                 
-            return connectual.CreateChannel();
+            return channelFactory.CreateChannel();
         }
     }
 }
