@@ -2,7 +2,6 @@ using Autodesk.Revit.Creation;
 using Autodesk.Revit.DB;
 using BrineRen.RevitCommon;
 using BrineRen.RevitCommon.Enums;
-using RevitComon = BrineRen.RevitCommon;
 using AdskRevit = global::Autodesk.Revit;
 using Autodesk.Revit.DB.Analysis;
 

@@ -11,7 +11,6 @@ using FailureMessage = BrineRen.RevitCommon.IFailureMessage;
 using IFamilyLoadOptions = BrineRen.RevitCommon.IFamilyLoadOptions;
 using FailureMessageWrapper = BrineRen.Revit.FailureMessageWrapper;
 using Parameter = Autodesk.Revit.DB.Parameter;
-using PhaseArray = Autodesk.Revit.DB.PhaseArray;
 using UIDocument = Autodesk.Revit.UI.UIDocument;
 using UIDocumentWrapper = BrineRen.Revit.UIDocumentWrapper;
 
@@ -93,8 +92,7 @@ namespace BrineRen.Revit
             {
                 // Any exception from the host close is swallowed and reported as false, so callers
                 // cannot tell a refusal from an error.
-                var result = _document.Close();
-                return result;
+                return _document.Close();
             }
             catch
             {
@@ -187,11 +185,11 @@ namespace BrineRen.Revit
         }
         public IFamily LoadFamily(string _filename, IFamilyLoadOptions options, IFamily family)
         {
-            Family dummy;
+            Family loadedFamily;
             // The load result is ignored, and the wrapper is built even when the out family is
             // null.
-            _document.LoadFamily(_filename, ((FamilyLoadOptionsWrapper)options).WrappedValue, out dummy);
-            return new FamilyWrapper(dummy);
+            _document.LoadFamily(_filename, ((FamilyLoadOptionsWrapper)options).WrappedValue, out loadedFamily);
+            return new FamilyWrapper(loadedFamily);
         }
         public IFamily LoadFamily(string filename)
         {
@@ -369,10 +367,10 @@ namespace BrineRen.Revit
         public IList<IPhase>  Phases
         {
             get { var items = new List<IPhase>();
-                var phes = (PhaseArray)_document.Phases;
+                var phases = _document.Phases;
                 // A new list is built on each read; changing it does not change the document's
                 // phases.
-                foreach(Phase p in phes.Cast<Phase>())
+                foreach(Phase p in phases.Cast<Phase>())
                 {
                     items.Add(new PhaseWrapper(p));
                 }

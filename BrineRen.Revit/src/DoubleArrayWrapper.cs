@@ -55,8 +55,7 @@ namespace BrineRen.Revit
             foreach (double item in _doubleArray)
                 list.Add(item);
 
-            IEnumerator<double> enumerator = list.GetEnumerator();
-            return enumerator;
+            return list.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

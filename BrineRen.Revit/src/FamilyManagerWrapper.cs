@@ -122,8 +122,7 @@ namespace BrineRen.Revit
             // instead of an exception.
             try
             {
-                var guid = _familyManager.get_Parameter(name).GUID;
-                return guid;
+                return _familyManager.get_Parameter(name).GUID;
             }
             catch
             {

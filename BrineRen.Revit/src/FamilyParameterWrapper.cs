@@ -138,10 +138,10 @@ namespace BrineRen.Revit
         {
             // Determine the category of a given type parameter
 
-            var i = BuiltInCategory.INVALID;
+            var category = BuiltInCategory.INVALID;
             if (_familyParameter.Definition.ParameterType != Ds.ParameterType.FamilyType)
             {
-                return i;
+                return category;
             }
 
             try
@@ -151,17 +151,16 @@ namespace BrineRen.Revit
                 Ds.ElementId id = ft.AsElementId(_familyParameter);
                 Ds.Element typeElt = doc.GetElement(id);
                 if (!(typeElt is Ds.ElementType elemType))
-                    return i;
+                    return category;
                 string catName = doc.Settings.Categories[elemType.Category.Name].Name;
                 // The category id's integer value is cast straight into the neutral enum, which
                 // relies on both enums sharing values.
-                var c = (BuiltInCategory)elemType.Category.Id.IntegerValue;
-                i = c;
+                category = (BuiltInCategory)elemType.Category.Id.IntegerValue;
             }
             catch
             {
             }
-            return i;
+            return category;
         }
     }
 }

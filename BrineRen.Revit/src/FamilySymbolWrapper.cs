@@ -37,8 +37,7 @@ namespace BrineRen.Revit
         {
             get
             {
-                var f = (Ds.Family)_familySymbol.Family;
-                return new FamilyWrapper(f);
+                return new FamilyWrapper(_familySymbol.Family);
             }
         }
     }

@@ -70,9 +70,7 @@ namespace BrineRen.Revit
 		{
 			// Enumerates the Revit collector directly, so the workset filters already applied are
 			// respected.
-			var retList = _collector.Select(workset => new WorksetWrapper(workset)).Cast<IWorkset>().ToList();
-
-			return retList;
+			return _collector.Select(workset => new WorksetWrapper(workset)).Cast<IWorkset>().ToList();
 		}
 
 		/// <summary>

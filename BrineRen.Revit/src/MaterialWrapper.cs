@@ -238,9 +238,9 @@ namespace BrineRen.Revit
                 return dict;
 
             // The files schema must be backed by a SchemaWrapper, or this cast throws.
-            var Files = ((SchemaWrapper)filesSchema).WrappedValue;
+            var revitFilesSchema = ((SchemaWrapper)filesSchema).WrappedValue;
             // The stored files are read from the material's own entity for that schema.
-            var MaterialEntity = _material.GetEntity(Files);
+            var materialEntity = _material.GetEntity(revitFilesSchema);
 
             // Collects one entity per texture file named in the asset tree that is missing from
             // the asset folders.
@@ -254,7 +254,7 @@ namespace BrineRen.Revit
 
                 // Read again for each needed file; an entity without a Files list would fail at
                 // the loop below.
-                var storedFiles = MaterialEntity.Get<IList<ExtensibleStorageAPI.Entity>>(Files.GetField("Files"));
+                var storedFiles = materialEntity.Get<IList<ExtensibleStorageAPI.Entity>>(revitFilesSchema.GetField("Files"));
 
                 foreach (var storedFile in storedFiles)
                 {
@@ -292,20 +292,20 @@ namespace BrineRen.Revit
         {
             var result = new List<IEntity>();
             // Walks every property of this asset by index.
-            for (int pInaa = 0; pInaa < asset.Size; pInaa++)
+            for (int propertyIndex = 0; propertyIndex < asset.Size; propertyIndex++)
             {
-                var uAsset1 = asset.Get(pInaa);
+                var assetProperty = asset.Get(propertyIndex);
 
                 // Only the thumbnail and unified bitmap properties carry file names that are
                 // checked.
-                if (uAsset1.Name == "thumbnail" || uAsset1.Name == "unifiedbitmap_Bitmap")
+                if (assetProperty.Name == "thumbnail" || assetProperty.Name == "unifiedbitmap_Bitmap")
                 {
-                    var entities = GetAsset(uAsset1, fileSchema, assetPaths);
+                    var entities = GetAsset(assetProperty, fileSchema, assetPaths);
                     if (entities != null)
                         result.AddRange(entities);
                 }
 
-                var connectedAsset = uAsset1.GetAllConnectedProperties();
+                var connectedAsset = assetProperty.GetAllConnectedProperties();
                 // Connected assets are walked recursively, so nested texture maps are gathered
                 // too.
                 foreach (var item in connectedAsset.OfType<IAsset>())

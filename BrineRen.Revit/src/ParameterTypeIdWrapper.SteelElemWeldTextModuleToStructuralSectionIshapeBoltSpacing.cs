@@ -1,6 +1,5 @@
 using System;
 using Autodesk.Revit.UI;
-using Console = System.Diagnostics.Debug;
 using BrineRen.RevitCommon;
 
 namespace BrineRen.Revit

@@ -20,7 +20,7 @@ namespace BrineRen.Revit
         /// DUT_UNDEFINED and DUT_CUSTOM are screened out before the catalog lookup, so an empty id
         /// or an unmapped unit yields null instead of a call into the API with a non-display unit.
         /// </summary>
-        public string GetTypeCatalogStringForUnit(IForgeTypeId unitTypeId) { RevitAPI.DisplayUnitType dut_ut = dut(unitTypeId); return (dut_ut != RevitAPI.DisplayUnitType.DUT_UNDEFINED && dut_ut != RevitAPI.DisplayUnitType.DUT_CUSTOM) && RevitAPI.UnitUtils.IsValidDisplayUnit(dut_ut) ? RevitAPI.UnitUtils.GetTypeCatalogString(dut(unitTypeId)) : null; }
+        public string GetTypeCatalogStringForUnit(IForgeTypeId unitTypeId) { RevitAPI.DisplayUnitType displayUnitType = dut(unitTypeId); return (displayUnitType != RevitAPI.DisplayUnitType.DUT_UNDEFINED && displayUnitType != RevitAPI.DisplayUnitType.DUT_CUSTOM) && RevitAPI.UnitUtils.IsValidDisplayUnit(displayUnitType) ? RevitAPI.UnitUtils.GetTypeCatalogString(dut(unitTypeId)) : null; }
         /// <summary>
         /// Each enum returned by the API is turned back into a string id, so callers never see this
         /// release's DisplayUnitType values.
@@ -37,7 +37,7 @@ namespace BrineRen.Revit
         /// Mirrors the unit catalog check: UT_Undefined and UT_Custom, including those produced by
         /// an empty id, give null.
         /// </summary>
-        public string GetTypeCatalogStringForSpec(IForgeTypeId specTypeId) { var ddut_ut = ut(specTypeId); return (ddut_ut != RevitAPI.UnitType.UT_Undefined && ddut_ut != RevitAPI.UnitType.UT_Custom) && RevitAPI.UnitUtils.IsValidUnitType(ddut_ut) ? RevitAPI.UnitUtils.GetTypeCatalogString(ddut_ut) : null; }
+        public string GetTypeCatalogStringForSpec(IForgeTypeId specTypeId) { var unitType = ut(specTypeId); return (unitType != RevitAPI.UnitType.UT_Undefined && unitType != RevitAPI.UnitType.UT_Custom) && RevitAPI.UnitUtils.IsValidUnitType(unitType) ? RevitAPI.UnitUtils.GetTypeCatalogString(unitType) : null; }
         /// <summary>
         /// An empty or null TypeId maps to UT_Undefined without consulting UnitsHelper; a null
         /// specTypeId itself still throws.

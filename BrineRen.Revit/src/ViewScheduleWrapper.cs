@@ -200,9 +200,9 @@ namespace BrineRen.Revit
         {
 			var revitDoc = document as DocumentWrapper;
 			var mCategoryId = categoryId as ElementIdWrapper;
-			var mAreaSchemeInd = areaSchemeId as ElementIdWrapper;
-            if (revitDoc == null || mCategoryId == null || mAreaSchemeInd == null) return null;
-            return ViewSchedule.GetDefaultNameForSchedule(revitDoc.WrappedValue, mCategoryId.WrappedValue, mAreaSchemeInd.WrappedValue);
+			var mAreaSchemeId = areaSchemeId as ElementIdWrapper;
+            if (revitDoc == null || mCategoryId == null || mAreaSchemeId == null) return null;
+            return ViewSchedule.GetDefaultNameForSchedule(revitDoc.WrappedValue, mCategoryId.WrappedValue, mAreaSchemeId.WrappedValue);
         }
 
         public string GetDefaultNameForSheetList(IDocument document)

@@ -66,8 +66,8 @@ public class ViewSheetWrapper : ViewWrapper, IViewSheet
     public IViewSheet Create(IDocument document, IElementId titleBlockTypeId)
     {
         // Document and id must be this layer's wrappers; the cast fails for other implementations.
-        var x = ViewSheet.Create(((DocumentWrapper)document).WrappedValue, ((ElementIdWrapper)titleBlockTypeId).WrappedValue);
-        return new ViewSheetWrapper(x);
+        var sheet = ViewSheet.Create(((DocumentWrapper)document).WrappedValue, ((ElementIdWrapper)titleBlockTypeId).WrappedValue);
+        return new ViewSheetWrapper(sheet);
     }
 
     /// <summary>
