@@ -119,7 +119,7 @@ namespace BrineRen.RevitCommon.Helpers
             bool containsFeetValue;
             string feetValue = "";
             int indexOfFirstIncrement;
-            string inputFeetConvert;
+            string wholeInches;
 
             // Text without a foot mark holds inches only.
             if(input.IndexOf("'") == -1)
@@ -151,21 +151,21 @@ namespace BrineRen.RevitCommon.Helpers
 
             // Code to determine inches *ONLY* value pulled from inputs
             indexOfFirstIncrement = input.IndexOf(" ");
-            inputFeetConvert = null;
+            wholeInches = null;
 
             if (!(indexOfFirstIncrement == -1))
             {
-                inputFeetConvert = input.Substring(0, indexOfFirstIncrement);
+                wholeInches = input.Substring(0, indexOfFirstIncrement);
             }
             else if (input.IndexOf("/") != -1)
             {
                 // Only a fraction, no whole inches
-                inputFeetConvert = "0";
+                wholeInches = "0";
             }
             else
             {
                 // Whole inches only, e.g. "6\"". This drops the trailing inch mark.
-                inputFeetConvert = input.Substring(0, (input.Count()) - 1);
+                wholeInches = input.Substring(0, (input.Count()) - 1);
             }
 
 
@@ -175,16 +175,16 @@ namespace BrineRen.RevitCommon.Helpers
             {
                 // When there is no space, indexOfFirstIncrement is -1, so the numerator starts at
                 // index 0. This covers strings that hold only a fraction, such as "3/4\"".
-                int divisorIndex = (input.IndexOf("/") - (indexOfFirstIncrement + 1));
-                string numberOne = input.Substring(indexOfFirstIncrement + 1, divisorIndex);
+                int numeratorLength = (input.IndexOf("/") - (indexOfFirstIncrement + 1));
+                string numeratorText = input.Substring(indexOfFirstIncrement + 1, numeratorLength);
                 // The denominator runs up to, but not including, the trailing inch mark.
-                string divisorNumber = input.Substring(input.IndexOf("/") + 1, (input.Count()) - 1 - (input.IndexOf("/") + 1));
+                string denominatorText = input.Substring(input.IndexOf("/") + 1, (input.Count()) - 1 - (input.IndexOf("/") + 1));
 
-                calculatedInches = (Convert.ToDouble(inputFeetConvert) + (Convert.ToDouble(numberOne) / Convert.ToDouble(divisorNumber))).ToString("0.000");
+                calculatedInches = (Convert.ToDouble(wholeInches) + (Convert.ToDouble(numeratorText) / Convert.ToDouble(denominatorText))).ToString("0.000");
             }
             else
             {
-                calculatedInches = $"{inputFeetConvert}.000";
+                calculatedInches = $"{wholeInches}.000";
             }
 
             if(containsFeetValue)
