@@ -365,14 +365,7 @@ namespace BrineRen.RevitCommon.Helpers
                 if (totalInches > 0)
                 {
                     if (sb.Length > 0) sb.Append(" ");
-                    if (totalFeet > 0)
-                    {
-                        sb.Append(totalInches + (totalFeet * 12));
-                    }
-                    else
-                    {
-                        sb.Append(totalInches);
-                    }
+                    sb.Append(totalInches);
                 }
 
                 if (totalFractions > 0)
