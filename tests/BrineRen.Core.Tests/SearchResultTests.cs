@@ -71,5 +71,19 @@ namespace BrineRen.Core.Tests
             Assert.Empty(found.RepositoryFiles.Single().Revisions);
             Assert.Throws<InvalidOperationException>(() => results.ToBraririaFileSearchResults(DesignProgram.Revit2018));
         }
+
+        [Fact]
+        public void FilterSettingsKeepTheirOwnSearchFieldsAndNameTheFavoritesChange()
+        {
+            var settings = new SearchFilterSettings();
+            settings.SearchFields.Remove("Tag");
+            string changed = null;
+            settings.PropertyChanged += (sender, e) => changed = e.PropertyName;
+            settings.FavoritesOnly = true;
+
+            Assert.Contains("Tag", new SearchFilterSettings().SearchFields);
+            Assert.Contains("Tag", new SearchFilterSettings(true).SearchFields);
+            Assert.Equal(nameof(SearchFilterSettings.FavoritesOnly), changed);
+        }
     }
 }

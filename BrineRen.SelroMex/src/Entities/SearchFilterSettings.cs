@@ -50,11 +50,9 @@ namespace BrineRen.SelroMex.Entities
         public SearchFilterSettings()
         {
             IncludeSearchFields = new();
-            // Assigns the shared static list itself, not a copy, so changing SearchFields in place
-            // on this instance also changes DefaultSearchFields for every instance holding it.
-            // Clone always gives its result a separate list; the deserialization constructor does
-            // so only when passed false.
-            SearchFields = DefaultSearchFields;
+            // A copy of the shared static list, so changing SearchFields in place on this instance
+            // leaves DefaultSearchFields and every other instance alone.
+            SearchFields = new List<string>(DefaultSearchFields);
             MaterialClasses = new();
             FillPatternTypes = new();
             OtherDesignProgramsToCountOnly = new();
@@ -74,7 +72,7 @@ namespace BrineRen.SelroMex.Entities
             // Newtonsoft.Json fills this parameter from a JSON property named initDefaults. When
             // the JSON has none, false is passed, so SearchFields starts as a new empty list
             // rather than the defaults.
-            SearchFields = initDefaults ? DefaultSearchFields : new();
+            SearchFields = initDefaults ? new List<string>(DefaultSearchFields) : new();
         }
 
         /// <summary>
@@ -219,10 +217,9 @@ namespace BrineRen.SelroMex.Entities
             set
             {
                 _favorites = value;
-                // The change is raised under the name "Favorites", not "FavoritesOnly", so
-                // handlers must match that string. The setter fires on every assignment, so
-                // ResetFilters raises it even when the value is unchanged.
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Favorites"));
+                // The setter fires on every assignment, so ResetFilters raises it even when the
+                // value is unchanged.
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FavoritesOnly)));
             }
         }
 
