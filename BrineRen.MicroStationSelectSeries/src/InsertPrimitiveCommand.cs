@@ -119,20 +119,22 @@ namespace BrineRen.MicroStationSelectSeries
         }
 
         /// <summary>
-        /// Shows the insert dialog modally, then starts the primitive unless a button handler has
-        /// already cleared command.
+        /// Shows the insert dialog modally, then starts the primitive if Yes was clicked and no
+        /// instance is live.
         /// </summary>
         public static void Prompt(string filePath)
         {
             _filePath = filePath;
             InsertForm frm = new InsertForm();
+            bool yesClicked = false;
+            frm.YesClicked += (sender, e) => yesClicked = true;
             frm.YesClicked += YesClicked;
             frm.NoClicked += NoClicked;
             frm.ContinueClicked += ContinueClicked;
             frm.ShowDialog();
-            // NoClicked and ContinueClicked set command to null before the dialog closes, so this
-            // check only prevents a duplicate while an instance is live.
-            if (command == null)
+            // NoClicked and ContinueClicked set command to null and release the lock, so only Yes
+            // starts the primitive; the null check prevents a duplicate while an instance is live.
+            if (yesClicked && command == null)
             {
                 command = new InsertPrimitiveCommand();
                 Bentley.MicroStation.InteropServices.Utilities.ComApp.CommandState.StartPrimitive(command);
