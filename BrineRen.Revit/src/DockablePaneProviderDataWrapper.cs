@@ -72,10 +72,11 @@ namespace BrineRen.Revit
       }
     }
 
-    /// <summary>
-    /// This state is held only in the wrapper and is never passed to the Revit data.
-    /// </summary>
-    public IDockablePaneState InitialState { get; set; }
+    public IDockablePaneState InitialState
+    {
+      get { return new DockablePaneStateWrapper(_dockablePaneProviderData.InitialState); }
+      set { _dockablePaneProviderData.InitialState = ((DockablePaneStateWrapper)value).WrappedValue; }
+    }
 
     public bool VisibleByDefault
     {
