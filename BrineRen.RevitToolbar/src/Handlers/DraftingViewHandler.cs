@@ -22,8 +22,8 @@ namespace BrineRen.RevitToolbar.Handlers
         private readonly IExceptionHandler _exceptionHandler;
         /// <summary>
         /// The temporary drafting view created during Export or Copy. It is kept in a field because
-        /// the view is created in one queued step and deleted in a later one. It is never reset to
-        /// null here, so a later run also sees the id from an earlier run.
+        /// the view is created in one queued step and deleted in a later one, which clears it so a
+        /// later run does not delete that id again.
         /// </summary>
         private IElementId _tempViewId;
 
@@ -316,6 +316,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     try
                     {
                         doc.Delete(_tempViewId);
+                        _tempViewId = null;
                         deleteTransaction.Commit();
                     }
                     catch (Exception ex)
@@ -508,6 +509,7 @@ namespace BrineRen.RevitToolbar.Handlers
                     try
                     {
                         target.Delete(_tempViewId);
+                        _tempViewId = null;
                         deleteTransaction.Commit();
                     }
                     catch (Exception ex)
@@ -520,13 +522,13 @@ namespace BrineRen.RevitToolbar.Handlers
                 // The source is closed without saving, so the rename never reaches the file on
                 // disk; that file is deleted in the next step anyway.
                 sourceDoc.Close(false);
-                // This releases the lock taken with LockRevit in the earlier steps. It is skipped
-                // when the target is unsaved or when an earlier step throws.
-                UnifiClient.UnlockRevit();
             });
 
             WorkQueue.Add(uiapp =>
             {
+                // This releases the lock taken with LockRevit in the earlier steps, also when the
+                // target is unsaved or an earlier step threw.
+                UnifiClient.UnlockRevit();
                 if (WorkQueue.Exception != null)
                 {
                     ErrorMessageBox.ShowDialog("There was an error inserting the drafting view.", "Cannot Insert Drafting View");

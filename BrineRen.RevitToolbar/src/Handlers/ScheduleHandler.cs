@@ -319,6 +319,7 @@ namespace BrineRen.RevitToolbar.Handlers
                         try
                         {
                             doc.Delete(_tempViewId);
+                            _tempViewId = null;
                             t.Commit();
                         }
                         catch (Exception e)
@@ -566,13 +567,13 @@ namespace BrineRen.RevitToolbar.Handlers
 
                     Utilities.UIControlledApplication.DismissDialogBoxes( false, TaskDialogResult.IDOK);
                     sourceDoc.Close(false);
-                    // clean up
-                    UnifiClient.UnlockRevit();
                 }
             });
 
             WorkQueue.Add(uiapp =>
             {
+                // clean up; in embedded mode and after an earlier step threw too
+                UnifiClient.UnlockRevit();
                 if (WorkQueue.Exception != null)
                 {
                     ErrorMessageBox.ShowDialog("There was an error inserting the schedule.", "Cannot Insert Schedule");
