@@ -75,6 +75,16 @@ namespace BrineRen.RevitToolbar.Tests
         }
 
         [Fact]
+        public void AFamilyLoadedIntoAnUnsavedProjectTakesItsNewName()
+        {
+            var target = new DocumentWrapper(App.NewProjectDocument(DB.UnitSystem.Metric));
+            var download = FamilyFile(Path.Combine(Work, Guid.NewGuid().ToString(), "file", "Desk.rfa"));
+
+            Assert.NotNull(Utilities.Kernel.Get<FamilyHandler>().ImportFamily(null, target, download, "Office Desk"));
+            Assert.NotNull(Family(target, "Office Desk"));
+        }
+
+        [Fact]
         public void AFileOutsideARevisionFolderIsNotImported()
         {
             var target = Project();

@@ -242,6 +242,7 @@ namespace BrineRen.RevitToolbar.Exporters
                 catch
                 {
                     transaction.RollBack();
+                    id = null;
                 }
             }
 

@@ -505,7 +505,8 @@ namespace BrineRen.RevitToolbar.Handlers
                     // The flag is set before saving the project, marking this save as made by the
                     // add-in.
                     Utilities.UnifiSave = true;
-                    doc.Save();
+                    // A project never saved has no file to save to; the rename below still runs.
+                    if (!string.IsNullOrWhiteSpace(doc.PathName)) doc.Save();
 
                     if (!string.IsNullOrEmpty(elementName))
                     {
@@ -529,8 +530,9 @@ namespace BrineRen.RevitToolbar.Handlers
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    _exceptionHandler.LogException(ex);
                 }
             }
 

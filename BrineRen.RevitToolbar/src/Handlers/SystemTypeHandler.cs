@@ -242,12 +242,11 @@ namespace BrineRen.RevitToolbar.Handlers
 
                     try
                     {
-                        // "Family - " is stripped from each name. For example "Basic Wall -
-                        // Generic" has '-' at index 11, so 13 characters are removed, leaving
-                        // "Generic". A name with no '-' loses only its first character.
+                        // "Family - " is stripped from each name at the first " - ". For example
+                        // "Curtain-Wall - Generic" leaves "Generic"; a name with no " - " stays whole.
                         newTypeId = CopyIntoProject(app, doc, filename, originalTypeName, revisionId,
-                            originalTypeName?.Remove(0, originalTypeName.IndexOf('-') + 2).Trim(),
-                            newTypeName?.Remove(0, newTypeName.IndexOf('-') + 2).Trim());
+                            originalTypeName?.Split(new[] { " - " }, 2, StringSplitOptions.None).Last().Trim(),
+                            newTypeName?.Split(new[] { " - " }, 2, StringSplitOptions.None).Last().Trim());
                         if (newTypeId == null)
                         {
                             return null;
@@ -291,8 +290,8 @@ namespace BrineRen.RevitToolbar.Handlers
             }
 
             return CopyIntoProject(app, doc, filename, originalTypeName, revisionId,
-                originalTypeName?.Remove(0, originalTypeName.IndexOf('-') + 2).Trim(),
-                newTypeName?.Remove(0, newTypeName.IndexOf('-') + 2).Trim());
+                originalTypeName?.Split(new[] { " - " }, 2, StringSplitOptions.None).Last().Trim(),
+                newTypeName?.Split(new[] { " - " }, 2, StringSplitOptions.None).Last().Trim());
         }
 
         private IElementId CopyIntoProject(IApplication app, IDocument doc, string filename, string typeName,
