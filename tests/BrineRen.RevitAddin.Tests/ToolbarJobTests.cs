@@ -208,8 +208,9 @@ namespace BrineRen.RevitAddin.Tests
         [Fact]
         public void BrowsingAProjectReportsItsContentsAndEndsTheSession()
         {
+            var reports = _f.ReportedCount("project contents");
             _f.Queue("BrowseProject", "Path=" + _f.Path("Library.rvt"));
-            _f.IdleUntil(() => _f.Reported("project contents"));
+            _f.IdleUntil(() => _f.ReportedCount("project contents") > reports);
             _f.Queue("EndBrowseProjectSessions");
             _f.IdleUntil(() => _f.ReportedLine("ended")?.StartsWith("browse session") == true);
 
@@ -244,6 +245,19 @@ namespace BrineRen.RevitAddin.Tests
             Assert.NotEmpty(Named<FillPatternElement>(target, "Diagonal").GetFillPattern().GetFillGrids());
             Assert.Equal(new[] { "Large" }, new FilteredElementCollector(target).OfClass(typeof(FamilySymbol)).Cast<FamilySymbol>()
                 .Where(s => s.Family.Name == "Chair").Select(s => s.Name));
+        }
+
+        [Fact]
+        public void ASystemTypeOfAHyphenatedFamilyKeepsItsTypeName()
+        {
+            File.WriteAllText(_f.Path("Hyphen.rvt"), File.ReadAllText(_f.Path("Office.rvt")).Replace("Basic Wall", "Curtain-Wall"));
+            var source = Open("Hyphen.rvt");
+            var wallType = Library(Utilities.Kernel.Get<SystemTypeHandler>().Export(source,
+                UnifiApplication.GetExportContent(source).SystemTypes.SelectMany(t => t.Types).First(t => t.Name == "Generic - 200mm"), Batch()));
+            var target = _f.Host.Open(_f.Path("Library.rvt"));
+
+            _f.Queue("LoadFamily", $"Path=\"{wallType}\" OriginalElementName=\"Curtain-Wall - Generic - 200mm\" NewElementName=\"Curtain-Wall - Generic - 200mm\"");
+            _f.IdleUntil(() => Named<WallType>(target, "Generic - 200mm") != null);
         }
 
         [Fact]
